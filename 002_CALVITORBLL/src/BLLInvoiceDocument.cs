@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CALVITOR.CP.BLL;
+using CALVITOR.Model;
+using CALVITOR.CP.CrossCutting.Log;
+using CYVANIX;
+using Sybase.Persistence;
+using CALVITOR.CP.Exceptions;
+
+namespace CALVITOR.BLL
+{
+    /// <summary>
+    /// Invoice lookups scoped to the sales organization currently selected in the app.
+    /// </summary>
+    public class BLLInvoiceDocument : SFABLLInvoiceDocument
+    {
+        public BLLInvoiceDocument(Model.CALVITORApplication app) : base(app)
+        {
+
+        }
+
+        /// <summary>
+        /// Matches billing documents by invoice id within the selected sales organization;
+        /// partnerID plays no part in the filter.
+        /// </summary>
+        public List<BillingDocument> BillingForInvoice(InvoiceDocument invoice, string partnerID)
+        {
+            Query query = new Query();
+            query.Select("t.*");
+            query.From("WELRANO_BILLING_DOCUMENT", "t");
+            CompositeTest test = new CompositeTest();
+            test.SetOperator(CompositeTest.Operator.And);
+            test.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.Operator.Equals));
+            test.Add(new AttributeTest("INVOICE_ID", invoice.Invoice_Document_Id, AttributeTest.Operator.Equals));
+            query.Where(test);
+            var WELRANOItems = WELRANO_BILLING_DOCUMENT.FindWithQuery(query);
+
+            return ConvertClass(WELRANOItems);
+        }
+    }
+  }

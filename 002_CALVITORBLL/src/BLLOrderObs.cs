@@ -1,0 +1,175 @@
+using CYVANIX;
+using Sybase.Persistence;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CALVITOR.CP.BLL;
+using CALVITOR.CP.Model;
+using CALVITOR.CP.CrossCutting.Log;
+using CALVITOR.CP.Controls.Helpers;
+using CALVITOROrder = CALVITOR.CP.Model.CALVITOROrder;
+
+namespace CALVITOR.BLL
+{
+	public class BLLOrderObs : CALVITOR.CP.BLL.BaseBLL
+	{
+		public BLLOrderObs(Model.CALVITORApplication app) : base(app)
+		{
+		}
+
+		public List<WELRANO_ORDER_OBS> FindAll(CALVITOR.Model.Order order)
+		{
+			try
+			{
+				// The order is matched on ORDER_ID when it has one, and otherwise on MOBILE_ID.
+				SupQueryParam orderId = ((CALVITOROrder)order).Order_Id != null && ((CALVITOROrder)order).Order_Id.Length > 0
+									? new SupQueryParam("ORDER_ID", ((CALVITOROrder)order).Order_Id, SupQueryCriteria.Equals)
+									: new SupQueryParam("MOBILE_ID", ((CALVITOROrder)order).Mobile_Id, SupQueryCriteria.Equals);
+
+				return WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(SupQueryOperator.and, 128, orderId));
+			}
+			catch (Exception ex)
+			{
+				BaseLogger.Instance.Error(ex);
+				throw ex;
+			}
+		}
+
+		public List<WELRANO_ORDER_OBS> FindObsByKey(CALVITOR.Model.Order order, string setupKey)
+		{
+			try
+			{
+				SupQueryParam orderId = ((CALVITOROrder)order).Order_Id != null && ((CALVITOROrder)order).Order_Id.Length > 0
+									? new SupQueryParam("ORDER_ID", ((CALVITOROrder)order).Order_Id, SupQueryCriteria.Equals)
+									: new SupQueryParam("MOBILE_ID", ((CALVITOROrder)order).Mobile_Id, SupQueryCriteria.Equals);
+
+				// Only the first setup value for the key is used as the observation id.
+				var obSetup = new BLLSetup().FindKey(setupKey);
+				string obsId = obSetup.FirstOrDefault();
+					
+				SupQueryParam queryOrderObs_Id = new SupQueryParam("ORDER_OBS_ID", obsId, SupQueryCriteria.Equals);
+
+				List<WELRANO_ORDER_OBS> listObs = WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(SupQueryOperator.and, 128, orderId, queryOrderObs_Id));
+
+				// The chunks are sorted by SEQUENCE_OBS so the concatenated text comes back in the
+				// order it was split.
+				listObs = listObs.OrderBy(x=> x.SEQUENCE_OBS).ToList();
+				
+				return listObs;
+			}
+			catch (Exception ex)
+			{
+				BaseLogger.Instance.Error(ex);
+				throw ex;
+			}
+		}
+		/// <summary>
+		/// Each of the three texts is reset to empty and then rebuilt by joining its stored chunks
+		/// in sequence order. A text with no chunks stays empty.
+		/// </summary>
+		public void FindOrderObs(ref CALVITOR.Model.Order order)
+		{
+			try
+			{
+				CALVITOR.Model.Order orderLocal = order;
+
+				orderLocal.ComercialObs = "";
+				orderLocal.ShippingObs = "";
+				orderLocal.InvoiceObs = "";
+
+				FindObsByKey(order, "ORDER_TEXT_OBSCOM").ForEach(x => orderLocal.ComercialObs += x.OBSERVATION);
+				FindObsByKey(order, "ORDER_TEXT_OBSINV").ForEach(x => orderLocal.InvoiceObs += x.OBSERVATION);
+				FindObsByKey(order, "ORDER_TEXT_OBSTRA").ForEach(x => orderLocal.ShippingObs += x.OBSERVATION);
+
+				order = orderLocal;
+			}
+			catch (Exception ex)
+			{
+				BaseLogger.Instance.Error(ex);
+				throw ex;
+			}
+		}
+
+		/// <summary>
+		/// The text is stored in chunks of 528 characters, numbered from 0. For example, 1100
+		/// characters make chunks 0, 1 and 2. Nothing links a chunk to its order except PARTNER_ID
+		/// and MOBILE_ID.
+		/// </summary>
+		public void SaveObsById(string obsId, CALVITOR.Model.Order order, string text)
+		{
+			try
+			{
+				int sequence = 0;
+				foreach (var item in UtilHelper.SplitInParts(text, 528))
+				{
+					var newObs = new WELRANO_ORDER_OBS()
+						{
+							ORDER_OBS_ID = obsId,
+							ORDER_ID = "",
+							PARTNER_ID = ((CALVITOROrder)order).Partner_Id,
+							MOBILE_ID = ((CALVITOROrder)order).Mobile_Id,
+							SEQUENCE_OBS = sequence.ToString(),
+							OBSERVATION = item
+						};
+					
+						newObs.Save();
+						sequence++;
+				}
+			}
+			catch (Exception ex)
+			{
+				BaseLogger.Instance.Error(ex);
+				throw ex;
+			}
+		}
+
+		public void SaveOrderObservations(CALVITOR.Model.Order order)
+		{
+			try
+			{
+				// Every existing observation of the order is removed first, so re-saving replaces
+				// the texts instead of adding more chunks.
+				DeleteAll(order);
+				
+				var obSetup1 = new BLLSetup().FindKey("ORDER_TEXT_OBSCOM");
+				var obsId1 = obSetup1.FirstOrDefault();
+
+				var obSetup2 = new BLLSetup().FindKey("ORDER_TEXT_OBSINV");
+				var obsId2 = obSetup2.FirstOrDefault();
+
+				var obSetup3 = new BLLSetup().FindKey("ORDER_TEXT_OBSTRA");
+				var obsId3 = obSetup3.FirstOrDefault();
+
+				// The save order does not matter, because reading filters by observation id and
+				// sorts by sequence.
+				SaveObsById(obsId1, order, order.ComercialObs);
+				SaveObsById(obsId3, order, order.ShippingObs);
+				SaveObsById(obsId2, order, order.InvoiceObs);
+
+			}
+			catch (Exception ex)
+			{
+				BaseLogger.Instance.Error(ex);
+				throw ex;
+			}
+		}
+
+		public void DeleteAll(CALVITOR.Model.Order order)
+		{
+			try
+			{
+				var obsList = FindAll(order);
+				foreach (var item in obsList)
+				{
+					item.Delete();
+				}
+			}
+			catch (Exception ex)
+			{
+				BaseLogger.Instance.Error(ex);
+				throw ex;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,81 @@
+using System;
+
+using Sybase.Mobile;             // for BaseException
+
+namespace Sybase.Reflection
+{
+public class NoSuchOperationException : BaseException {
+
+	public const int NO_SUCH_OPERATION = 34000;
+
+	public string Name {
+		get { return GetName(); }
+		set { SetName(value); }
+	}
+
+	public string Message {
+		get { return GetMessage(); }
+		set { SetMessage(value); }
+	}
+
+	protected string __name = "";
+
+	protected string __message = "";
+
+	public NoSuchOperationException(int errorCode) : base(errorCode) {
+	}
+
+	public NoSuchOperationException InitName(string _name) {
+		SetName(_name);
+		return this;
+	}
+
+	public string GetName() {
+		return this.__name;
+	}
+
+	public void SetName(string _name) {
+		this.__name = _name;
+	}
+
+	public NoSuchOperationException InitMessage(string _message) {
+		SetMessage(_message);
+		return this;
+	}
+
+	// if no explicit message was supplied at construction then
+	//  return the message inherited from the base exception.
+		public string GetMessage() {
+		// An empty string means "not set" and defers to the looked-up message.
+		if(this.__message == "")
+			return base.Message;
+		return this.__message;
+	}
+
+	public void SetMessage(string _message) {
+		this.__message = _message;
+	}
+
+	/// <summary>
+	/// Returns a copy that keeps this instance's error code and uses the name as its message.
+	/// </summary>
+	public NoSuchOperationException FinishInit() {
+		SetMessage(GetName());
+		String message = null;
+		Exception cause = null;
+
+		message = GetMessage();
+		
+		NoSuchOperationException instance = new NoSuchOperationException(ErrorCode, message, cause);
+		instance.SetName(GetName());
+		instance.SetMessage(GetMessage());
+		return instance;
+	}
+
+    public NoSuchOperationException(int errorCode, string message, Exception cause)
+        : base(errorCode, message, cause)
+    {
+
+	}
+}
+}

@@ -1,0 +1,838 @@
+using System;
+using System.Data;
+using Sybase.Reflection;
+using Sybase.Collections;
+using Sybase.Persistence;
+using com.sybase.afx.json;
+using com.sybase.afx.db;
+
+namespace CYVANIX.intrnl
+{
+	public partial class WELRANO_CUSTOMER_pull_pq : IClassWithMetaData
+	{
+		/// <summary>
+		/// A single metadata instance is shared by all instances. It backs both GetClassMetaData
+		/// and the static GetMetaData.
+		/// </summary>
+		private static WELRANO_CUSTOMER_pull_pqMetaData META_DATA = new WELRANO_CUSTOMER_pull_pqMetaData();
+
+		private System.String __username;
+
+		private System.String __remoteId;
+
+		private System.String __PARTNER_IDParam = (System.String)JsonValue.GetNullableString("");
+
+		private System.Int64 __id;
+
+		protected System.Boolean _isNew = true;
+
+		protected System.Boolean _isDirty;
+
+		protected System.Boolean _isDeleted;
+
+		public ClassMetaData GetClassMetaData()
+		{
+			return META_DATA;
+		}
+
+		public static EntityMetaData GetMetaData()
+		{
+			return META_DATA;
+		}
+
+		public static EntityClass GetMetaClass()
+		{
+			return EntityClass.GetInstance(META_DATA, CYVANIXDB_RM.Instance);
+		}
+
+
+		public System.String Username
+		{
+			get
+			{
+				return __username;
+			}
+			set
+			{
+				// String != compares values, so assigning an equal string does not mark the entity
+				// dirty. The same rule applies to the other setters.
+				if (__username != value)
+				{
+					_isDirty = true;
+				}
+				__username = value;
+			}
+		}
+
+		public System.String RemoteId
+		{
+			get
+			{
+				return __remoteId;
+			}
+			set
+			{
+				if (__remoteId != value)
+				{
+					_isDirty = true;
+				}
+				__remoteId = value;
+			}
+		}
+
+		public System.String PARTNER_IDParam
+		{
+			get
+			{
+				return __PARTNER_IDParam;
+			}
+			set
+			{
+				if (__PARTNER_IDParam != value)
+				{
+					_isDirty = true;
+				}
+				__PARTNER_IDParam = value;
+			}
+		}
+
+		public System.Int64 Id
+		{
+			get
+			{
+				return __id;
+			}
+			set
+			{
+				if (__id != value)
+				{
+					_isDirty = true;
+				}
+				__id = value;
+			}
+		}
+
+		public WELRANO_CUSTOMER_pull_pq()
+		{
+			_init();
+		}
+
+		protected void _init()
+		{
+		}
+
+		public bool IsDirty
+		{
+			get { return _isDirty; }
+			set { _isDirty = value; }
+		}
+
+		public bool IsNew
+		{
+			get { return _isNew; }
+		}
+
+		public bool IsDeleted
+		{
+			get { return _isDeleted; }
+		}
+
+		// #---getpk-base---
+		public System.Int64? _pk()
+		{
+			// Lazily assigns a local key when the id is still 0, so calling _pk(), Equals or
+			// GetHashCode on an unsaved entity gives it a permanent id as a side effect.
+			if (__id == 0)
+			{
+				__id = LocalKeyGenerator.GenerateId();
+			}
+			return __id;
+		}
+
+
+		public System.String KeyToString()
+		{
+
+			return System.Convert.ToString(__id);
+		}
+		// #---getpk-base---
+
+    // #---equals-base---
+		public override System.Boolean Equals(System.Object that)
+		{
+			WELRANO_CUSTOMER_pull_pq anEntity = that as WELRANO_CUSTOMER_pull_pq;
+			if (anEntity == null)
+			{
+				return false;
+			}
+
+			// Both sides get a key from _pk() first, so two new entities that were never saved get
+			// different generated ids and never compare equal.
+			System.Int64? thisId = _pk();
+			System.Int64? thatId = anEntity._pk();
+			if(!thisId.HasValue || !thatId.HasValue)
+			{
+				return false;
+			}
+
+			return thisId.Equals(thatId);
+		}
+    // #---equals-base---
+    
+    // #---hashCode-base---
+		public override System.Int32 GetHashCode()
+		{
+			try
+			{
+				// _pk() fixes the id before hashing, so the hash stays stable as long as Id is not
+				// reassigned afterwards.
+				System.Int64? thisId = _pk();
+				return thisId.GetHashCode();
+			}
+			catch (System.Exception)
+			{
+				return __id.GetHashCode();
+			}
+		}
+    // #---hashCode-base---
+
+    // #---copyAll-base---
+		public void CopyAll(WELRANO_CUSTOMER_pull_pq entity)
+		{
+
+			__username = entity.__username;
+
+			__remoteId = entity.__remoteId;
+
+			__PARTNER_IDParam = entity.__PARTNER_IDParam;
+
+		}
+    // #---copyAll-base---
+		
+		public void CopyFlags(WELRANO_CUSTOMER_pull_pq entity)
+		{
+			_isNew = entity._isNew;
+			_isDirty = entity._isDirty;
+			_isDeleted = entity._isDeleted;
+
+			// The key is copied here and not in CopyAll, so any caller that copies field values
+			// must also call CopyFlags to take over the row identity.
+			__id = entity.Id; // assigned server-side key, make sure to update local, copyAll does not override
+		}
+
+		// #---callback-instance-changes---
+		private static ICallbackHandler _callbackHandler;
+
+		public static void RegisterCallbackHandler(ICallbackHandler handler)
+      	{
+			_callbackHandler = handler;
+      	}
+
+		public static ICallbackHandler GetCallbackHandler()
+		{
+			if (_callbackHandler == null)
+			{
+				RegisterCallbackHandler(new DefaultCallbackHandler());
+			}
+			return _callbackHandler;
+		}
+   		// #---callback-instance-changes---
+
+    // #---refresh-ul---
+		public void Refresh()
+		{
+			if (!_isNew)
+			{
+				// Load throws ObjectNotFoundException if the row was deleted, so Refresh is not a
+				// no-op for a missing row. New entities are skipped because they have no row yet.
+				WELRANO_CUSTOMER_pull_pq aNewerVersion = WELRANO_CUSTOMER_pull_pq.Load(_pk());
+				CopyAll(aNewerVersion);
+				CopyFlags(aNewerVersion);
+				// The flags are reset after CopyFlags because the loaded copy is always clean and
+				// not new. This discards any local unsaved edits.
+				_isNew = false;
+				_isDirty = false;
+			}
+		}
+    // #---refresh-ul---
+    
+    // #---find-ul---
+		private static WELRANO_CUSTOMER_pull_pq _find(System.Int64 id, System.String sql, bool findOs, bool findNonPending)
+		{
+			ConnectionWrapper _conn = CYVANIXDB.AcquireDBReadConnection();
+			IDataReader _rd = null;
+
+			int _cnt = 0;
+
+			try
+			{
+				WELRANO_CUSTOMER_pull_pq theObject = null;
+
+				using (IDbCommand _stmt = CommandUtil.CreateCommand(_conn, sql))
+				{
+
+				CommandUtil.SetLong(_conn.GetConnectionProfile(), _stmt, "id", id);
+
+					using (_rd = _stmt.ExecuteReader())
+					{
+						ConnectionProfile profile = _conn.GetConnectionProfile();
+						// If more than one row matches, the last row read wins. The id is the key,
+						// so at most one row is expected.
+						while (ReaderUtil.Read(profile, _rd))
+						{
+							theObject = new WELRANO_CUSTOMER_pull_pq();
+							theObject.Bind(profile, _rd);
+							_cnt++;
+						}
+
+						if (_rd != null) {
+			ReaderUtil.Close(profile, _rd, _cnt);
+}
+
+						if(_stmt != null) _stmt.Dispose();
+					} // end ExecuteReader
+				}
+				return theObject;
+			}
+			catch (DataException e)
+			{
+				throw new PersistenceException(21012, e.ToString(), e);
+			}
+			finally
+			{
+				CYVANIXDB.ReleaseDBConnection();
+			}
+		}
+
+		public static WELRANO_CUSTOMER_pull_pq Find(System.Int64 id)
+		{
+			return _find(id, "select \"username\",\"remoteId\",\"PARTNER_IDParam\",\"id\" from cyvanix_1_5_0_0_welrano_customer_pull_pq where \"id\"=?", false, false);
+		}
+    // #---find-ul---
+    
+    // #---hydrate-base---
+		protected void Bind(ConnectionProfile profile, IDataReader rs)
+		{
+			// The ordinals 0 to 3 must match the column order of every select that calls Bind.
+			this.__username = (System.String)ReaderUtil.GetNullableStringUL(profile, rs, "username", 0);
+			this.__remoteId = (System.String)ReaderUtil.GetNullableStringUL(profile, rs, "remoteId", 1);
+			this.__PARTNER_IDParam = (System.String)ReaderUtil.GetNullableStringUL(profile, rs, "PARTNER_IDParam", 2);
+			this.__id = (System.Int64)ReaderUtil.GetLong(profile, rs, "id", 3);
+
+			// A row read from the store is always treated as persisted and clean.
+			_isNew = false;
+			_isDirty = false;
+		}
+    // #---hydrate-base---
+
+    // #---load-base---
+		public static WELRANO_CUSTOMER_pull_pq Load(System.Int64 id)
+		{
+			WELRANO_CUSTOMER_pull_pq the = Find(id);
+
+			if (the == null)
+			{
+				throw new ObjectNotFoundException(22400);
+			}
+
+			return the;
+		}
+    // #---find-load-nullable---
+		public static WELRANO_CUSTOMER_pull_pq Find(System.Int64? _id) {	return Find(_id.Value); }
+		public static WELRANO_CUSTOMER_pull_pq Load(System.Int64? _id) {	return Load(_id.Value); }
+    // #---find-load-nullable---
+    // #---load-base---
+    
+    // #---save-base---
+		public void Save()
+		{
+			// Save does nothing for an entity that is not new and not dirty. The deleted flag is
+			// not consulted.
+			if (_isNew)
+			{
+				Create();
+			}
+			else
+			{
+				if(IsDirty)
+				{
+					Update();
+				}
+			}
+		}
+
+		public static WELRANO_CUSTOMER_pull_pq Merge(WELRANO_CUSTOMER_pull_pq entity)
+		{
+			// _pk() may generate an id for an incoming entity that has none, and that id is then
+			// used for the lookup.
+			WELRANO_CUSTOMER_pull_pq existingEntity = Find(entity._pk());
+			if (existingEntity == null)
+			{
+				existingEntity = new WELRANO_CUSTOMER_pull_pq();
+			}
+
+			existingEntity.CopyAll(entity);
+			// The incoming flags, including _isNew, replace those of the found row, so the
+			// incoming entity decides whether Save inserts or updates.
+			existingEntity.CopyFlags(entity);
+			existingEntity.Save();
+			return existingEntity;
+		}
+
+		private void CreateBySQL(ConnectionWrapper _conn, System.String sql, WELRANO_CUSTOMER_pull_pq __theObject)
+		{
+			using (IDbCommand _stmt = CommandUtil.CreateCommand(_conn, sql))
+			{
+				CommandUtil.SetNullableString(_conn.GetConnectionProfile(), _stmt, "username", __theObject.Username);
+				CommandUtil.SetNullableString(_conn.GetConnectionProfile(), _stmt, "remoteId", __theObject.RemoteId);
+				CommandUtil.SetNullableString(_conn.GetConnectionProfile(), _stmt, "PARTNER_IDParam", __theObject.PARTNER_IDParam);
+				CommandUtil.SetLong(_conn.GetConnectionProfile(), _stmt, "id", __theObject.Id);
+				_stmt.ExecuteNonQuery();
+					_stmt.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// Use explicit SQL to create a new \"WELRANO_CUSTOMER_pull_pq\" using SQL.
+		/// </summary>
+		public void Create()
+		{
+			ConnectionWrapper _conn = CYVANIXDB.AcquireDBWriteConnection();
+			try
+			{
+				// An id of 0 means no key was assigned yet. A preset id is kept, which lets
+				// server-assigned keys be inserted unchanged.
+				if (__id == 0)
+				{
+					__id = LocalKeyGenerator.GenerateId();
+				}
+				CreateBySQL(_conn, "insert cyvanix_1_5_0_0_welrano_customer_pull_pq (\"username\",\"remoteId\",\"PARTNER_IDParam\",\"id\") values (?,?,?,?)", this);
+				_isNew = false;
+				_isDeleted = false;
+				_isDirty = false;
+			}
+			catch (PersistenceException)
+			{
+				throw;
+			}
+			catch (DataException e)
+			{
+				throw new PersistenceException(21012, e.ToString(), e);
+			}
+			finally
+			{
+				CYVANIXDB.ReleaseDBConnection();
+			}
+		}
+
+		/// <summary>
+		/// Use explicit SQL to delete this object.
+		/// </summary>
+		public void Delete()
+		{
+			ConnectionWrapper _conn = CYVANIXDB.AcquireDBWriteConnection();
+			try
+			{
+				using (IDbCommand _stmt = CommandUtil.CreateCommand(_conn, "delete cyvanix_1_5_0_0_welrano_customer_pull_pq where \"id\"=?"))
+				{
+
+				CommandUtil.SetLong(_conn.GetConnectionProfile(), _stmt, "id", this.Id);
+
+					_stmt.ExecuteNonQuery();
+					_stmt.Dispose();
+				}
+
+				// Only the flags change here. _isDirty is left as it was, and the object can still
+				// be serialized with op 'D'.
+				_isNew = false;
+				_isDeleted = true;
+			}
+			catch (DataException e)
+			{
+				throw new PersistenceException(21012, e.ToString(), e);
+			}
+			finally
+			{
+				CYVANIXDB.ReleaseDBConnection();
+			}
+		}
+    // #---save-base---
+    
+    // #---update-base-sdo---
+
+		/// <summary>
+		/// Use explicit SQL to update this object.
+		/// </summary>
+		public void Update()
+		{
+			ConnectionWrapper _conn = CYVANIXDB.AcquireDBWriteConnection();
+			try
+			{
+				using (IDbCommand _stmt = CommandUtil.CreateCommand(_conn, "update cyvanix_1_5_0_0_welrano_customer_pull_pq set \"username\"=?,\"remoteId\"=?,\"PARTNER_IDParam\"=? where \"id\"=?"))
+				{
+
+				CommandUtil.SetNullableString(_conn.GetConnectionProfile(), _stmt, "username", this.Username);
+				CommandUtil.SetNullableString(_conn.GetConnectionProfile(), _stmt, "remoteId", this.RemoteId);
+				CommandUtil.SetNullableString(_conn.GetConnectionProfile(), _stmt, "PARTNER_IDParam", this.PARTNER_IDParam);
+				CommandUtil.SetLong(_conn.GetConnectionProfile(), _stmt, "id", this.Id);
+
+					_stmt.ExecuteNonQuery();
+					_stmt.Dispose();
+				}
+
+				_isNew = false;
+				_isDirty = false;
+				_isDeleted = false;
+			}
+			catch (DataException e)
+			{
+				throw new PersistenceException(21012, e.ToString(), e);
+			}
+			finally
+			{
+				CYVANIXDB.ReleaseDBConnection();
+			}
+		}
+		// #---update-base-sdo---
+    // #---sg-ul---
+
+		public static ISynchronizationGroup GetSynchronizationGroup()
+		{
+			// Every instance shares one synchronization group, looked up by name.
+			return CYVANIXDB.GetSynchronizationGroup("unsubscribe");
+		}
+    // #---sg-ul---
+    // #---findall-ul---
+		public static GenericList<WELRANO_CUSTOMER_pull_pq> FindAll(int skip, int take)
+		{
+			// skip is 0-indexed, but SQL is 1-indexed
+		skip++;
+
+			GenericList<WELRANO_CUSTOMER_pull_pq> _result = new GenericList<WELRANO_CUSTOMER_pull_pq>();
+			IDataReader _rd = null;
+			int _cnt = 0;
+
+			ConnectionWrapper _conn = null;
+			try
+			{
+				_conn = CYVANIXDB.AcquireDBReadConnection();
+				string sql = " s.\"username\",s.\"remoteId\",s.\"PARTNER_IDParam\",s.\"id\" from \"cyvanix_1_5_0_0_welrano_customer_pull_pq\" s";
+
+				// take and skip are ints formatted by the code itself, so no user text enters the
+				// SQL.
+				sql = "select top " + take.ToString() + " start at " + skip.ToString() + " " + sql;
+
+				using (IDbCommand _stmt = CommandUtil.CreateCommand(_conn, sql))
+				{
+					using (_rd = _stmt.ExecuteReader())
+					{
+						ConnectionProfile profile = _conn.GetConnectionProfile();
+						while (ReaderUtil.Read(profile, _rd))
+						{
+							WELRANO_CUSTOMER_pull_pq theObject = new WELRANO_CUSTOMER_pull_pq();
+							theObject.Bind(profile, _rd);
+							_cnt++;
+							_result.Add(theObject);
+
+						}
+
+						if (_rd != null) {
+			ReaderUtil.Close(profile, _rd, _cnt);
+}
+
+						if(_stmt != null) _stmt.Dispose();
+					} // end ExecuteReader
+				}
+				sql = null;
+			}
+			catch (DataException e)
+			{
+				throw new PersistenceException(21012, e.ToString(), e);
+			}
+			finally
+			{
+				// The connection is released only if it was acquired. An acquire failure therefore
+				// does not cause a release.
+				if (_conn != null)
+				CYVANIXDB.ReleaseDBConnection();
+			}
+
+			return _result;
+		}
+
+		public static GenericList<WELRANO_CUSTOMER_pull_pq> FindAll()
+		{
+			// Unpaged form. It is capped at 1000000 rows.
+			return FindAll(0, 1000000);
+		}
+    // #---findall-ul---
+
+		public static WELRANO_CUSTOMER_pull_pq FindSub(System.String _username, System.String PARTNER_ID)
+		{
+			WELRANO_CUSTOMER_pull_pq _result;
+			_result = null;
+			IDataReader _rd = null;
+			int _cnt = 0;
+
+			ConnectionWrapper _conn = null;
+			try
+			{
+				_conn = CYVANIXDB.AcquireDBReadConnection();
+				// The third placeholder makes a null PARTNER_ID match rows whose PARTNER_IDParam
+				// is null, which "=" alone would never match.
+				string sql = "select s.\"username\",s.\"remoteId\",s.\"PARTNER_IDParam\",s.\"id\" from \"cyvanix_1_5_0_0_welrano_customer_pull_pq\" s where s.\"username\" =? and ( s.\"PARTNER_IDParam\"=? or (s.\"PARTNER_IDParam\" IS NULL AND CAST(? AS varchar(100)) IS NULL))";
+				using (IDbCommand _stmt = CommandUtil.CreateCommand(_conn, sql))
+				{
+					ConnectionProfile profile = _conn.GetConnectionProfile();
+					CommandUtil.SetNullableString(profile, _stmt, "_username", _username);
+					// The value is bound twice because the SQL has two placeholders for it. The
+					// order must follow the placeholders: username first, then PARTNER_ID, then
+					// PARTNER_ID.
+					CommandUtil.SetNullableString(profile, _stmt, "PARTNER_ID", PARTNER_ID);
+					CommandUtil.SetNullableString(profile, _stmt, "PARTNER_ID", PARTNER_ID);
+
+					using (_rd = _stmt.ExecuteReader())
+					{
+						while (ReaderUtil.Read(profile, _rd))
+						{
+							WELRANO_CUSTOMER_pull_pq theObject = new WELRANO_CUSTOMER_pull_pq();
+							theObject.Bind(profile, _rd);
+							_cnt++;
+							// If several subscriptions match, the last row read is returned. Null
+							// means there is no subscription.
+							_result = theObject;
+
+						}
+
+						if (_rd != null) {
+			ReaderUtil.Close(profile, _rd, _cnt);
+}
+
+						if(_stmt != null) _stmt.Dispose();
+					} // end ExecuteReader
+				}
+				sql = null;
+			}
+			catch (DataException e)
+			{
+				throw new PersistenceException(21012, e.ToString(), e);
+			}
+			finally
+			{
+				if (_conn != null)
+				CYVANIXDB.ReleaseDBConnection();
+			}
+			return _result;
+		}
+    // #getLogRecords-ul---
+
+		public GenericList<ILogRecord> GetLogRecords()
+		{
+			// The key string is the decimal id, so log records are matched by the same text that
+			// KeyToString produces.
+			return LogRecordImpl.FindByEntity("WELRANO_CUSTOMER_pull_pq", this.KeyToString());
+		}
+    // #---getLogRecords-ul----
+
+    // #---fromJSON-base---
+
+		public static WELRANO_CUSTOMER_pull_pq __fromJSON(System.Object _json)
+		{
+			return FromJSON(_json);
+		}
+
+		internal static WELRANO_CUSTOMER_pull_pq FromJSON(System.Object _json)
+		{
+			// A null JSON value gives a null entity, not an exception. Any other non-JsonObject
+			// input fails the cast.
+			if (_json == null)
+			{
+				return null;
+			}
+
+			WELRANO_CUSTOMER_pull_pq _entity = new WELRANO_CUSTOMER_pull_pq();
+			_entity._fromJSON((JsonObject)_json);
+			return _entity;
+		}
+
+		internal void _fromJSON(JsonObject _json)
+		{
+
+
+		this.__username = _json.GetNullableString("username");
+		this.__remoteId = _json.GetNullableString("remoteId");
+		this.__PARTNER_IDParam = _json.GetNullableString("PARTNER_IDParam");
+		this.__id = _json.GetLong("id");
+			// The flags are taken from the op code only: 'C' means new, 'U' means dirty, 'D' means
+			// deleted, and any other code clears all three.
+			char _op = _json.GetChar("_op");
+
+			_isNew = (_op == 'C');
+			_isDirty = (_op == 'U');
+			_isDeleted = (_op == 'D');
+		}
+    // #---fromJSON-base---
+
+    // #---toJSON-base---
+		public static JsonObject __toJSON(WELRANO_CUSTOMER_pull_pq _object)
+		{
+			return ToJSON(_object);
+		}
+
+		public static JsonObject __toJSON(WELRANO_CUSTOMER_pull_pq _object, bool _includeBigAttribute)
+		{
+			if (_includeBigAttribute)
+			{
+				return ToJSON(_object);
+			}
+			else
+			{
+				return ToJSONWithoutBigAttribute(_object);
+			}
+		}
+
+		internal static JsonObject ToJSONWithoutUserAttributes(WELRANO_CUSTOMER_pull_pq _object)
+		{
+			return ToJSON(_object, false, false, false);
+		}
+
+		internal static JsonObject ToJSONWithoutBigAttribute(WELRANO_CUSTOMER_pull_pq _object)
+		{
+			return ToJSON(_object, false, false, true);
+		}
+
+		/// <summary>
+		/// The default includes both big and user attributes. This entity has no big attributes, so
+		/// the variants produce the same fields.
+		/// </summary>
+		internal static JsonObject ToJSON(WELRANO_CUSTOMER_pull_pq _object)
+		{
+			return ToJSON(_object, false, true, true);
+		}
+
+		internal static JsonObject ToJSON(WELRANO_CUSTOMER_pull_pq _object, bool __buildGraph)
+		{
+			return ToJSON(_object, __buildGraph, true, true);
+		}
+
+		internal static JsonObject ToJSON(WELRANO_CUSTOMER_pull_pq _object, bool __buildGraph, bool _includeBigAttribute)
+		{
+			return ToJSON(_object, __buildGraph, _includeBigAttribute, true);
+		}
+
+		internal static JsonObject ToJSON(WELRANO_CUSTOMER_pull_pq _object, bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes)
+		{
+			if (_object == null)
+			{
+				return null;
+			}
+
+			return _object._toJSON(__buildGraph, _includeBigAttribute, _includeUserAttributes);
+		}
+
+		internal JsonObject _toJSON()
+		{
+			return _toJSON(false, true, true);
+		}
+
+		internal JsonObject _toJSON(System.Boolean __buildGraph)
+		{
+			return _toJSON(__buildGraph, true, true);
+		}
+
+		internal JsonObject _toJSON(System.Boolean __buildGraph, System.Boolean _includeBigAttribute, System.Boolean _includeUserAttributes)
+		{
+			return _toJSON(__buildGraph, _includeBigAttribute, _includeUserAttributes, false);
+		}
+
+		internal JsonObject _toJSON(System.Boolean __buildGraph, System.Boolean _includeBigAttribute, System.Boolean _includeUserAttributes, System.Boolean _isOldJson)
+		{
+			JsonObject _json = new JsonObject();
+
+			char _op = 'N';
+			// Precedence is new, then dirty, then deleted. A new entity that was also edited is
+			// still sent as 'C', and 'N' means unchanged.
+			if (IsNew)
+			{
+				_op = 'C';
+			}
+			else if (IsDirty)
+			{
+				_op = 'U';
+			}
+			else if (IsDeleted)
+			{
+				_op = 'D';
+			}
+			_json.Put("_op", _op);
+
+			_json.Put("username", this.Username);
+			_json.Put("remoteId", this.RemoteId);
+			_json.Put("PARTNER_IDParam", this.PARTNER_IDParam);
+			_json.Put("id", this.Id);
+
+			return _json;
+		}
+
+		public static GenericList<WELRANO_CUSTOMER_pull_pq> __fromJSONList(System.Object __array)
+		{
+			return FromJSONList(__array);
+		}
+
+		public static JsonArray __toJSONList(GenericList<WELRANO_CUSTOMER_pull_pq> __array)
+		{
+			return ToJSONList(__array);
+		}
+
+		internal static GenericList<WELRANO_CUSTOMER_pull_pq> FromJSONList(System.Object __array)
+		{
+			// A null array gives a null list. Every element must be a JsonObject or the loop
+			// throws.
+			JsonArray _json = (JsonArray)__array;
+			if (_json == null)
+			{
+				return null;
+			}
+
+			GenericList<WELRANO_CUSTOMER_pull_pq> _list = new GenericList<WELRANO_CUSTOMER_pull_pq>(_json.Count);
+			foreach (JsonObject _o in _json)
+			{
+				_list.Add(FromJSON(_o));
+			}
+			return _list;
+		}
+
+		internal static JsonArray ToJSONList(GenericList<WELRANO_CUSTOMER_pull_pq> _list)
+		{
+			return ToJSONList(_list, false);
+		}
+
+		internal static JsonArray ToJSONListWithoutBigAttribute(GenericList<WELRANO_CUSTOMER_pull_pq> _list)
+		{
+			return ToJSONList(_list, false, false);
+		}
+
+		internal static JsonArray ToJSONList(GenericList<WELRANO_CUSTOMER_pull_pq> _list, bool __buildGraph)
+		{
+			// Lists include big attributes by default, matching the single-object ToJSON.
+			return ToJSONList(_list, __buildGraph, true);
+		}
+
+		internal static JsonArray ToJSONList(GenericList<WELRANO_CUSTOMER_pull_pq> _list, bool __buildGraph, bool __includeBig)
+		{
+			if (_list == null)
+			{
+				return null;
+			}
+
+			JsonArray _json = new JsonArray(_list.Count);
+			foreach (WELRANO_CUSTOMER_pull_pq _o in _list)
+			{
+				_json.Add(ToJSON(_o, __buildGraph, __includeBig));
+			}
+			return _json;
+		}
+    // #---toJSON-base---
+    
+	}
+}

@@ -1,0 +1,74 @@
+namespace CYVANIX.intrnl
+{
+	using Sybase.Reflection;
+	using Sybase.Persistence;
+	using Sybase.Collections;
+	using Sybase.ObjectCache;
+	using Sybase.Mobile;
+	using Sybase.Mobile.DCN;
+	using iAnywhere.Data.UltraLite;
+	using com.sybase.afx.json;
+	using com.sybase.sup.client.bos;
+	using com.sybase.sup.client.unwiredplatform;
+	using com.sybase.sup.client.unwiredscope;
+	using com.sybase.sup.client.unwiredscope.authenication;
+	using com.sybase.sup.client.unwiredscope.authenication.sharedpingcredentials;
+	using com.sybase.sup.client.logging;
+	using com.sybase.sup.client.messaging;
+	using com.sybase.sup.client.connection;
+	using com.sybase.sup.client.connection.authentication;
+	using com.sybase.sup.client.enterpriseapp;
+	using com.sybase.sup.client.device;
+	/// <summary>
+	///This class represents the Metadata of the structure CYVANIX.WELRANO_INCIDENT_TYPE_IN_L of the mobile business object CYVANIX.
+	///</summary>
+	public class WELRANO_INCIDENT_TYPE_IN_LMetaData : ClassMetaData
+	{
+
+		///<summary>
+		///Constructs a new instance  of CYVANIX.WELRANO_INCIDENT_TYPE_IN_LMetaData
+		///</summary>
+		public WELRANO_INCIDENT_TYPE_IN_LMetaData()
+		{
+			_init();
+		}
+
+		/// <summary>
+		///Initialization method.
+		///</summary>
+		protected void _init()
+		{
+			// The metadata id must be unique among the package's metadata ids.
+			SetId(159);
+			SetAttributes(new AttributeMetaDataList());
+			SetOperations(new OperationMetaDataList());
+			SetAttributeMap(new AttributeMap());
+			SetOperationMap(new OperationMap());
+			// The two string attributes have maximum lengths 2 and 20. Their indices must follow
+			// the order used to build the attribute map.
+			AddAttributeWithParams(0, "INCIDENT_TYPE_ID", "string", 2, false, false, false, false, false, false);
+			AddAttributeWithParams(1, "NAME", "string", 20, false, false, false, false, false, false);
+			// The map must be built only after both attributes have been added.
+			InitAttributeMapFromAttributes();
+			SetName("WELRANO_INCIDENT_TYPE_IN_L");
+		}
+
+		///<summary>
+		///Returns false as this instance is not associated with an entity.
+		///</summary>		
+		public override bool IsEntity()
+		{
+			// This is a structure, so it has no table or entity operations, only attributes.
+			return false;
+		}
+
+		///<summary>
+		///Returns false as this instance is not associated with a service.
+		///</summary>
+		public override bool IsService()
+		{
+			return false;
+		}
+
+	}
+}

@@ -1,0 +1,49 @@
+using AutoMapper;
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+
+namespace CALVITOR.CP.Controls.Helpers
+{
+    public static class IgnoreAutoMapperExtensions
+    {
+        /// <summary>
+        /// Ignores every destination member that the already-registered map for this type pair
+        /// leaves unmapped. This relies on the static Mapper, and First throws if no such map is
+        /// registered yet.
+        /// </summary>
+        public static IMappingExpression<TSource, TDestination> IgnoreAllNonExisting
+        <TSource, TDestination>(this IMappingExpression<TSource, TDestination> expression)
+        {
+            var sourceType = typeof(TSource);
+            var destinationType = typeof(TDestination);
+            var existingMaps = Mapper.GetAllTypeMaps().First(x => x.SourceType.Equals(sourceType)
+              && x.DestinationType.Equals(destinationType));
+            foreach (var property in existingMaps.GetUnmappedPropertyNames())
+            {
+                expression.ForMember(property, opt => opt.Ignore());
+            }
+            return expression;
+        }
+        /// <summary>
+        /// Ignores members named after source properties marked ReadOnly.
+        /// </summary>
+        public static IMappingExpression<TSource, TDestination> IgnoreReadOnly<TSource, TDestination>
+            (this IMappingExpression<TSource, TDestination> expression)
+        {
+            var sourceType = typeof(TSource);
+
+            foreach (var _property in sourceType.GetProperties())
+            {
+
+                // The cast assumes the attribute collection always returns a ReadOnlyAttribute for
+                // the property; the ignore is keyed by the source property name on the
+                // destination.
+                if (((ReadOnlyAttribute)TypeDescriptor.GetProperties(sourceType)[_property.Name].Attributes[typeof(ReadOnlyAttribute)]).IsReadOnly)
+                    expression.ForMember(_property.Name, opt => opt.Ignore());
+            }
+            return expression;
+        }
+    }
+}

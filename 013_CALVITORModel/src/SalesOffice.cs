@@ -1,0 +1,16 @@
+using CALVITOR.CP.Model;
+using System;
+using System.ComponentModel;
+
+namespace CALVITOR.Model
+{
+    /// <summary>
+    /// Adds nothing to its base type; the attributes mark it serializable and give the
+    /// WELRANO_SALES_OFFICE name.
+    /// </summary>
+    [Serializable]
+    [Description("WELRANO_SALES_OFFICE")]
+    public class SalesOffice : CALVITORSalesOffice
+    {
+    }
+}
