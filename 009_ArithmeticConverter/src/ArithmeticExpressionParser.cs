@@ -17,13 +17,14 @@ namespace ArithmeticConverter
         private static readonly Dictionary<string, IArithmeticOperator> Cache = new Dictionary<string, IArithmeticOperator>();
 
         /// <summary>
-        /// Scans every loaded assembly for concrete token classes. Each one needs a public
+        /// Scans every loaded assembly for concrete token classes (skipping types that can't load,
+        /// such as the WPF converter where WPF is absent). Each one needs a public
         /// parameterless constructor, or the type initializer fails. A new token joins the parser
         /// just by being defined.
         /// </summary>
         static ArithmeticExpressionParser()
         {
-            var tokenTypes = AppDomain.CurrentDomain.GetAssemblies().ToList().SelectMany(s => s.GetTypes()).Where(t => typeof(IArithmeticToken).IsAssignableFrom(t) && t.IsClass && !t.IsAbstract);
+            var tokenTypes = AppDomain.CurrentDomain.GetAssemblies().ToList().SelectMany(s => { try { return s.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } }).Where(t => typeof(IArithmeticToken).IsAssignableFrom(t) && t.IsClass && !t.IsAbstract);
             Tokens = tokenTypes.Select(t => (IArithmeticToken) t.GetConstructor(new System.Type[] { }).Invoke(new object[] { })).ToList();
             // The token CompareTo sorts in descending order of precedence: functions 7, constants
             // 6, brackets 4, * and / 2, + and - 1.
@@ -67,6 +68,12 @@ namespace ArithmeticConverter
             while (position < parseExpression.Length)
             {
                 SkipWhiteSpace(parseExpression, ref position);
+
+                // A closing bracket ends an inner operand and is left for the bracket level (0).
+                if (precedence > 0 && position < parseExpression.Length && parseExpression[position] == ')')
+                {
+                    return arithmeticOperator;
+                }
 
                 var found = false;
 

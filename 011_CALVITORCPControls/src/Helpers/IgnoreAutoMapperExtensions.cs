@@ -9,16 +9,16 @@ namespace CALVITOR.CP.Controls.Helpers
     public static class IgnoreAutoMapperExtensions
     {
         /// <summary>
-        /// Ignores every destination member that the already-registered map for this type pair
-        /// leaves unmapped. This relies on the static Mapper, and First throws if no such map is
-        /// registered yet.
+        /// Ignores every destination member that the map for this type pair
+        /// leaves unmapped by convention. The unmapped names come from a map of the same pair built
+        /// alone, so this also works inside the static Mapper.Initialize.
         /// </summary>
         public static IMappingExpression<TSource, TDestination> IgnoreAllNonExisting
         <TSource, TDestination>(this IMappingExpression<TSource, TDestination> expression)
         {
             var sourceType = typeof(TSource);
             var destinationType = typeof(TDestination);
-            var existingMaps = Mapper.GetAllTypeMaps().First(x => x.SourceType.Equals(sourceType)
+            var existingMaps = new MapperConfiguration(cfg => cfg.CreateMap<TSource, TDestination>()).GetAllTypeMaps().First(x => x.SourceType.Equals(sourceType)
               && x.DestinationType.Equals(destinationType));
             foreach (var property in existingMaps.GetUnmappedPropertyNames())
             {

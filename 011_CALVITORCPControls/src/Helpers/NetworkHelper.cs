@@ -17,7 +17,8 @@ namespace CALVITOR.CP.Controls.Helpers
         public static bool IsNetworkAvailable()
         {
             // Reports only the local connection state from WinINet; it does not prove the internet
-            // can actually be reached.
+            // can actually be reached. WinINet is Windows-only; elsewhere the interfaces' state is asked.
+            if (!System.OperatingSystem.IsWindows()) return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
             if (InternetGetConnectedState(out int description, 0)) return true;
 
             return false;

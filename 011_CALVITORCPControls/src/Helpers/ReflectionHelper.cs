@@ -37,24 +37,6 @@ namespace CALVITOR.CP.Controls.Helpers
         }
 
         /// <summary>
-        /// This method retrieve the description of type
-        /// </summary>
-        /// <param name="type">Type</param>
-        /// <returns></returns>
-        public static string GetDescription(Type type)
-        {
-
-            // Only attributes declared directly on the type are read; inherited ones are not
-            // considered.
-            var attribute = type.GetCustomAttributes(typeof(DescriptionAttribute), false) as DescriptionAttribute[];
-
-            if (attribute.Length == 0)
-                return null;
-
-            return attribute[0].Description;
-        }
-
-        /// <summary>
         /// Find the first children.
         /// </summary>
         /// <typeparam name="T"></typeparam>

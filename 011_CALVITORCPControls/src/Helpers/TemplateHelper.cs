@@ -160,7 +160,7 @@ namespace CALVITOR.CP.Controls.Helpers
                     ExcelPackage ExcelPkg = new ExcelPackage(new FileInfo(templatePath));
 
                     //Get active worksheet
-                    ExcelWorksheet worksheet = ExcelPkg.Workbook.Worksheets[1];
+                    ExcelWorksheet worksheet = ExcelPkg.Workbook.Worksheets[0];
 
                     // The match is on the whole cell value, so a placeholder must be alone in its
                     // cell. Non-string cell values fail to match or fail the string cast below.
@@ -273,7 +273,7 @@ namespace CALVITOR.CP.Controls.Helpers
                     ExcelPackage ExcelPkg = new ExcelPackage(new FileInfo(excelPath));
 
                     //Get active worksheet
-                    ExcelWorksheet worksheet = ExcelPkg.Workbook.Worksheets[1];
+                    ExcelWorksheet worksheet = ExcelPkg.Workbook.Worksheets[0];
 
                     //linhas
                     var keys = from cell in worksheet.Cells
@@ -388,7 +388,7 @@ namespace CALVITOR.CP.Controls.Helpers
                     ExcelWorkbook Workbook = ExcelPkg.Workbook;
 
                     //Get active worksheet
-                    ExcelWorksheet worksheet = ExcelPkg.Workbook.Worksheets[1];
+                    ExcelWorksheet worksheet = ExcelPkg.Workbook.Worksheets[0];
 
                     var keys = from cell in worksheet.Cells
                                where fieldValues.Keys.Contains(cell.Value)

@@ -402,4 +402,77 @@ namespace CALVITOR.CP.Controls.Validations
             return false;
         }
     }
+
+    public static class ValidateCNPJ
+    {
+        /// <summary>
+        /// Checks the two check digits of a CNPJ, given with or without its dots, slash and hyphen.
+        /// </summary>
+        public static bool IsCNPJ(string cnpj)
+        {
+            try
+            {
+                int[] multiplicador1 = new int[12] { 5, 4, 3, 2, 9, 8, 7, 6, 5, 4, 3, 2 };
+                int[] multiplicador2 = new int[13] { 6, 5, 4, 3, 2, 9, 8, 7, 6, 5, 4, 3, 2 };
+                string tempCnpj;
+                string digito;
+                int soma;
+                int resto;
+
+                cnpj = cnpj.Trim();
+                cnpj = cnpj.Replace(".", "").Replace("-", "").Replace("/", "");
+
+                if (cnpj.Length != 14)
+                    return false;
+
+                tempCnpj = cnpj.Substring(0, 12);
+                soma = 0;
+
+                for (int i = 0; i < 12; i++)
+                    soma += int.Parse(tempCnpj[i].ToString()) * multiplicador1[i];
+
+                resto = soma % 11;
+
+                if (resto < 2)
+                    resto = 0;
+                else
+                    resto = 11 - resto;
+
+                digito = resto.ToString();
+
+                tempCnpj += digito;
+
+                soma = 0;
+
+                for (int i = 0; i < 13; i++)
+                    soma += int.Parse(tempCnpj[i].ToString()) * multiplicador2[i];
+
+                resto = soma % 11;
+
+                if (resto < 2)
+                    resto = 0;
+                else
+                    resto = 11 - resto;
+
+                digito += resto.ToString();
+
+                return cnpj.EndsWith(digito);
+            }
+            catch
+            {
+            }
+            return false;
+        }
+    }
+
+    public static class ValidateEmail
+    {
+        /// <summary>
+        /// One "@" with a name before it and a domain with a dot after it, and no spaces.
+        /// </summary>
+        public static bool IsValidEmail(string email)
+        {
+            return email != null && System.Text.RegularExpressions.Regex.IsMatch(email.Trim(), @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
+        }
+    }
 }

@@ -1,9 +1,134 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.IO;
 using System.Runtime.InteropServices;
 
 namespace CALVITOR.Base.Helpers
 {
+    /// <summary>
+    /// A new message opened in the default mail client through Simple MAPI, with recipients and
+    /// attached files.
+    /// </summary>
+    public class MapiMailMessage
+    {
+        public enum RecipientType
+        {
+            To = 1,
+            CC = 2,
+            BCC = 3
+        }
+
+        private string subject;
+        private string body;
+
+        public MapiMailMessage(string subject, string body)
+        {
+            this.subject = subject;
+            this.body = body;
+            Recipients = new RecipientCollection();
+            Files = new List<string>();
+        }
+
+        public RecipientCollection Recipients { get; private set; }
+
+        public List<string> Files { get; private set; }
+
+        /// <summary>
+        /// Opens the mail client's new-message window filled with the subject, body, recipients
+        /// and files; it returns when that window is closed.
+        /// </summary>
+        public void ShowDialog()
+        {
+            MAPIHelperInterop.MapiMessage message = new MAPIHelperInterop.MapiMessage();
+            message.Subject = subject;
+            message.NoteText = body;
+
+            using (RecipientCollection.InteropRecipientCollection recipients = Recipients.GetInteropRepresentation())
+            {
+                message.RecipientCount = Recipients.Count;
+                message.Recipients = recipients.Handle;
+
+                int fileSize = Marshal.SizeOf(typeof(MAPIHelperInterop.MapiFileDesc));
+                message.FileCount = Files.Count;
+                message.Files = Files.Count == 0 ? IntPtr.Zero : Marshal.AllocHGlobal(Files.Count * fileSize);
+                for (int i = 0; i < Files.Count; i++)
+                {
+                    MAPIHelperInterop.MapiFileDesc file = new MAPIHelperInterop.MapiFileDesc();
+                    file.Position = -1;
+                    file.PathName = Files[i];
+                    file.FileName = Path.GetFileName(Files[i]);
+                    Marshal.StructureToPtr(file, new IntPtr(message.Files.ToInt64() + i * fileSize), false);
+                }
+
+                try
+                {
+                    MAPIHelperInterop.MAPISendMail(IntPtr.Zero, IntPtr.Zero, message,
+                        MAPIHelperInterop.MAPI_LOGON_UI | MAPIHelperInterop.MAPI_DIALOG, 0);
+                }
+                finally
+                {
+                    for (int i = 0; i < Files.Count; i++)
+                    {
+                        Marshal.DestroyStructure(new IntPtr(message.Files.ToInt64() + i * fileSize), typeof(MAPIHelperInterop.MapiFileDesc));
+                    }
+                    if (message.Files != IntPtr.Zero)
+                    {
+                        Marshal.FreeHGlobal(message.Files);
+                    }
+                }
+            }
+        }
+
+        internal class MAPIHelperInterop
+        {
+            public const int MAPI_LOGON_UI = 0x1;
+            public const int MAPI_DIALOG = 0x8;
+
+            [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
+            public class MapiMessage
+            {
+                public int Reserved;
+                public string Subject;
+                public string NoteText;
+                public string MessageType;
+                public string DateReceived;
+                public string ConversationID;
+                public int Flags;
+                public IntPtr Originator;
+                public int RecipientCount;
+                public IntPtr Recipients;
+                public int FileCount;
+                public IntPtr Files;
+            }
+
+            [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
+            public struct MapiRecipDesc
+            {
+                public int Reserved;
+                public int RecipientClass;
+                public string Name;
+                public string Address;
+                public int eIDSize;
+                public IntPtr EntryID;
+            }
+
+            [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
+            public struct MapiFileDesc
+            {
+                public int Reserved;
+                public int Flags;
+                public int Position;
+                public string PathName;
+                public string FileName;
+                public IntPtr FileType;
+            }
+
+            [DllImport("MAPI32.DLL", CharSet = CharSet.Ansi)]
+            public static extern int MAPISendMail(IntPtr session, IntPtr uiParam, MapiMessage message, int flags, int reserved);
+        }
+    }
+
     public class RecipientCollection : CollectionBase
     {
         public void Add(Recipient value)
