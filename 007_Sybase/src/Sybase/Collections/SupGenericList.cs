@@ -48,6 +48,13 @@ namespace Sybase.Collections
             }
             return retVal;
         }
+
+        protected void AddSlice(List<T> from, int start, int finish)
+        {
+            var count = from.Count;
+            for (var i = start; i < count && i < finish; i++)
+                base.Add(from[i]);
+        }
     }
 
     public class BinaryList : GenericList<Byte[]>

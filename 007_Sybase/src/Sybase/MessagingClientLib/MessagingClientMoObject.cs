@@ -2,7 +2,6 @@ using System;
 using com.sybase.afx.json;
 
 using com.sybase.afx.util;
-using com.sybase.security;
 
 namespace Sybase.MessagingClientLib
 {

@@ -8,12 +8,13 @@ using com.sybase.afx.json;
 using com.sybase.afx.util;
 using com.sybase.sup.client.sellario;
 using Sybase.Persistence;
-using Sybase.MessagingClientLib.MessagingClientListeners;
+using static Sybase.MessagingClientLib.MessagingClientListeners;
 using MessagingClientMoObject = Sybase.MessagingClientLib.MessagingClientMoObject;
+using MessagingClient = Sybase.MessagingClientLib.MessagingClient;
 
 
 namespace Sybase.Mobile {
-    public class Application {
+    public partial class Application {
 
         /// <summary>
         /// Created eagerly, so every GetInstance overload returns this same object; it is also the

@@ -4,6 +4,7 @@ using com.sybase.sup.client.sellario;
 using Sybase.Collections;
 using Sybase.MessagingClientLib;
 using Sybase.Persistence;
+using MessagingClient = Sybase.MessagingClientLib.MessagingClient;
 
 namespace Sybase.Mobile {
     /// <summary>

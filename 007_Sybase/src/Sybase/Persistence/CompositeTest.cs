@@ -67,7 +67,7 @@ namespace Sybase.Persistence
 		{
 			for (int i = 0; i < filters.Length; i++)
 			{
-				this.Add(filters[i]);
+				this.Add((TestCriteria)filters[i]);
 			}
 			// The TestType value is stored as its integer, so it must line up with the NOT, AND
 			// and OR codes.
@@ -168,7 +168,7 @@ namespace Sybase.Persistence
         [Obsolete("For 1.2 compatibilty only")]
         public void AddFilter(Filter filter)
         {
-            this.Add(filter);
+            this.Add((TestCriteria)filter);
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace Sybase.Persistence
 
             if (this.__operands != null)
             {
-                this.__operands.Remove(filter);
+                this.__operands.Remove((TestCriteria)filter);
             }
         }
 

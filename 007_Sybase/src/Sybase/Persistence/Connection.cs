@@ -71,7 +71,7 @@ namespace Sybase.Persistence
             {
                 // The Guid is boxed to Object, so it is never null and this check cannot fail; the
                 // name passed to the guard reads "Name", not "Id".
-                Sybase.Collections.Guard.ArgumentNotNull((Object)value, "Name");
+                Guard.ArgumentNotNull((Object)value, "Name");
                 _profileID = value;
             }
         }
@@ -84,7 +84,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "Name");
+                Guard.ArgumentNotNull(value, "Name");
                 _profileName = value;
             }
         }
@@ -97,7 +97,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "UserName");
+                Guard.ArgumentNotNull(value, "UserName");
                 _userName = value;
             }
         }
@@ -110,7 +110,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "Password");
+                Guard.ArgumentNotNull(value, "Password");
                 _password = value;
             }
         }
@@ -123,7 +123,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "Package");
+                Guard.ArgumentNotNull(value, "Package");
                 _package = value;
             }
         }
@@ -136,7 +136,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "MobiLinkHost");
+                Guard.ArgumentNotNull(value, "MobiLinkHost");
                 _mlHost = value;
             }
         }
@@ -151,7 +151,7 @@ namespace Sybase.Persistence
             {
                 // An int boxed to Object is never null, so any port value, including zero or a
                 // negative number, is accepted.
-                Sybase.Collections.Guard.ArgumentNotNull((Object)value, "MobiLinkPort");
+                Guard.ArgumentNotNull((Object)value, "MobiLinkPort");
                 _mlPort = value;
             }
         }
@@ -164,7 +164,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "MobiLinkStreamParams");
+                Guard.ArgumentNotNull(value, "MobiLinkStreamParams");
                 _mlStreamParams = value;
             }
         }
@@ -177,7 +177,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "MobiLinkStreamType");
+                Guard.ArgumentNotNull(value, "MobiLinkStreamType");
                 _mlStreamType = value;
             }
         }
@@ -190,7 +190,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "EncryptionKey");
+                Guard.ArgumentNotNull(value, "EncryptionKey");
                 _encryptKey = value;
             }
         }
@@ -203,7 +203,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "AfariaChannelName");
+                Guard.ArgumentNotNull(value, "AfariaChannelName");
                 _afariaChannelName = value;
             }
         }
@@ -216,7 +216,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "AfariaServer");
+                Guard.ArgumentNotNull(value, "AfariaServer");
                 _afariaServer = value;
             }
         }
@@ -230,7 +230,7 @@ namespace Sybase.Persistence
             set
             {
                 // Boxed value type, so no port value is rejected here.
-                Sybase.Collections.Guard.ArgumentNotNull((Object)value, "AfariaPort");
+                Guard.ArgumentNotNull((Object)value, "AfariaPort");
                 _afariaPort = value;
             }
         }
@@ -243,7 +243,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "AfariaAuthorizationServer");
+                Guard.ArgumentNotNull(value, "AfariaAuthorizationServer");
                 _authorizationServer = value;
             }
         }
@@ -257,7 +257,7 @@ namespace Sybase.Persistence
             set
             {
                 // Boxed value type, so no port value is rejected here.
-                Sybase.Collections.Guard.ArgumentNotNull((Object)value, "AfariaAuthorizationPort");
+                Guard.ArgumentNotNull((Object)value, "AfariaAuthorizationPort");
                 _authorizationServerPort = value;
             }
         }
@@ -270,7 +270,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "DomainName");
+                Guard.ArgumentNotNull(value, "DomainName");
                 _domainName = value;
             }
         }

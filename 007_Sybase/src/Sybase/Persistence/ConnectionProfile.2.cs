@@ -33,7 +33,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "UserName");
+                Guard.ArgumentNotNull(value, "UserName");
                 SetProperty("userName", value);
             }
         }
@@ -57,7 +57,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "Password");
+                Guard.ArgumentNotNull(value, "Password");
                 SetProperty("password", value);
             }
         }
@@ -73,7 +73,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "MobiLinkHost");
+                Guard.ArgumentNotNull(value, "MobiLinkHost");
                 SetProperty("mlHost", value);
             }
         }
@@ -106,7 +106,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "MobiLinkStreamParams");
+                Guard.ArgumentNotNull(value, "MobiLinkStreamParams");
                 // Stored only in the StreamParams object, not in _props; Save writes it under
                 // "mlStreamParams".
                 StreamParams.FromString(value);
@@ -125,7 +125,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "MobiLinkStreamType");
+                Guard.ArgumentNotNull(value, "MobiLinkStreamType");
                 char[] seperator = { ',' };
                 // A comma-separated list is allowed, and each trimmed entry must be http or https,
                 // case-insensitive. An empty entry such as in "http," is rejected.
@@ -156,7 +156,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "DomainName");
+                Guard.ArgumentNotNull(value, "DomainName");
                 SetProperty("domainName", value);
             }
         }
@@ -173,7 +173,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "SISNotificationFilePath");
+                Guard.ArgumentNotNull(value, "SISNotificationFilePath");
                 SetProperty("sisNotificationFilePath", value);
             }
         }
@@ -190,7 +190,7 @@ namespace Sybase.Persistence
             }
             set
             {
-                Sybase.Collections.Guard.ArgumentNotNull(value, "SISAppname");
+                Guard.ArgumentNotNull(value, "SISAppname");
                 SetProperty("sisAppname", value);
             }
         }
@@ -507,7 +507,7 @@ namespace Sybase.Persistence
             {
                 return;
             }
-            MessagingClient mc = null;
+            Sybase.MessagingClientLib.MessagingClient mc = null;
 
             try
             {
@@ -527,7 +527,7 @@ namespace Sybase.Persistence
             }
             try
             {
-                mc = MessagingClient.GetInstance();
+                mc = Sybase.MessagingClientLib.MessagingClient.GetInstance();
             }
             catch (Exception ex)
             {

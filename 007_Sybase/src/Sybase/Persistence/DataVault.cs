@@ -436,7 +436,7 @@ namespace Sybase.Persistence {
 			/// <returns>Type for name. If name is unknown, returns 0.</returns>
 			public int GetType(string name) {
 				if (string.IsNullOrEmpty(name)) {
-					throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+					throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 				}
 				int o = (int)GetTypeSubKey().GetValue(name, 0);
 				return o;
@@ -717,14 +717,14 @@ namespace Sybase.Persistence {
 		/// <returns>A new data vault object, unlocked with the given keying information.</returns>
 		public static DataVault CreateVault(string sDataVaultID, string sPassword, string sSalt) {
 			if (string.IsNullOrEmpty(sDataVaultID)) {
-				throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+				throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 			}
 
 			if (VaultExists(sDataVaultID)) {
 				throw new DataVaultException(DataVaultException.ALREADY_EXISTS, STR_ALREADY_EXISTS);
 			}
 			if (sDataVaultID.Length > REG_NAME_MAX) {
-				throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+				throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 			}
 
 			DataVault oDataVault = null;
@@ -750,7 +750,7 @@ namespace Sybase.Persistence {
 		/// <returns>A pointer to the DataVault.</returns>
 		public static DataVault GetVault(string sDataVaultID) {
 			if (string.IsNullOrEmpty(sDataVaultID)) {
-				throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+				throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 			}
 
 			try {
@@ -782,7 +782,7 @@ namespace Sybase.Persistence {
 		/// <returns>True if a valid DataVault.</returns>
 		public static bool VaultExists(string sDataVaultID) {
 			if (string.IsNullOrEmpty(sDataVaultID)) {
-				throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+				throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 			}
 
 			lock (DataVault.s_oDataVaults) {
@@ -859,7 +859,7 @@ namespace Sybase.Persistence {
 							m_iVersion = GetConfigInt(CFG_VAULT_VERSION, m_oCrypto);
 							if (IsExpired()) {
 								Lock();
-								throw new DataVaultException(DataVaultException.EXPIRED, STR_PASSWORD_EXPIRED);
+								throw new DataVaultException(DataVaultException.PASSWORD_EXPIRED, STR_PASSWORD_EXPIRED);
 							}
 
 							try {
@@ -1134,7 +1134,7 @@ namespace Sybase.Persistence {
 		/// <param name="iType">The type of the value.</param>
 		public void SetTypedValue(string sName, Byte[] baValue, int iType) {
 			if (string.IsNullOrEmpty(sName)) {
-				throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+				throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 			}
 
 			LockMutex();
@@ -1189,7 +1189,7 @@ namespace Sybase.Persistence {
 
 			// Check minimum length
 			if (iLength < GetConfigInt(CFG_PP_MIN_LENGTH, m_oCrypto)) {
-				throw new DataVaultException(DataVaultException.PW_POLICY_MIN_LENGTH, STR_INCOMPATIBLE_PASSWORD);
+				throw new DataVaultException(DataVaultException.PASSWORD_UNDER_MIN_LENGTH, STR_INCOMPATIBLE_PASSWORD);
 			}
 
 			char[] baPassword = sNewPassword.ToCharArray();
@@ -1222,23 +1222,23 @@ namespace Sybase.Persistence {
 
 			// Check digits
 			if (bHasDigits) {
-				throw new DataVaultException(DataVaultException.PW_POLICY_DIGITS, STR_INCOMPATIBLE_PASSWORD);
+				throw new DataVaultException(DataVaultException.PASSWORD_REQUIRES_DIGIT, STR_INCOMPATIBLE_PASSWORD);
 			}
 			// Check uppercase
 			if (bHasUpper) {
-				throw new DataVaultException(DataVaultException.PW_POLICY_UPPER, STR_INCOMPATIBLE_PASSWORD);
+				throw new DataVaultException(DataVaultException.PASSWORD_REQUIRES_UPPER, STR_INCOMPATIBLE_PASSWORD);
 			}
 			// Check lowercase
 			if (bHasLower) {
-				throw new DataVaultException(DataVaultException.PW_POLICY_LOWER, STR_INCOMPATIBLE_PASSWORD);
+				throw new DataVaultException(DataVaultException.PASSWORD_REQUIRES_LOWER, STR_INCOMPATIBLE_PASSWORD);
 			}
 			// Check special
 			if (bHasSpecial) {
-				throw new DataVaultException(DataVaultException.PW_POLICY_SPECIAL, STR_INCOMPATIBLE_PASSWORD);
+				throw new DataVaultException(DataVaultException.PASSWORD_REQUIRES_SPECIAL, STR_INCOMPATIBLE_PASSWORD);
 			}
 			// Check unique characters
 			if (uniqueChars.Length < GetConfigInt(CFG_PP_MIN_UNIQUE_CHARS, m_oCrypto)) {
-				throw new DataVaultException(DataVaultException.PW_POLICY_UNIQUE_CHARS, STR_INCOMPATIBLE_PASSWORD);
+				throw new DataVaultException(DataVaultException.PASSWORD_UNDER_MIN_UNIQUE, STR_INCOMPATIBLE_PASSWORD);
 			}
 		}
 
@@ -1332,7 +1332,7 @@ namespace Sybase.Persistence {
 			CheckLock();
 			if (GetValueType(sName) == TYPE_BINARY) {
 				String sError = string.Format("{0} ({1})", STR_TYPE_NOT_STRING, sName);
-				throw new DataVaultException(DataVaultException.WRONG_TYPE, sError);
+				throw new DataVaultException(DataVaultException.DATA_TYPE_ERROR, sError);
 			}
 
 			byte[] baValue = GetBinaryValue(sName);
@@ -1347,7 +1347,7 @@ namespace Sybase.Persistence {
 				throw;
 			} catch (Exception e) {
 				String sError = string.Format("{0} ({1})", STR_CONVERSION_ERROR, e.Message);
-				throw new DataVaultException(DataVaultException.CONVERSION, sError);
+				throw new DataVaultException(DataVaultException.CONVERSION_ERROR, sError);
 			}
 		}
 
@@ -1362,7 +1362,7 @@ namespace Sybase.Persistence {
 			CheckLock();
 			if (GetValueType(sName) == TYPE_STRING) {
 				String sError = string.Format("{0} ({1})", STR_TYPE_NOT_BINARY, sName);
-				throw new DataVaultException(DataVaultException.WRONG_TYPE, sError);
+				throw new DataVaultException(DataVaultException.DATA_TYPE_ERROR, sError);
 			}
 			return GetBinaryValue(sName);
 		}
@@ -1376,7 +1376,7 @@ namespace Sybase.Persistence {
 		/// not found in the DataVault.</returns>
 		private Byte[] GetBinaryValue(string sName) {
 			if (string.IsNullOrEmpty(sName)) {
-				throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+				throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 			}
 
 			LockMutex();
@@ -1485,7 +1485,7 @@ namespace Sybase.Persistence {
 		/// The stored type, or 0 if the key is not found in the DataVault.</returns>
 		private int GetValueType(string sName) {
 			if (string.IsNullOrEmpty(sName)) {
-				throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+				throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 			}
 			int type;
 
@@ -1597,7 +1597,7 @@ namespace Sybase.Persistence {
 		/// vault is never re-locked.</param>
 		public void SetLockTimeout(int iPeriod) {
 			if (iPeriod < 0) {
-				throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+				throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 			}
 
 			LockMutex();
@@ -1668,7 +1668,7 @@ namespace Sybase.Persistence {
 		/// A value of zero (0) means “infinite”.</param>
 		public void SetRetryLimit(int iLimit) {
 			if (iLimit < 0) {
-				throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+				throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 			}
 
 			LockMutex();
@@ -1722,7 +1722,7 @@ namespace Sybase.Persistence {
 			if (oPolicy.expirationDays < 0 || oPolicy.lockTimeout < 0 || oPolicy.minUniqueChars < 0 ||
 				oPolicy.minimumLength < 0 || oPolicy.retryLimit < 0)
 			{
-				throw new DataVaultException(DataVaultException.INVALID_ARGUMENT, STR_INVALID_ARG);
+				throw new DataVaultException(DataVaultException.INVALID_ARG, STR_INVALID_ARG);
 			}
 
 			try {

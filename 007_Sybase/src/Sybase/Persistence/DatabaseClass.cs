@@ -103,7 +103,7 @@ namespace Sybase.Persistence
             DatabaseMetaData dw = GetMd();
             // Resolved by name plus two "string" parameter types, so the metadata must declare
             // this exact signature.
-            OperationMetaData op = dw.GetOperation("loginToSync", "string", "string");
+            OperationMetaData op = dw.GetOperation("loginToSync", new String[] {"string", "string"});
             ObjectList args = new ObjectList(2);
             args.Add(username);
             args.Add(password);

@@ -75,7 +75,7 @@ namespace Sybase.Persistence
 		/// <param name="errorCode">error code</param>
 		/// <param name="message">error message</param>
 		/// <param name="arguments">additional arguments</param>
-		public ObjectNotFoundException(int errorCode, string message, object[] arguments) : base(errorCode, message, arguments)
+		public ObjectNotFoundException(int errorCode, string message, params object[] arguments) : base(errorCode, message, arguments)
 		{
 		}
 	}

@@ -39,6 +39,11 @@ namespace Sybase.Persistence
         /// For the given algorithm, no implementation exist. Implementation is similar to platform issue.
         /// </summary>
         public const int UNKNOWN_ALGORITHM = 7;
+        // Failures of the certificate store and of signing are crypto errors; 4 is the code
+        // CertificateStore reads as a certificate that is not found.
+        public const int E_CERT_MANAGER_ERROR = CRYPT_ERROR;
+        public const int E_SIGNATURE_ERROR = CRYPT_ERROR;
+        public const int E_CERT_ID_NOT_FOUND = 4;
 
         /// <summary>
         /// Holds one of the code constants above, but neither constructor checks the range, so any

@@ -53,7 +53,7 @@ namespace Sybase.Persistence
     {
     }
 
-    public SUPClientException(int errorCode, String message, Object[] arguments) : base(errorCode, message, arguments)
+    public SUPClientException(int errorCode, String message, params Object[] arguments) : base(errorCode, message, arguments)
     {
         }
   }

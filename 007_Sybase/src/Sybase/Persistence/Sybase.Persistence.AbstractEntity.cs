@@ -290,7 +290,7 @@ namespace Sybase.Persistence
                AttributeTest.Equal("component", entityName).And(AttributeTest.Equal("entityKey", idString))
             );
             SortCriteria sc = new SortCriteria();
-            sc.Add("requestId", SortCriteria.DESCENDING);
+            sc.Add("requestId", SortOrder.DESCENDING);
             queryByLogRecord.SetSortCriteria(sc);
             return queryByLogRecord;
         }

@@ -115,6 +115,8 @@ namespace Sybase.Persistence
 			__testValue = _attributeValue;
 			__operator = _operator;
 		}
+		public AttributeTest(string _attributeName, object _attributeValue) : this(_attributeName, _attributeValue, EQUAL) {
+		}
 		
 		/// <summary>
 		/// The old TestType value is cast straight to an int, so its numbers must match the

@@ -1,5 +1,4 @@
 using Sybase.Mobile.Framework;
-using Sybase.Logging;
 using Sybase.Collections;
 
 namespace Sybase.Persistence

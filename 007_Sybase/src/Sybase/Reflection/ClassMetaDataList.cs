@@ -9,7 +9,7 @@ namespace Sybase.Reflection
 /// <summary>
 /// A typed list of class metadata with chaining helpers.
 /// </summary>
-public class ClassMetaDataList : com.sybase.afx.util.GenericList<ClassMetaData>
+public class ClassMetaDataList : Sybase.Collections.GenericList<ClassMetaData>
 {
 
   /// <summary>Returns the instance of <code>ClassMetaDataList</code> constructed via this method.</summary>

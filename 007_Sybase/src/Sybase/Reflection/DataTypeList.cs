@@ -9,7 +9,7 @@ namespace Sybase.Reflection
 /// <summary>
 /// A typed list of data types with chaining helpers.
 /// </summary>
-public class DataTypeList : com.sybase.afx.util.GenericList<DataType>
+public class DataTypeList : Sybase.Collections.GenericList<DataType>
 {
 
   /// <summary>Returns the instance of <code>DataTypeList</code> constructed via this method.</summary>

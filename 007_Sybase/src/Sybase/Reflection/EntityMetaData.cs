@@ -5,7 +5,6 @@ using com.sybase.afx.util;
 using Sybase.Collections;
 using Sybase.Mobile;             // for BaseException
 using Sybase.Mobile.Framework;   // for ServiceRegistry
-using Sybase.Metadata;
 using Sybase.Persistence;
 using Sybase.Reflection;
 

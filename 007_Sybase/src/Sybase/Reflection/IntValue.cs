@@ -4,7 +4,6 @@ using com.sybase.afx.util;
 using Sybase.Collections;
 using Sybase.Mobile;             // for BaseException
 using Sybase.Mobile.Framework;   // for ServiceRegistry
-using Sybase.Attribute;
 
 using Sybase.Reflection;
 

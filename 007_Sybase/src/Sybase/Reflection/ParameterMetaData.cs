@@ -177,7 +177,7 @@ public class ParameterMetaData {
 		// DATE, TIME and DATETIME all accept any DateTime; the date or time part is not checked.
 		case DataType.DATE :
 		case DataType.TIME :
-		case DataType.DATETIME :
+		case DataType.DATE_TIME :
 			if(value is DateTime || value is DateTime?){
 				return true;
 			}
@@ -304,7 +304,7 @@ public class ParameterMetaData {
 			}
 			else
 				return false;
-		case DataType.DATETIME :
+		case DataType.DATE_TIME :
 			if(itemType.Nullable  &&  value is NullableDateTimeList
 					|| !itemType.Nullable &&  value is DateTimeList) {
 				return true;

@@ -1,4 +1,4 @@
-using com.sybase.afx.util;
+using Sybase.Collections;
 
 namespace Sybase.Reflection
 {

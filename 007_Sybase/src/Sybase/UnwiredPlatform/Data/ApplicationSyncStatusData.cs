@@ -1,4 +1,5 @@
 using System;
+using Sybase.Persistence;
 
 namespace Sybase.UnwiredPlatform.Data
 {

@@ -47,6 +47,12 @@ namespace com.sybase.afx.db {
         /// <param name="pendingTable">The name of pending table</param>
         /// <param name="nonPendingTable">The name of non-pending table</param>
         /// <returns>A command from the given connection initialized with given statement against either pending or non-pending table</returns>
+        public static void Close(IDbCommand cmd) {
+            if (cmd != null) {
+                cmd.Dispose();
+            }
+        }
+
         public static IDbCommand CreateCommand(ConnectionWrapper cw, String sql, bool pending, String pendingTable, String nonPendingTable) {
             // Every "${table}" placeholder is replaced, not just the first; a statement with no
             // placeholder runs against neither table name and is passed on as written.

@@ -47,6 +47,11 @@ namespace com.sybase.afx.db
 			return reader.GetBytes(index, offset, buffer, 0, length);
 		}
 
+		public static void Close(ConnectionProfile profile, IDataReader reader)
+		{
+			reader.Close();
+		}
+
 		public static void Close(ConnectionProfile profile, IDataReader reader, int rowCount)
 		{
 			if (SqlTrace.GetEnabled(profile))

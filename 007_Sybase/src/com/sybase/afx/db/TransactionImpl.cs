@@ -36,7 +36,7 @@ namespace com.sybase.afx.db
 			}
 			catch (Exception ex)
 			{
-				ConnectionUtil.SetConnection(_cw.dsInfo, null);
+				ConnectionUtil.SetConnection(_cw.dsInfo, (ConnectionImpl)null);
 				throw new PersistenceException(21012, ex);
 			}
 			finally
@@ -67,7 +67,7 @@ namespace com.sybase.afx.db
 			}
 			catch (Exception ex)
 			{
-				ConnectionUtil.SetConnection(_cw.dsInfo, null);
+				ConnectionUtil.SetConnection(_cw.dsInfo, (ConnectionImpl)null);
 				throw new PersistenceException(21012, ex);
 			}
 			finally

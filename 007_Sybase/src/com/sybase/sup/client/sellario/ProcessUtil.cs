@@ -30,7 +30,7 @@ namespace com.sybase.sup.client.sellario
 
         public static void LaunchProcess(String name)
         {
-            ProcessStartInfo pStart = new ProcessStartInfo(name, null);
+            ProcessStartInfo pStart = new ProcessStartInfo(name, (String)null);
             Process.Start(pStart);
         }
 

@@ -5,13 +5,9 @@ namespace com.sybase.sup.client.sellario
     using Sybase.Persistence;
     using com.sybase.afx.json;
     using com.sybase.afx.util;
-    using com.sybase.afx.http;
-    using com.sybase.afx.json.impl;
     using System.Collections.Generic;
     using com.sybase.afx.db;
-    using com.sybase.sup.client.sellario.http;
     using Sybase.Mobile;
-    using com.sybase.afx.collections;
     using System.Reflection;
 
     /// <summary>

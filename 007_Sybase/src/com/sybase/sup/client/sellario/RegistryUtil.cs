@@ -12,7 +12,6 @@ namespace com.sybase.sup.client.sellario
 	using com.sybase.afx.json;
     using Sybase.Persistence;
     using System.Collections.Generic;
-    using com.sybase.afx.json.impl;
 
     /// <summary>
     /// Shares state through the HKCU\SOFTWARE\OneBridge key: the last cid, database paths by cid,

@@ -1,4 +1,3 @@
-using com.sybase.afx.http;
 using com.sybase.afx.json;
 using com.sybase.afx.util;
 using Sybase.MessagingClientLib;

@@ -6,7 +6,7 @@ using com.sybase.afx.json;
 using com.sybase.afx.util;
 using Sybase.Collections;
 using Sybase.MessagingClientLib;
-using Sybase.MessagingClientLib.MessagingClientListeners;
+using static Sybase.MessagingClientLib.MessagingClientListeners;
 using Sybase.Mobile;
 using Sybase.Mobile.Util.APITrace;
 using eConnectionStatus = Sybase.MessagingClientLib.MessagingClientListeners.eConnectionStatus;

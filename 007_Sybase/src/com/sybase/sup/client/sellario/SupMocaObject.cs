@@ -3,11 +3,9 @@ using System.Text;
 
 using com.sybase.afx.json;
 using com.sybase.afx.util;
-using com.sybase.security;
 
 using Sybase.MessagingClientLib;
 using Sybase.Mobile;
-using Sybase.Mobile.System;
 
 namespace com.sybase.sup.client.sellario
 {

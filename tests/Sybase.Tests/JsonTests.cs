@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using com.sybase.afx.json;
+
+namespace Sybase.Tests
+{
+    /// <summary>
+    /// afx.json: the reader and writer that carry sync messages, operation replays and log records.
+    /// </summary>
+    public class JsonTests
+    {
+        [Theory]
+        [InlineData("[\"a\\\"b\\\\c\\n\\t\\u00e9\\/\"]", "[\"a\\\"b\\\\c\\n\\t\\u00e9/\"]")]
+        [InlineData(" [ 1.50 , -2e3 ,true,false, null,[],{} ] ", "[1.50,-2e3,true,false,null,[],{}]")]
+        [InlineData("{\"k\":[{\"x\":\"\\u0001\"}]}", "{\"k\":[{\"x\":\"\\u0001\"}]}")]
+        public void ReadsAndWritesBack(string json, string written)
+        {
+            Assert.Equal(written, JsonWriter.Format(JsonReader.Parse(json)));
+        }
+
+        [Theory]
+        [InlineData("[1 2]")]
+        [InlineData("{\"a\" 1}")]
+        [InlineData("{a:1}")]
+        [InlineData("[tru]")]
+        [InlineData("[\"\\q\"]")]
+        public void RejectsMalformedText(string json)
+        {
+            Assert.Throws<IOException>(() => JsonReader.Parse(json));
+        }
+
+        [Fact]
+        public void ReadsTypedMembers()
+        {
+            JsonObject o = (JsonObject)JsonReader.Parse(
+                "{\"d\":\"2020-05-01\",\"dt\":\"2020-05-01 10:11:12\",\"i\":-7,\"m\":2.25,\"b\":\"AQI=\",\"z\":null,\"c\":\"X\",\"t\":true}");
+            Assert.Equal(new DateTime(2020, 5, 1), o.GetDate("d"));
+            Assert.Equal(new DateTime(2020, 5, 1, 10, 11, 12), o.GetDateTime("dt"));
+            Assert.Equal(-7, o.GetInt("i"));
+            Assert.Equal(2.25m, o.GetDecimal("m"));
+            Assert.Equal(new byte[] { 1, 2 }, o.GetBinary("b"));
+            Assert.Null(o.GetNullableInt("z"));
+            Assert.Equal('X', o.GetChar("c"));
+            Assert.True(o.GetBoolean("t"));
+        }
+
+        [Theory]
+        [InlineData(3.0, "3.0")]
+        [InlineData(0.5, "0.5")]
+        [InlineData(1e20, "1e+20")]
+        public void WritesDoublesAsFloatingPoint(double value, string written)
+        {
+            Assert.Equal(written, JsonWriter.Format(value));
+        }
+    }
+}
