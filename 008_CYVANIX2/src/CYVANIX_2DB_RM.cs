@@ -3,6 +3,7 @@ using System.IO;
 using Sybase.Collections;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Reflection.NoSuchOperationException;
 using CYVANIX_2;
 using CYVANIX_2.intrnl;
 namespace CYVANIX_2

@@ -3,14 +3,8 @@ using System.Data;
 using Sybase.Collections;
 using Sybase.Reflection;
 using iAnywhere.Data.UltraLite;
-using com.sybase.mw;
-using com.sybase.mw.lib;
-using com.sybase.mo;
-using com.sybase.offline;
 using com.sybase.afx.json;
-using com.sybase.afx.json.res;
 using com.sybase.afx.util;
-using com.sybase.data;
 namespace CYVANIX_2 {
   /// <summary>
   /// Holds the pair that identifies one key-generator batch: a string remote id and a long batch

@@ -2,8 +2,6 @@ namespace CYVANIX_2
 {
     using System;
     using Sybase.Collections;
-    using Sybase.Data.UltraLite;
-    using Sybase.Data.UltraLite.Linq;
     using Sybase.Mobile;
     using Sybase.Persistence;
     using Sybase.Reflection;

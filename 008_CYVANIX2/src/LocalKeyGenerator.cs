@@ -11,15 +11,11 @@ namespace CYVANIX_2
   using com.sybase.afx.db;
   using com.sybase.afx.util;
   using Sybase.Collections;
-  using Sybase.Messaging;
   using Sybase.Persistence;
   using Sybase.Reflection;
-  using Sybase.Util;
 
 
-  using QLService = Sybase.Persistence.QLService;
 
-  using DataFilter = Sybase.Persistence.DataFilter;
 
   public class LocalKeyGenerator : Sybase.Reflection.IClassWithMetaData
   {

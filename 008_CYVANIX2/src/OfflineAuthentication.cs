@@ -1,4 +1,3 @@
-using com.sybase.afx.objectModel;
 
 namespace CYVANIX_2 {
 	public partial class OfflineAuthentication: Sybase.Persistence.ILocalBusinessObject, Sybase.Persistence.IBusinessObject, Sybase.Reflection.IClassWithMetaData {

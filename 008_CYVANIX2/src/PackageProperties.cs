@@ -4,11 +4,8 @@ using System.Text;
 using System.Data;
 
 using Sybase.Persistence;
-using Sybase.Data.AnywhereData;
 using Sybase.Collections;
 using Sybase.Reflection;
-using Sybase.DataAccess;
-using Sybase.Mobile.Replication;
 
 using com.sybase.afx;
 using com.sybase.afx.db;
@@ -103,7 +100,7 @@ namespace CYVANIX_2
         { 
             // A row loaded as a pending delete counts as deleted even when the in-memory
             // _isDeleted flag was never set.
-            get { return _isDeleted || (__pending && GetPendingChange() == CHANGE_DELETED); }
+            get { return _isDeleted || (__pending && GetPendingChange() == PENDING_DELETE); }
         }
 
         /// <summary>
@@ -300,7 +297,7 @@ namespace CYVANIX_2
       }
       catch (DataException sqlEx)
       {
-        throw new PersistenceException(PersistenceException.GENERIC_SQL_ERROR, sqlEx.ToString(), sqlEx);
+        throw new PersistenceException(PersistenceException.EXCEPTION_CAUSE, sqlEx.ToString(), sqlEx);
       }
       finally {
         CYVANIX_2DB.ReleaseDBConnection();
@@ -506,7 +503,7 @@ __theObject)
       }
       catch (DataException sqlEx)
       {
-        throw new PersistenceException(PersistenceException.GENERIC_SQL_ERROR, sqlEx.ToString(), sqlEx);
+        throw new PersistenceException(PersistenceException.EXCEPTION_CAUSE, sqlEx.ToString(), sqlEx);
       }
       finally {
         CYVANIX_2DB.ReleaseDBConnection();
@@ -551,7 +548,7 @@ __theObject)
       }
       catch (DataException sqlEx)
       {
-        throw new PersistenceException(PersistenceException.GENERIC_SQL_ERROR, sqlEx.ToString(), sqlEx);
+        throw new PersistenceException(PersistenceException.EXCEPTION_CAUSE, sqlEx.ToString(), sqlEx);
       }
       finally {
         CYVANIX_2DB.ReleaseDBConnection();
@@ -590,7 +587,7 @@ __theObject)
       }
       catch (DataException sqlEx)
       {
-        throw new PersistenceException(PersistenceException.GENERIC_SQL_ERROR, sqlEx.ToString(), sqlEx);
+        throw new PersistenceException(PersistenceException.EXCEPTION_CAUSE, sqlEx.ToString(), sqlEx);
       }
       finally {
         CYVANIX_2DB.ReleaseDBConnection();
@@ -764,7 +761,7 @@ __theObject)
       }
       catch (DataException sqlEx)
       {
-        throw new PersistenceException(PersistenceException.GENERIC_SQL_ERROR, sqlEx.ToString(), sqlEx);
+        throw new PersistenceException(PersistenceException.EXCEPTION_CAUSE, sqlEx.ToString(), sqlEx);
       }
       finally 
       {
@@ -790,7 +787,7 @@ __theObject)
       {
         _isNew = false;
         _isDeleted = true;
-        throw new ObjectNotSavedException(ObjectNotSavedException.DELETION_OF_NEW_OBJECT);
+        throw new ObjectNotSavedException(ObjectNotSavedException.OBJECT_NOT_SAVED);
       }
 
       else if (IsCreated && (this.__replayCounter != this.__replayPending)) 
@@ -811,7 +808,7 @@ __theObject)
           // Create(true) both set __pending to true.
           bool _pending = this.__pending;
 
-          this.PendingChange = WelranoEntityMetaData.CHANGE_DELETED;
+          this.PendingChange = PENDING_DELETE;
           this.SetReplayFailure(0L);
           this.SetReplayCounter(KeyGenerator.GenerateId());
           _isDeleted = true;
@@ -861,18 +858,18 @@ __theObject)
             // An entity marked deleted may still be saved when only its disableSubmit flag
             // changed.
             if (IsDeleted && !_disableSubmitChanged)
-                throw new PersistenceException(PersistenceException.CANNOT_EXECUTE_UPDATE_ON_ENTITY,
-                                               PersistenceException.UPDATE_NOT_ALLOWED_ON_DELETED_ENTITY);
+                throw new PersistenceException(PersistenceException.UPDATE_DELETED_WELRANO,
+                                               "Could not update WELRANO instance which was deleted.");
       
       // A row becomes an update unless it is an unsubmitted create or delete (replayPending 0). A
       // create that has not been submitted stays a create, so the server still gets an insert.
       // Once a row has been submitted (replayPending not 0), any new edit is marked as an update.
       if ((this.__replayPending != 0) ||
           ((this.__replayPending == 0) && 
-          (this.__pendingChange != WelranoEntityMetaData.CHANGE_CREATED) && 
-          (this.__pendingChange != WelranoEntityMetaData.CHANGE_DELETED)))               
+          (this.__pendingChange != PENDING_CREATE) && 
+          (this.__pendingChange != PENDING_DELETE)))               
       {
-        this.PendingChange = WelranoEntityMetaData.CHANGE_UPDATED;
+        this.PendingChange = PENDING_UPDATE;
       }
       this.SetReplayFailure(0L);
 
@@ -912,7 +909,7 @@ __theObject)
     {
       // Create may only run on an instance that has not been saved; otherwise it throws.
       if (!_isNew)
-        throw new PersistenceException(PersistenceException.CANNOT_EXECUTE_CREATE_ON_ENTITY, PersistenceException.CREATE_NOT_ALLOWED_ON_NEW_ENTITY);
+        throw new PersistenceException(PersistenceException.METHOD_NOT_ALLOWED, "Create operation is only allowed on new entity.");
       
       Internal_Create();
     }
@@ -932,7 +929,7 @@ __theObject)
         orig.CopyAll(this);
         orig.CopyFlags(this);
         SetOriginalState(orig);
-        this.PendingChange = WelranoEntityMetaData.CHANGE_CREATED;
+        this.PendingChange = PENDING_CREATE;
           this.SetReplayCounter(KeyGenerator.GenerateId());
           this.SetReplayFailure(0L);
           // A replayPending of 0 marks the create as never submitted, so later edits keep
@@ -981,7 +978,7 @@ __theObject)
             return;
             
         if (this.IsNew)
-            throw new ObjectNotSavedException(ObjectNotSavedException.WELRANO_NOT_SAVED_ON_USER_ACTION);
+            throw new ObjectNotSavedException(ObjectNotSavedException.OBJECT_NOT_SAVED);
 
       bool __saveTransaction = true;
       LocalTransaction _t = null;
@@ -1049,10 +1046,10 @@ __theObject)
       bool _wasPreviouslyPending = this.__pending;
             if ((this.__replayPending != 0) ||
                 ((this.__replayPending == 0) &&
-                (this.__pendingChange != WelranoEntityMetaData.CHANGE_CREATED) &&
-                (this.__pendingChange != WelranoEntityMetaData.CHANGE_DELETED)))
+                (this.__pendingChange != PENDING_CREATE) &&
+                (this.__pendingChange != PENDING_DELETE)))
             {
-                this.PendingChange = WelranoEntityMetaData.CHANGE_UPDATED;
+                this.PendingChange = PENDING_UPDATE;
             }
             this.SetReplayFailure(0L);
 
@@ -1249,7 +1246,7 @@ __theObject)
       }
       catch (DataException sqlEx)
       {
-        throw new PersistenceException(PersistenceException.GENERIC_SQL_ERROR, sqlEx.ToString(), sqlEx);
+        throw new PersistenceException(PersistenceException.EXCEPTION_CAUSE, sqlEx.ToString(), sqlEx);
       }
       finally
       {
@@ -1360,9 +1357,9 @@ __theObject)
                 // The "_op" code rebuilds the in-memory state, where C means new, U means dirty
                 // and D means deleted. Any other code leaves all three false.
                 char op = _json.GetChar("_op");
-                _isNew = (op == CHANGE_CREATED);
-                _isDirty = (op == CHANGE_UPDATED);
-                _isDeleted = (op == CHANGE_DELETED);
+                _isNew = (op == PENDING_CREATE);
+                _isDirty = (op == PENDING_UPDATE);
+                _isDeleted = (op == PENDING_DELETE);
             }
             
             public static JsonObject __toJSON(CYVANIX_2.PackageProperties _object) 
@@ -1437,7 +1434,7 @@ __theObject)
                 JsonObject __o = new JsonObject();
                 // A new entity is always written out as a create, whatever its PendingChange
                 // value.
-                if (IsNew) __o.Put("_op", CHANGE_CREATED);
+                if (IsNew) __o.Put("_op", PENDING_CREATE);
                 else __o.Put("_op", PendingChange);
                 __o.Put("value", Value);
                 __o.Put("pending", Pending);

@@ -4,8 +4,6 @@ namespace CYVANIX_2
     using System.Collections;
     using System.Collections.Generic;
     using Sybase.Collections;
-    using Sybase.Data.UltraLite;
-    using Sybase.Data.UltraLite.Linq;
     using Sybase.Mobile;
     using Sybase.Persistence;
     using Sybase.Reflection;
@@ -229,12 +227,12 @@ namespace CYVANIX_2
 			{
 				if (StringUtil.Equal(personalization.Key_name, "username"))
 				{
-					personalization.Value = (Object)StringUtil.ToString(Username);
+					personalization.Value = (String)StringUtil.ToString(Username);
 					personalization.User_defined = UsernameUserDefined;
 				}
 				if (StringUtil.Equal(personalization.Key_name, "password"))
 				{
-					personalization.Value = (Object)StringUtil.ToString(Password);
+					personalization.Value = (String)StringUtil.ToString(Password);
 					personalization.User_defined = PasswordUserDefined;
 				}
 			}
@@ -252,12 +250,12 @@ namespace CYVANIX_2
 			{
 				if (StringUtil.Equal(personalization.Key_name, "username"))
 				{
-					personalization.Value = (Object)StringUtil.ToString(Username);
+					personalization.Value = (String)StringUtil.ToString(Username);
 					personalization.User_defined = UsernameUserDefined;
 				}
 				if (StringUtil.Equal(personalization.Key_name, "password"))
 				{
-					personalization.Value = (Object)StringUtil.ToString(Password);
+					personalization.Value = (String)StringUtil.ToString(Password);
 					personalization.User_defined = PasswordUserDefined;
 				}
 			}

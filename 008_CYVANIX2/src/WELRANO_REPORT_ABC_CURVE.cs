@@ -10,9 +10,8 @@ namespace CYVANIX_2
     using Sybase.Collections;
     using Sybase.Persistence;
     using Sybase.Mobile;
-    using Sybase.Mobile.Persistence;
-    using Sybase.Mobile.Manage;
     using Sybase.Reflection;
+    using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 
     using com.sybase.afx.db;
 

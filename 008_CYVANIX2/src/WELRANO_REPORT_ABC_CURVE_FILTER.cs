@@ -3,10 +3,8 @@ using com.sybase.afx.db;
 using System.Data;
 using Sybase.Persistence;
 using com.sybase.afx.json;
-using com.sybase.sup.client.security;
 using System.Collections.Generic;
 using Sybase.Collections;
-using com.sybase.sup.client.persistence;
 
 using CYVANIX_2.intrnl;
 namespace CYVANIX_2 {

@@ -1,15 +1,11 @@
 using System;
 using System.Threading;
 using Sybase.Collections;
-using Sybase.Data;
 using Sybase.Persistence;
 using Sybase.Reflection;
 using com.sybase.afx.json;
-using com.sybase.afx.logging;
-using com.sybase.afx.platform;
 using com.sybase.afx.util;
 using com.sybase.sup.client.sellario;
-using com.sybase.sup.client.platform;
 
 namespace CYVANIX_2.intrnl
 {

@@ -1,7 +1,6 @@
 namespace CYVANIX_2.intrnl
 {
     using Sybase.Collections;
-    using Sybase.DataAccess;
     using Sybase.Persistence;
     using Sybase.Reflection;
     

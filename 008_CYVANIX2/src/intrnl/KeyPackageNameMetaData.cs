@@ -4,9 +4,6 @@ namespace CYVANIX_2.intrnl
 	using Sybase.Persistence;
 	using Sybase.Reflection;
 	using com.sybase.afx.db;
-	using com.sybase.afx.db.schema;
-	using com.sybase.afx.objects;
-	using com.sybase.afx.objects.query;
 	using com.sybase.afx.util;
 	
 	/// <summary>

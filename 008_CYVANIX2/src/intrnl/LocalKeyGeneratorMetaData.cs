@@ -2,13 +2,7 @@ using Sybase.Reflection;
 using Sybase.Persistence;
 using com.sybase.afx.db;
 using Sybase.Collections;
-using Sybase.Welrano;
-using Sybase.Welrano.Jdbc;
-using Sybase.Welrano.Adaptor;
-using Sybase.Dataaccess;
-using Sybase.Dataaccess.Jdbc;
 using com.sybase.afx.json;
-using com.sybase.afx.framework;
 using com.sybase.afx.util;
 
 namespace CYVANIX_2.intrnl {

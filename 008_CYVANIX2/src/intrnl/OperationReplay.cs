@@ -6,7 +6,6 @@ namespace CYVANIX_2.intrnl
 
     using Sybase.Persistence;
     using Sybase.Reflection;
-    using Sybase.DataAccess;
 
     using Sybase.Collections;
 

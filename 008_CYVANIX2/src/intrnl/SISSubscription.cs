@@ -2,12 +2,9 @@ using System;
 using System.Data;
 using System.Collections;
 using Sybase.Collections;
-using Sybase.Data;
 using Sybase.Persistence;
 using Sybase.Reflection;
 using com.sybase.afx.db;
-using com.sybase.afx.bl;
-using com.sybase.afx.data;
 using com.sybase.afx.json;
 using com.sybase.afx.util;
 

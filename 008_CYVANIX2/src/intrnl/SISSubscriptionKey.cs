@@ -5,13 +5,9 @@ namespace CYVANIX_2.intrnl
 	using System.Text;
 	using iAnywhere.Data.UltraLite;
 	using Sybase.Collections;
-	using Sybase.Data.UltraLite;
 	using Sybase.Persistence;
 	using Sybase.Reflection;
 	using com.sybase.afx.db;
-	using com.sybase.afx.db.schema;
-	using com.sybase.afx.objects;
-	using com.sybase.afx.objects.query;
 	using com.sybase.afx.util;
 	using com.sybase.afx.json;
 	

@@ -1,12 +1,8 @@
 using Sybase.Collections;
-using Sybase.Data;
 using Sybase.Persistence;
 using Sybase.Reflection;
-using com.sybase.mobile;
 using com.sybase.afx;
 using com.sybase.afx.db;
-using com.sybase.afx.bl;
-using com.sybase.afx.directive;
 using com.sybase.afx.json;
 using com.sybase.afx.util;
 

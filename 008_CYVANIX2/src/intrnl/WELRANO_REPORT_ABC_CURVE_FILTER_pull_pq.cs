@@ -87,7 +87,7 @@ return META_DATA;
 }
 /// <summary>Get EntityClass </summary>
 public static Sybase.Persistence.EntityClass GetMetaClass() {
-return Sybase.Persistence.EntityClass.GetInstance(META_DATA, CYVANIX_2.intrnl.CYVANIX_2DB_RM.Instance);
+return Sybase.Persistence.EntityClass.GetInstance(META_DATA, CYVANIX_2.CYVANIX_2DB_RM.Instance);
 }
 public WELRANO_REPORT_ABC_CURVE_FILTER_pull_pq() {
 _init();
@@ -182,7 +182,7 @@ _isDirty = false;
 /// <summary>Find the object from database, using the given primary key.
 /// @return an object or null if not found.</summary>
 private static CYVANIX_2.intrnl.WELRANO_REPORT_ABC_CURVE_FILTER_pull_pq _find(long id, string sql, bool findOs, bool findNonPending) {
-var _conn = CYVANIX_2.intrnl.CYVANIX_2DB.AcquireDBReadConnection();
+var _conn = CYVANIX_2.CYVANIX_2DB.AcquireDBReadConnection();
 System.Data.IDataReader rs = null;
 int nRows = 0;
 try {
@@ -213,7 +213,7 @@ databaseException
 );
 } finally {
 // The connection is released on every path, including after a wrapped database error.
-CYVANIX_2.intrnl.CYVANIX_2DB.ReleaseDBConnection();
+CYVANIX_2.CYVANIX_2DB.ReleaseDBConnection();
 }
 }
 /// <summary>Find the object from database, using the given primary key.
@@ -296,7 +296,7 @@ cmd.Dispose();
 /// <exception cref="Sybase.Persistence.PersistenceException">in case of error.</exception>
 public void Create()
 {
-var _conn = CYVANIX_2.intrnl.CYVANIX_2DB.AcquireDBWriteConnection();
+var _conn = CYVANIX_2.CYVANIX_2DB.AcquireDBWriteConnection();
 try {
 // The id is fixed before the insert so the row and the in-memory object share the same key.
 if(__id == 0) __id = LocalKeyGenerator.GenerateId();
@@ -314,14 +314,14 @@ databaseException.ToString(),
 databaseException
 );
 } finally {
-CYVANIX_2.intrnl.CYVANIX_2DB.ReleaseDBConnection();
+CYVANIX_2.CYVANIX_2DB.ReleaseDBConnection();
 }
 }
 /// <summary>Delete the object from database. </summary>
 /// <exception cref="Sybase.Persistence.PersistenceException">in case of error.</exception>
 public void Delete()
 {
-var _conn = CYVANIX_2.intrnl.CYVANIX_2DB.AcquireDBWriteConnection();
+var _conn = CYVANIX_2.CYVANIX_2DB.AcquireDBWriteConnection();
 try {
 using (var cmd = com.sybase.afx.db.CommandUtil.CreateCommand(_conn,"delete cyvanix_2_1_5_0_0_welrano_report_abc_curve_filter_pull_pq where \"id\"=?")) {
 com.sybase.afx.db.CommandUtil.SetLong(_conn.GetConnectionProfile(),cmd, "id",Id);
@@ -340,14 +340,14 @@ databaseException.ToString(),
 databaseException
 );
 } finally {
-CYVANIX_2.intrnl.CYVANIX_2DB.ReleaseDBConnection();
+CYVANIX_2.CYVANIX_2DB.ReleaseDBConnection();
 }
 }
 /// <summary>Update the object in database </summary>
 /// <exception cref="Sybase.Persistence.PersistenceException">in case of error.</exception>
 public void Update()
 {
-var _conn = CYVANIX_2.intrnl.CYVANIX_2DB.AcquireDBWriteConnection();
+var _conn = CYVANIX_2.CYVANIX_2DB.AcquireDBWriteConnection();
 try {
 using (var cmd = com.sybase.afx.db.CommandUtil.CreateCommand(_conn,"update cyvanix_2_1_5_0_0_welrano_report_abc_curve_filter_pull_pq set \"username\"=?,\"remoteId\"=?,\"PARTNER_IDParam\"=? where \"id\"=?")) {
 com.sybase.afx.db.CommandUtil.SetNullableString(_conn.GetConnectionProfile(),cmd, "username",Username);
@@ -368,7 +368,7 @@ databaseException.ToString(),
 databaseException
 );
 } finally {
-CYVANIX_2.intrnl.CYVANIX_2DB.ReleaseDBConnection();
+CYVANIX_2.CYVANIX_2DB.ReleaseDBConnection();
 }
 }
 /// <summary>Get the associated synchronization group</summary>
@@ -388,7 +388,7 @@ System.Data.IDataReader rs = null;
 int nRows = 0;
 Sybase.Persistence.ConnectionWrapper _conn = null;
 try {
-_conn = CYVANIX_2.intrnl.CYVANIX_2DB.AcquireDBReadConnection();
+_conn = CYVANIX_2.CYVANIX_2DB.AcquireDBReadConnection();
 String sqlselect = " s.\"username\",s.\"remoteId\",s.\"PARTNER_IDParam\",s.\"id\" from \"cyvanix_2_1_5_0_0_welrano_report_abc_curve_filter_pull_pq\" s";
 // The numbers are concatenated into the SQL text rather than bound as parameters, since TOP and
 // START AT take literals here.
@@ -418,7 +418,7 @@ databaseException
 );
 } finally {
 if (_conn != null) {
-CYVANIX_2.intrnl.CYVANIX_2DB.ReleaseDBConnection();
+CYVANIX_2.CYVANIX_2DB.ReleaseDBConnection();
 }
 }
 return result;
@@ -435,7 +435,7 @@ System.Data.IDataReader rs = null;
 int nRows = 0;
 Sybase.Persistence.ConnectionWrapper _conn = null;
 try {
-_conn = CYVANIX_2.intrnl.CYVANIX_2DB.AcquireDBReadConnection();
+_conn = CYVANIX_2.CYVANIX_2DB.AcquireDBReadConnection();
 // Plain equality never matches NULL, so the second branch lets a null partner find rows stored
 // with a null partner. The cast gives the untyped third parameter a type the engine accepts.
 String sqlselect = "select s.\"username\",s.\"remoteId\",s.\"PARTNER_IDParam\",s.\"id\" from \"cyvanix_2_1_5_0_0_welrano_report_abc_curve_filter_pull_pq\" s where s.\"username\" =? and ( s.\"PARTNER_IDParam\"=? or (s.\"PARTNER_IDParam\" IS NULL AND CAST(? AS varchar(100)) IS NULL))";
@@ -469,7 +469,7 @@ databaseException
 );
 } finally {
 if (_conn != null) {
-CYVANIX_2.intrnl.CYVANIX_2DB.ReleaseDBConnection();
+CYVANIX_2.CYVANIX_2DB.ReleaseDBConnection();
 }
 }
 return result;
