@@ -1,6 +1,5 @@
 namespace CALVITOR.CP.Model
 {
-    using CALVITOR.SIS.Framework.Model;
     using System;
     using System.Data.SqlTypes;
 

@@ -1,4 +1,3 @@
-using CALVITOR.CP.Base;
 
 using System;
 

@@ -2,13 +2,12 @@ using System;
 using com.sybase.afx.json;
 using com.sybase.afx.db;
 using Sybase.Collections;
-using Sybase.Data.UltraLite;
 using Sybase.Persistence;
 using Sybase.Reflection;
 using System.Data;
 using CYVANIX.intrnl;
 
-namespace CYVANIX
+namespace CYVANIX.intrnl
 {
   /// <summary>
   /// Class LocalStorage
@@ -292,7 +291,7 @@ namespace CYVANIX
       return existing;
     }
 
-    private void CreateBySQL(ConnectionWrapper _conn, string sql, CYVANIX.LocalStorage __theObject)
+    private void CreateBySQL(ConnectionWrapper _conn, string sql, CYVANIX.intrnl.LocalStorage __theObject)
     {
       using (IDbCommand _command = CommandUtil.CreateCommand(_conn, sql)) {
         CommandUtil.SetString(_conn.GetConnectionProfile(), _command, "varValue", __theObject.VarValue);

@@ -135,7 +135,7 @@ namespace CYVANIX {
       // stored, so the first call on a new object fixes its identity and later calls return the
       // same value.
       if (__surrogateKey == 0) {
-        __surrogateKey = Sybase.Persistence.KeyGenerator.GenerateId();
+        __surrogateKey = KeyGenerator.GenerateId();
       }
       return __surrogateKey;
     }

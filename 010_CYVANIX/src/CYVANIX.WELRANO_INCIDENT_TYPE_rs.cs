@@ -2,12 +2,11 @@ using System;
 using com.sybase.afx.json;
 using com.sybase.afx.db;
 using Sybase.Collections;
-using Sybase.Data.UltraLite;
 using Sybase.Persistence;
 using Sybase.Reflection;
 using CYVANIX.intrnl;
 
-namespace CYVANIX
+namespace CYVANIX.intrnl
 {
   public class WELRANO_INCIDENT_TYPE_rs
   {
@@ -280,52 +279,52 @@ namespace CYVANIX
     }
 
     /// @nodoc
-    public static GenericList<CYVANIX.WELRANO_INCIDENT_TYPE_rs> __fromJSONList(object __array)
+    public static GenericList<CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs> __fromJSONList(object __array)
     {
       return FromJSONList(__array);
     }
 
     /// @nodoc
-    public static JsonArray __toJSONList(GenericList<CYVANIX.WELRANO_INCIDENT_TYPE_rs> __array)
+    public static JsonArray __toJSONList(GenericList<CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs> __array)
     {
       return ToJSONList(__array);
     }
 
     /// @nodoc
-    internal static GenericList<CYVANIX.WELRANO_INCIDENT_TYPE_rs> FromJSONList(object __array)
+    internal static GenericList<CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs> FromJSONList(object __array)
     {
       JsonArray _json = (JsonArray)__array;
       if (_json == null) {
         return null;
       }
-      GenericList<CYVANIX.WELRANO_INCIDENT_TYPE_rs> _list = new GenericList<CYVANIX.WELRANO_INCIDENT_TYPE_rs>(_json.Count);
+      GenericList<CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs> _list = new GenericList<CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs>(_json.Count);
         foreach (JsonObject _item in _json) {
-          _list.Add(CYVANIX.WELRANO_INCIDENT_TYPE_rs.FromJSON(_item));
+          _list.Add(CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs.FromJSON(_item));
         }
       return _list;
     }
 
-    internal static JsonArray ToJSONList(GenericList<CYVANIX.WELRANO_INCIDENT_TYPE_rs> _list)
+    internal static JsonArray ToJSONList(GenericList<CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs> _list)
     {
       return ToJSONList(_list, false);
     }
-    internal static JsonArray ToJSONListWithoutBigAttribute(GenericList<CYVANIX.WELRANO_INCIDENT_TYPE_rs> _list)
+    internal static JsonArray ToJSONListWithoutBigAttribute(GenericList<CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs> _list)
     {
       return ToJSONList(_list, false, false);
 
     }
-    internal static JsonArray ToJSONList(GenericList<CYVANIX.WELRANO_INCIDENT_TYPE_rs> _list, bool __buildGraph)
+    internal static JsonArray ToJSONList(GenericList<CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs> _list, bool __buildGraph)
     {
       return ToJSONList(_list, __buildGraph, true);
     }
 
-    internal static JsonArray ToJSONList(GenericList<CYVANIX.WELRANO_INCIDENT_TYPE_rs> _list, bool __buildGraph, bool __includeBig)
+    internal static JsonArray ToJSONList(GenericList<CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs> _list, bool __buildGraph, bool __includeBig)
     {
       if (_list == null) {
         return null;
       }
       JsonArray _json = new JsonArray(_list.Count);
-      foreach (CYVANIX.WELRANO_INCIDENT_TYPE_rs _item in _list) {
+      foreach (CYVANIX.intrnl.WELRANO_INCIDENT_TYPE_rs _item in _list) {
         _json.Add(ToJSON(_item, __buildGraph, __includeBig));
       }
       return _json;

@@ -1,6 +1,5 @@
 using Sybase.Collections;
 using Sybase.Persistence;
-using Sybase.Xml;
 using iAnywhere.Data.UltraLite;
 namespace CYVANIX
 {

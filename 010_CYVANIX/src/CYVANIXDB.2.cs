@@ -1,8 +1,6 @@
 using com.sybase.afx;
 using com.sybase.afx.db;
-using com.sybase.afx.sync;
 using com.sybase.afx.util;
-using com.sybase.afx.metadata;
 using Sybase.Persistence;
 using Sybase.Collections;
 using System.Data;

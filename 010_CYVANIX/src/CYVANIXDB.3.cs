@@ -1,9 +1,5 @@
 using Sybase.Collections;
 using Sybase.Persistence;
-using Sybase.Persistence.Xml;
-using Sybase.Streams;
-using Sybase.Daf.Mobile.Generated;
-using Sybase.Daf.Mobile;
 
 namespace CYVANIX
 {
@@ -384,8 +380,8 @@ namespace CYVANIX
 				"AX HASH SIZE 4");
 			_list.Add("create  index  \"findByCENTER_SUPPLIER_ID_INDEXIndex\" on "+
 				"\"cyvanix_1_5_0_0_welrano_order\"(\"n\" ASC) WITH MAX HASH SIZE 4");
-			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex\" on \"calvitor_bas"+
-				"e_1_5_0_0_welrano_order\"(\"t\" ASC) WITH MAX HASH SIZE 4");
+			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex\" on \"cyvanix_"+
+				"1_5_0_0_welrano_order\"(\"t\" ASC) WITH MAX HASH SIZE 4");
 			// Exact duplicate of the order table definition above. Keep the two in step.
 			_list.Add("create table  \"cyvanix_1_5_0_0_welrano_order_os\" ( "+
 				"\"a\" varchar(40) null , "+
@@ -490,8 +486,8 @@ namespace CYVANIX
 			_list.Add("create  index  \"findByCENTER_SUPPLIER_ID_INDEXIndex_os\" "+
 				"on \"cyvanix_1_5_0_0_welrano_order_os\"(\"n\" ASC) WITH MAX HASH S"+
 				"IZE 4");
-			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex_os\" on \"calvitor_"+
-				"base_1_5_0_0_welrano_order_os\"(\"t\" ASC) WITH MAX HASH SIZE 4");
+			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex_os\" on \"cyvanix_"+
+				"1_5_0_0_welrano_order_os\"(\"t\" ASC) WITH MAX HASH SIZE 4");
 			// Partner "e" and customer "bh"/"bw" are varchar(964), wider than most text columns
 			// here. Keep those widths consistent across the tables that share them.
 			_list.Add("create table  \"cyvanix_1_5_0_0_welrano_partner\" ( "+
@@ -770,13 +766,13 @@ namespace CYVANIX
 				" ASC,\"r\" ASC) WITH MAX HASH SIZE 4");
 			_list.Add("create  index  \"findByCustomerIDIndex\" on \"cyvanix_1_5"+
 				"_0_0_welrano_billing_document\"(\"h\" ASC) WITH MAX HASH SIZE 4");
-			_list.Add("create  index  \"findByCustomerIDAndStatusIndex\" on \"calvitor"+
-				"_base_1_5_0_0_welrano_billing_document\"(\"h\" ASC,\"n\" ASC) WITH"+
+			_list.Add("create  index  \"findByCustomerIDAndStatusIndex\" on \"cyvanix_"+
+				"1_5_0_0_welrano_billing_document\"(\"h\" ASC,\"n\" ASC) WITH"+
 				" MAX HASH SIZE 4");
 			_list.Add("create  index  \"findByStatusIndex\" on \"cyvanix_1_5_0_0"+
 				"_welrano_billing_document\"(\"n\" ASC) WITH MAX HASH SIZE 4");
-			_list.Add("create  index  \"findInPeriodOfDateDueIndex\" on \"calvitor_bas"+
-				"e_1_5_0_0_welrano_billing_document\"(\"i\" ASC) WITH MAX HASH SIZE "+
+			_list.Add("create  index  \"findInPeriodOfDateDueIndex\" on \"cyvanix_"+
+				"1_5_0_0_welrano_billing_document\"(\"i\" ASC) WITH MAX HASH SIZE "+
 				"4");
 			_list.Add("create  index  \"findByValueTotalLessEqualThanIndex\" on "+
 				"\"cyvanix_1_5_0_0_welrano_billing_document\"(\"q\" ASC) WITH MAX H"+
@@ -893,8 +889,8 @@ namespace CYVANIX
 			_list.Add("create  index  \"findByPrimaryKeyIndex\" on \"cyvanix_1_5"+
 				"_0_0_welrano_customer\"(\"a\" ASC,\"m\" ASC,\"n\" ASC,\"o\" ASC,\"r"+
 				"\" ASC) WITH MAX HASH SIZE 4");
-			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex\" on \"calvitor_bas"+
-				"e_1_5_0_0_welrano_customer\"(\"cd\" ASC) WITH MAX HASH SIZE 4");
+			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex\" on \"cyvanix_"+
+				"1_5_0_0_welrano_customer\"(\"cd\" ASC) WITH MAX HASH SIZE 4");
 			_list.Add("create  index  \"findByCENTER_SUPPLIER_ID_INDEXIndex\" on "+
 				"\"cyvanix_1_5_0_0_welrano_customer\"(\"v\" ASC) WITH MAX HASH SIZE"+
 				" 4");
@@ -983,16 +979,16 @@ namespace CYVANIX
 			_list.Add("create  index  \"findByPrimaryKeyIndex_os\" on \"cyvanix_"+
 				"1_5_0_0_welrano_customer_os\"(\"a\" ASC,\"m\" ASC,\"n\" ASC,\"o\" A"+
 				"SC,\"r\" ASC) WITH MAX HASH SIZE 4");
-			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex_os\" on \"calvitor_"+
-				"base_1_5_0_0_welrano_customer_os\"(\"cd\" ASC) WITH MAX HASH SIZE "+
+			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex_os\" on \"cyvanix_"+
+				"1_5_0_0_welrano_customer_os\"(\"cd\" ASC) WITH MAX HASH SIZE "+
 				"4");
 			_list.Add("create  index  \"findByCENTER_SUPPLIER_ID_INDEXIndex_os\" "+
 				"on \"cyvanix_1_5_0_0_welrano_customer_os\"(\"v\" ASC) WITH MAX HA"+
 				"SH SIZE 4");
 			_list.Add("create  index  \"findByCNPJ_INDEXIndex_os\" on \"cyvanix_"+
 				"1_5_0_0_welrano_customer_os\"(\"c\" ASC) WITH MAX HASH SIZE 4");
-			_list.Add("create  index  \"findByCUSTOMER_LISTIndex_os\" on \"calvitor_ba"+
-				"se_1_5_0_0_welrano_customer_os\"(\"m\" ASC,\"n\" ASC) WITH MAX HASH"+
+			_list.Add("create  index  \"findByCUSTOMER_LISTIndex_os\" on \"cyvanix_"+
+				"1_5_0_0_welrano_customer_os\"(\"m\" ASC,\"n\" ASC) WITH MAX HASH"+
 				" SIZE 4");
 			_list.Add("create  index  \"findByCUSTOMER_LIST_with_PARTNER_IDIndex"+
 				"_os\" on \"cyvanix_1_5_0_0_welrano_customer_os\"(\"m\" ASC,\"n\" A"+
@@ -1034,8 +1030,8 @@ namespace CYVANIX
 				" ASC) WITH MAX HASH SIZE 4");
 			_list.Add("create  index  \"findByMobileIDIndex\" on \"cyvanix_1_5_0"+
 				"_0_welrano_customer_contact\"(\"m\" ASC) WITH MAX HASH SIZE 4");
-			_list.Add("create  index  \"findByCustomerMobileIDIndex\" on \"calvitor_ba"+
-				"se_1_5_0_0_welrano_customer_contact\"(\"n\" ASC) WITH MAX HASH SIZE"+
+			_list.Add("create  index  \"findByCustomerMobileIDIndex\" on \"cyvanix_"+
+				"1_5_0_0_welrano_customer_contact\"(\"n\" ASC) WITH MAX HASH SIZE"+
 				" 4");
 			_list.Add("create table  \"cyvanix_1_5_0_0_welrano_customer_contact_os\" "+
 				"( "+
@@ -1074,8 +1070,8 @@ namespace CYVANIX
 			_list.Add("create  index  \"findByMobileIDIndex_os\" on \"cyvanix_1_"+
 				"5_0_0_welrano_customer_contact_os\"(\"m\" ASC) WITH MAX HASH SIZE "+
 				"4");
-			_list.Add("create  index  \"findByCustomerMobileIDIndex_os\" on \"calvitor"+
-				"_base_1_5_0_0_welrano_customer_contact_os\"(\"n\" ASC) WITH MAX HAS"+
+			_list.Add("create  index  \"findByCustomerMobileIDIndex_os\" on \"cyvanix_"+
+				"1_5_0_0_welrano_customer_contact_os\"(\"n\" ASC) WITH MAX HAS"+
 				"H SIZE 4");
 			_list.Add("create table  \"cyvanix_1_5_0_0_welrano_data_parameter_key\" "+
 				"( "+
@@ -1145,8 +1141,8 @@ namespace CYVANIX
 				"_0_0_welrano_document_content\"(\"a\" ASC,\"c\" ASC,\"d\" ASC,\"e\""+
 				" ASC,\"f\" ASC,\"g\" ASC,\"h\" ASC,\"i\" ASC) WITH MAX HASH SIZE"+
 				" 4");
-			_list.Add("create  index  \"findByWSAPPLICATION_LISTIndex\" on \"calvitor_"+
-				"base_1_5_0_0_welrano_document_content\"(\"h\" ASC,\"c\" ASC) WITH M"+
+			_list.Add("create  index  \"findByWSAPPLICATION_LISTIndex\" on \"cyvanix_"+
+				"1_5_0_0_welrano_document_content\"(\"h\" ASC,\"c\" ASC) WITH M"+
 				"AX HASH SIZE 4");
 			// This index has the same name as the column it covers. It exists only to speed up
 			// lookups by document key.
@@ -1528,16 +1524,16 @@ namespace CYVANIX
 			_list.Add("create  index  \"findByPrimaryKeyIndex\" on \"cyvanix_1_5"+
 				"_0_0_welrano_order_item\"(\"a\" ASC,\"b\" ASC,\"c\" ASC) WITH MAX H"+
 				"ASH SIZE 4");
-			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex\" on \"calvitor_bas"+
-				"e_1_5_0_0_welrano_order_item\"(\"d\" ASC) WITH MAX HASH SIZE 4");
+			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex\" on \"cyvanix_"+
+				"1_5_0_0_welrano_order_item\"(\"d\" ASC) WITH MAX HASH SIZE 4");
 			_list.Add("create  index  \"findByBILLING_DOCUMENT_ID_INDEXIndex\" o"+
 				"n \"cyvanix_1_5_0_0_welrano_order_item\"(\"e\" ASC) WITH MAX HASH "+
 				"SIZE 4");
 			_list.Add("create  index  \"findByINVOICE_DOCUMENT_ID_INDEXIndex\" o"+
 				"n \"cyvanix_1_5_0_0_welrano_order_item\"(\"g\" ASC) WITH MAX HASH "+
 				"SIZE 4");
-			_list.Add("create  index  \"findByPRODUCT_ID_INDEXIndex\" on \"calvitor_ba"+
-				"se_1_5_0_0_welrano_order_item\"(\"h\" ASC) WITH MAX HASH SIZE 4");
+			_list.Add("create  index  \"findByPRODUCT_ID_INDEXIndex\" on \"cyvanix_"+
+				"1_5_0_0_welrano_order_item\"(\"h\" ASC) WITH MAX HASH SIZE 4");
 			_list.Add("create  index  \"findByBONUSIndex\" on \"cyvanix_1_5_0_0_"+
 				"welrano_order_item\"(\"bq\" ASC) WITH MAX HASH SIZE 4");
 			_list.Add("create  index  \"findBySALES_ORGANIZATION_IDIndex\" on \""+
@@ -1633,8 +1629,8 @@ namespace CYVANIX
 			_list.Add("create  index  \"findByPrimaryKeyIndex_os\" on \"cyvanix_"+
 				"1_5_0_0_welrano_order_item_os\"(\"a\" ASC,\"b\" ASC,\"c\" ASC) WITH"+
 				" MAX HASH SIZE 4");
-			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex_os\" on \"calvitor_"+
-				"base_1_5_0_0_welrano_order_item_os\"(\"d\" ASC) WITH MAX HASH SIZE "+
+			_list.Add("create  index  \"findByMOBILE_ID_INDEXIndex_os\" on \"cyvanix_"+
+				"1_5_0_0_welrano_order_item_os\"(\"d\" ASC) WITH MAX HASH SIZE "+
 				"4");
 			_list.Add("create  index  \"findByBILLING_DOCUMENT_ID_INDEXIndex_os\""+
 				" on \"cyvanix_1_5_0_0_welrano_order_item_os\"(\"e\" ASC) WITH MAX "+
@@ -1642,8 +1638,8 @@ namespace CYVANIX
 			_list.Add("create  index  \"findByINVOICE_DOCUMENT_ID_INDEXIndex_os\""+
 				" on \"cyvanix_1_5_0_0_welrano_order_item_os\"(\"g\" ASC) WITH MAX "+
 				"HASH SIZE 4");
-			_list.Add("create  index  \"findByPRODUCT_ID_INDEXIndex_os\" on \"calvitor"+
-				"_base_1_5_0_0_welrano_order_item_os\"(\"h\" ASC) WITH MAX HASH SIZE"+
+			_list.Add("create  index  \"findByPRODUCT_ID_INDEXIndex_os\" on \"cyvanix_"+
+				"1_5_0_0_welrano_order_item_os\"(\"h\" ASC) WITH MAX HASH SIZE"+
 				" 4");
 			_list.Add("create  index  \"findByBONUSIndex_os\" on \"cyvanix_1_5_0"+
 				"_0_welrano_order_item_os\"(\"bq\" ASC) WITH MAX HASH SIZE 4");
@@ -3276,87 +3272,87 @@ namespace CYVANIX
 				"1_5_0_0_welrano_report_abc_curve_filter_pull_pq\"");
 			_list.Add("alter publication \"SyncReportABC\" add table \"cyvanix_"+
 				"1_5_0_0_keygenerator\"");
-			_list.Add("create publication \"SyncRankingCustomer\" (table \"calvitor_b"+
-				"ase_1_5_0_0_welrano_report_customer_month_ranking\")");
-			_list.Add("alter publication \"SyncRankingCustomer\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_report_customer_ranking\"");
-			_list.Add("alter publication \"SyncRankingCustomer\" add table \"calvitor"+
-				"_base_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncRankingCustomer\" add table \"calvitor"+
-				"_base_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncRankingCustomer\" add table \"calvitor"+
-				"_base_1_5_0_0_operationreplay\"");
+			_list.Add("create publication \"SyncRankingCustomer\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_report_customer_month_ranking\")");
+			_list.Add("alter publication \"SyncRankingCustomer\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_report_customer_ranking\"");
+			_list.Add("alter publication \"SyncRankingCustomer\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncRankingCustomer\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncRankingCustomer\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncRankingCustomer\" add table \"sup"+
 				"_sis_subscription\"");
-			_list.Add("alter publication \"SyncRankingCustomer\" add table \"calvitor"+
-				"_base_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncRankingCustomer\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_report_customer_ranking_pull_pq\"");
-			_list.Add("alter publication \"SyncRankingCustomer\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_report_customer_month_ranking_pull_pq\"");
-			_list.Add("alter publication \"SyncRankingCustomer\" add table \"calvitor"+
-				"_base_1_5_0_0_keygenerator\"");
-			_list.Add("create publication \"SyncRankingProduct\" (table \"calvitor_b"+
-				"ase_1_5_0_0_welrano_report_product_month_ranking\")");
-			_list.Add("alter publication \"SyncRankingProduct\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_report_product_ranking\"");
-			_list.Add("alter publication \"SyncRankingProduct\" add table \"calvitor"+
-				"_base_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncRankingProduct\" add table \"calvitor"+
-				"_base_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncRankingProduct\" add table \"calvitor"+
-				"_base_1_5_0_0_operationreplay\"");
+			_list.Add("alter publication \"SyncRankingCustomer\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncRankingCustomer\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_report_customer_ranking_pull_pq\"");
+			_list.Add("alter publication \"SyncRankingCustomer\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_report_customer_month_ranking_pull_pq\"");
+			_list.Add("alter publication \"SyncRankingCustomer\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
+			_list.Add("create publication \"SyncRankingProduct\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_report_product_month_ranking\")");
+			_list.Add("alter publication \"SyncRankingProduct\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_report_product_ranking\"");
+			_list.Add("alter publication \"SyncRankingProduct\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncRankingProduct\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncRankingProduct\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncRankingProduct\" add table \"sup"+
 				"_sis_subscription\"");
-			_list.Add("alter publication \"SyncRankingProduct\" add table \"calvitor"+
-				"_base_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncRankingProduct\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_report_product_ranking_pull_pq\"");
-			_list.Add("alter publication \"SyncRankingProduct\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_report_product_month_ranking_pull_pq\"");
-			_list.Add("alter publication \"SyncRankingProduct\" add table \"calvitor"+
-				"_base_1_5_0_0_keygenerator\"");
+			_list.Add("alter publication \"SyncRankingProduct\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncRankingProduct\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_report_product_ranking_pull_pq\"");
+			_list.Add("alter publication \"SyncRankingProduct\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_report_product_month_ranking_pull_pq\"");
+			_list.Add("alter publication \"SyncRankingProduct\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
 			// A publication may be created with two tables at once, as with the base and "_os"
 			// pair here. Further tables are added one statement at a time.
-			_list.Add("create publication \"SyncCustomerContact\" (table \"calvitor_"+
-				"base_1_5_0_0_welrano_customer_contact\",table \"cyvanix_1_5_0_0_mb"+
-				"o_customer_contact_os\")");
-			_list.Add("alter publication \"SyncCustomerContact\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_customer_contactotheroperation\"");
-			_list.Add("alter publication \"SyncCustomerContact\" add table \"calvitor"+
-				"_base_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncCustomerContact\" add table \"calvitor"+
-				"_base_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncCustomerContact\" add table \"calvitor"+
-				"_base_1_5_0_0_operationreplay\"");
+			_list.Add("create publication \"SyncCustomerContact\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_customer_contact\",table \"cyvanix_1_5_0_0_welrano_customer_contact_os"+
+				"\")");
+			_list.Add("alter publication \"SyncCustomerContact\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_customer_contactotheroperation\"");
+			_list.Add("alter publication \"SyncCustomerContact\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncCustomerContact\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncCustomerContact\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncCustomerContact\" add table \"sup"+
 				"_sis_subscription\"");
-			_list.Add("alter publication \"SyncCustomerContact\" add table \"calvitor"+
-				"_base_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncCustomerContact\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_customer_contact_pull_pq\"");
-			_list.Add("alter publication \"SyncCustomerContact\" add table \"calvitor"+
-				"_base_1_5_0_0_keygenerator\"");
-			_list.Add("create publication \"SyncSalesSuggestion\" (table \"calvitor_"+
-				"base_1_5_0_0_welrano_sales_suggestion\")");
-			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_report_product_sales_suggestion\"");
-			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"calvitor"+
-				"_base_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"calvitor"+
-				"_base_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"calvitor"+
-				"_base_1_5_0_0_operationreplay\"");
+			_list.Add("alter publication \"SyncCustomerContact\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncCustomerContact\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_customer_contact_pull_pq\"");
+			_list.Add("alter publication \"SyncCustomerContact\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
+			_list.Add("create publication \"SyncSalesSuggestion\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_sales_suggestion\")");
+			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_report_product_sales_suggestion\"");
+			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"sup"+
 				"_sis_subscription\"");
-			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"calvitor"+
-				"_base_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_report_product_sales_suggestion_pull_pq\"");
-			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_sales_suggestion_pull_pq\"");
-			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"calvitor"+
-				"_base_1_5_0_0_keygenerator\"");
+			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_report_product_sales_suggestion_pull_pq\"");
+			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_sales_suggestion_pull_pq\"");
+			_list.Add("alter publication \"SyncSalesSuggestion\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
 			_list.Add("create publication \"SyncProduct\" (table \"cyvanix_1_5_"+
 				"0_0_welrano_product\")");
 			_list.Add("alter publication \"SyncProduct\" add table \"cyvanix_1_"+
@@ -3377,32 +3373,32 @@ namespace CYVANIX
 				"5_0_0_keygenerator\"");
 			// The organization set has no pull queue, so none of its tables are parameterised per
 			// user.
-			_list.Add("create publication \"SyncOrganizationData\" (table \"calvitor"+
-				"_base_1_5_0_0_welrano_price_group\")");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_welrano_price_list\"");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_welrano_sales_group\"");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_welrano_sales_office\"");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_welrano_sales_region\"");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_welrano_sales_team\"");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_welrano_region_uf\"");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_operationreplay\"");
+			_list.Add("create publication \"SyncOrganizationData\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_price_group\")");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"welrano_price_list\"");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"welrano_sales_group\"");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"welrano_sales_office\"");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"welrano_sales_region\"");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"welrano_sales_team\"");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"welrano_region_uf\"");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"changelogimpl\"");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"logrecordimpl\"");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"operationreplay\"");
 			_list.Add("alter publication \"SyncOrganizationData\" add table \"su"+
 				"p_sis_subscription\"");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncOrganizationData\" add table \"sf"+
-				"a_base_1_5_0_0_keygenerator\"");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"packageproperties\"");
+			_list.Add("alter publication \"SyncOrganizationData\" add table \"cyvanix_1_5_0_0_"+
+				"keygenerator\"");
 			// The message set starts from the setup table and then adds message and message_text
 			// with both their pull queues.
 			_list.Add("create publication \"SyncMessage\" (table \"cyvanix_1_5"+
@@ -3464,44 +3460,44 @@ namespace CYVANIX
 				"_5_0_0_welrano_incident_text_product_pull_pq\"");
 			_list.Add("alter publication \"SyncIncident\" add table \"cyvanix_1"+
 				"_5_0_0_keygenerator\"");
-			_list.Add("create publication \"SyncGenericOption\" (table \"calvitor_ba"+
-				"se_1_5_0_0_welrano_center_supplier\")");
-			_list.Add("alter publication \"SyncGenericOption\" add table \"calvitor_b"+
-				"ase_1_5_0_0_welrano_payment_condition\"");
-			_list.Add("alter publication \"SyncGenericOption\" add table \"calvitor_b"+
-				"ase_1_5_0_0_welrano_contact_function\"");
-			_list.Add("alter publication \"SyncGenericOption\" add table \"calvitor_b"+
-				"ase_1_5_0_0_welrano_contact_department\"");
-			_list.Add("alter publication \"SyncGenericOption\" add table \"calvitor_b"+
-				"ase_1_5_0_0_welrano_brand\"");
-			_list.Add("alter publication \"SyncGenericOption\" add table \"calvitor_b"+
-				"ase_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncGenericOption\" add table \"calvitor_b"+
-				"ase_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncGenericOption\" add table \"calvitor_b"+
-				"ase_1_5_0_0_operationreplay\"");
+			_list.Add("create publication \"SyncGenericOption\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_center_supplier\")");
+			_list.Add("alter publication \"SyncGenericOption\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_payment_condition\"");
+			_list.Add("alter publication \"SyncGenericOption\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_contact_function\"");
+			_list.Add("alter publication \"SyncGenericOption\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_contact_department\"");
+			_list.Add("alter publication \"SyncGenericOption\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_brand\"");
+			_list.Add("alter publication \"SyncGenericOption\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncGenericOption\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncGenericOption\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncGenericOption\" add table \"sup_s"+
 				"is_subscription\"");
-			_list.Add("alter publication \"SyncGenericOption\" add table \"calvitor_b"+
-				"ase_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncGenericOption\" add table \"calvitor_b"+
-				"ase_1_5_0_0_keygenerator\"");
-			_list.Add("create publication \"SyncBillingDocument\" (table \"calvitor_"+
-				"base_1_5_0_0_welrano_billing_document\")");
-			_list.Add("alter publication \"SyncBillingDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncBillingDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncBillingDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_operationreplay\"");
+			_list.Add("alter publication \"SyncGenericOption\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncGenericOption\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
+			_list.Add("create publication \"SyncBillingDocument\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_billing_document\")");
+			_list.Add("alter publication \"SyncBillingDocument\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncBillingDocument\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncBillingDocument\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncBillingDocument\" add table \"sup"+
 				"_sis_subscription\"");
-			_list.Add("alter publication \"SyncBillingDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncBillingDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_billing_document_pull_pq\"");
-			_list.Add("alter publication \"SyncBillingDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_keygenerator\"");
+			_list.Add("alter publication \"SyncBillingDocument\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncBillingDocument\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_billing_document_pull_pq\"");
+			_list.Add("alter publication \"SyncBillingDocument\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
 			_list.Add("create publication \"SyncCustomer\" (table \"cyvanix_1_"+
 				"5_0_0_welrano_customer\",table \"cyvanix_1_5_0_0_welrano_customer_os\")"+
 				"");
@@ -3541,43 +3537,43 @@ namespace CYVANIX
 				"_5_0_0_welrano_document_content_pull_pq\"");
 			_list.Add("alter publication \"SyncDocument\" add table \"cyvanix_1"+
 				"_5_0_0_keygenerator\"");
-			_list.Add("create publication \"SyncCustomerBlock\" (table \"calvitor_ba"+
-				"se_1_5_0_0_welrano_report_customer_blocked\")");
-			_list.Add("alter publication \"SyncCustomerBlock\" add table \"calvitor_b"+
-				"ase_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncCustomerBlock\" add table \"calvitor_b"+
-				"ase_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncCustomerBlock\" add table \"calvitor_b"+
-				"ase_1_5_0_0_operationreplay\"");
+			_list.Add("create publication \"SyncCustomerBlock\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_report_customer_blocked\")");
+			_list.Add("alter publication \"SyncCustomerBlock\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncCustomerBlock\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncCustomerBlock\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncCustomerBlock\" add table \"sup_s"+
 				"is_subscription\"");
-			_list.Add("alter publication \"SyncCustomerBlock\" add table \"calvitor_b"+
-				"ase_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncCustomerBlock\" add table \"calvitor_b"+
-				"ase_1_5_0_0_welrano_report_customer_blocked_pull_pq\"");
-			_list.Add("alter publication \"SyncCustomerBlock\" add table \"calvitor_b"+
-				"ase_1_5_0_0_keygenerator\"");
+			_list.Add("alter publication \"SyncCustomerBlock\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncCustomerBlock\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_report_customer_blocked_pull_pq\"");
+			_list.Add("alter publication \"SyncCustomerBlock\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
 			// The performance test set carries both test tables and their "_os" copies but no pull
 			// queue.
-			_list.Add("create publication \"SyncPerformanceTest\" (table \"calvitor_"+
-				"base_1_5_0_0_welrano_performance_item_test\",table \"cyvanix_1_5_0_"+
+			_list.Add("create publication \"SyncPerformanceTest\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_performance_item_test\",table \"cyvanix_1_5_0_"+
 				"0_welrano_performance_item_test_os\")");
-			_list.Add("alter publication \"SyncPerformanceTest\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_performance_test\"");
-			_list.Add("alter publication \"SyncPerformanceTest\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_performance_test_os\"");
-			_list.Add("alter publication \"SyncPerformanceTest\" add table \"calvitor"+
-				"_base_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncPerformanceTest\" add table \"calvitor"+
-				"_base_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncPerformanceTest\" add table \"calvitor"+
-				"_base_1_5_0_0_operationreplay\"");
+			_list.Add("alter publication \"SyncPerformanceTest\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_performance_test\"");
+			_list.Add("alter publication \"SyncPerformanceTest\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_performance_test_os\"");
+			_list.Add("alter publication \"SyncPerformanceTest\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncPerformanceTest\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncPerformanceTest\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncPerformanceTest\" add table \"sup"+
 				"_sis_subscription\"");
-			_list.Add("alter publication \"SyncPerformanceTest\" add table \"calvitor"+
-				"_base_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncPerformanceTest\" add table \"calvitor"+
-				"_base_1_5_0_0_keygenerator\"");
+			_list.Add("alter publication \"SyncPerformanceTest\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncPerformanceTest\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
 			_list.Add("create publication \"SyncPartner\" (table \"cyvanix_1_5"+
 				"_0_0_welrano_partner\",table \"cyvanix_1_5_0_0_welrano_partner_os\")");
 			_list.Add("alter publication \"SyncPartner\" add table \"cyvanix_1_"+
@@ -3604,28 +3600,28 @@ namespace CYVANIX
 			// queue.
 			_list.Add("create publication \"SyncDynamicData\" (table \"cyvanix"+
 				"_1_5_0_0_welrano_data_parameter_key\")");
-			_list.Add("alter publication \"SyncDynamicData\" add table \"calvitor_bas"+
-				"e_1_5_0_0_welrano_data_parameter\"");
-			_list.Add("alter publication \"SyncDynamicData\" add table \"calvitor_bas"+
-				"e_1_5_0_0_welrano_data_pricing\"");
-			_list.Add("alter publication \"SyncDynamicData\" add table \"calvitor_bas"+
-				"e_1_5_0_0_welrano_data_pricing_key\"");
-			_list.Add("alter publication \"SyncDynamicData\" add table \"calvitor_bas"+
-				"e_1_5_0_0_welrano_data_tax_key\"");
-			_list.Add("alter publication \"SyncDynamicData\" add table \"calvitor_bas"+
-				"e_1_5_0_0_welrano_data_tax\"");
-			_list.Add("alter publication \"SyncDynamicData\" add table \"calvitor_bas"+
-				"e_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncDynamicData\" add table \"calvitor_bas"+
-				"e_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncDynamicData\" add table \"calvitor_bas"+
-				"e_1_5_0_0_operationreplay\"");
+			_list.Add("alter publication \"SyncDynamicData\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_data_parameter\"");
+			_list.Add("alter publication \"SyncDynamicData\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_data_pricing\"");
+			_list.Add("alter publication \"SyncDynamicData\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_data_pricing_key\"");
+			_list.Add("alter publication \"SyncDynamicData\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_data_tax_key\"");
+			_list.Add("alter publication \"SyncDynamicData\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_data_tax\"");
+			_list.Add("alter publication \"SyncDynamicData\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncDynamicData\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncDynamicData\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncDynamicData\" add table \"sup_sis"+
 				"_subscription\"");
-			_list.Add("alter publication \"SyncDynamicData\" add table \"calvitor_bas"+
-				"e_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncDynamicData\" add table \"calvitor_bas"+
-				"e_1_5_0_0_keygenerator\"");
+			_list.Add("alter publication \"SyncDynamicData\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncDynamicData\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
 			// sales_organization is published only in the hierarchy set, alongside hierarchy and
 			// hierarchy_os.
 			_list.Add("create publication \"SyncHierarchy\" (table \"cyvanix_1"+
@@ -3668,51 +3664,51 @@ namespace CYVANIX
 				"_0_0_welrano_returns_pull_pq\"");
 			_list.Add("alter publication \"SyncReturn\" add table \"cyvanix_1_5"+
 				"_0_0_keygenerator\"");
-			_list.Add("create publication \"SyncInvoiceDocument\" (table \"calvitor_"+
-				"base_1_5_0_0_welrano_invoice_document\")");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_invoice_document_item\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_invoice_document_obs\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_invoice_document_transport\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_operationreplay\"");
+			_list.Add("create publication \"SyncInvoiceDocument\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_invoice_document\")");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_invoice_document_item\"");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_invoice_document_obs\"");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_invoice_document_transport\"");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"sup"+
 				"_sis_subscription\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_invoice_document_pull_pq\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_invoice_document_item_pull_pq\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_invoice_document_obs_pull_pq\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_welrano_invoice_document_transport_pull_pq\"");
-			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"calvitor"+
-				"_base_1_5_0_0_keygenerator\"");
-			_list.Add("create publication \"SyncAuthorization\" (table \"calvitor_ba"+
-				"se_1_5_0_0_welrano_authorization\",table \"cyvanix_1_5_0_0_welrano_auth"+
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_invoice_document_pull_pq\"");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_invoice_document_item_pull_pq\"");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_invoice_document_obs_pull_pq\"");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_invoice_document_transport_pull_pq\"");
+			_list.Add("alter publication \"SyncInvoiceDocument\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
+			_list.Add("create publication \"SyncAuthorization\" (table \"cyvanix_"+
+				"1_5_0_0_welrano_authorization\",table \"cyvanix_1_5_0_0_welrano_auth"+
 				"orization_os\")");
-			_list.Add("alter publication \"SyncAuthorization\" add table \"calvitor_b"+
-				"ase_1_5_0_0_changelogimpl\"");
-			_list.Add("alter publication \"SyncAuthorization\" add table \"calvitor_b"+
-				"ase_1_5_0_0_logrecordimpl\"");
-			_list.Add("alter publication \"SyncAuthorization\" add table \"calvitor_b"+
-				"ase_1_5_0_0_operationreplay\"");
+			_list.Add("alter publication \"SyncAuthorization\" add table \"cyvanix_"+
+				"1_5_0_0_changelogimpl\"");
+			_list.Add("alter publication \"SyncAuthorization\" add table \"cyvanix_"+
+				"1_5_0_0_logrecordimpl\"");
+			_list.Add("alter publication \"SyncAuthorization\" add table \"cyvanix_"+
+				"1_5_0_0_operationreplay\"");
 			_list.Add("alter publication \"SyncAuthorization\" add table \"sup_s"+
 				"is_subscription\"");
-			_list.Add("alter publication \"SyncAuthorization\" add table \"calvitor_b"+
-				"ase_1_5_0_0_packageproperties\"");
-			_list.Add("alter publication \"SyncAuthorization\" add table \"calvitor_b"+
-				"ase_1_5_0_0_welrano_authorization_pull_pq\"");
-			_list.Add("alter publication \"SyncAuthorization\" add table \"calvitor_b"+
-				"ase_1_5_0_0_keygenerator\"");
+			_list.Add("alter publication \"SyncAuthorization\" add table \"cyvanix_"+
+				"1_5_0_0_packageproperties\"");
+			_list.Add("alter publication \"SyncAuthorization\" add table \"cyvanix_"+
+				"1_5_0_0_welrano_authorization_pull_pq\"");
+			_list.Add("alter publication \"SyncAuthorization\" add table \"cyvanix_"+
+				"1_5_0_0_keygenerator\"");
 			// "unsubscribe" gathers every "_pull_pq" table plus the shared bookkeeping tables. It
 			// leaves out changelogimpl and every data table. A new pull queue table has to be
 			// added here as well as to its own set.

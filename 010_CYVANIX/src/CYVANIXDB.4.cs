@@ -4,18 +4,8 @@ using System.Resources;
 
 using Sybase.Persistence;
 using Sybase.Collections;
-using com.sybase.xml.adapter;
 using iAnywhere.Data.UltraLite;
-using AppException = com.sybase.afx.exceptions.AppException;
 using DatabaseBase = com.sybase.afx.DatabaseBase;
-using XColl = com.sybase.xml.XmlCollection;
-using XElem = com.sybase.xml.XmlElement;
-using XPath = com.sybase.xml.XmlPath;
-using XSchema = com.sybase.xml.XmlSchema;
-using XStr = com.sybase.xml.XmlString;
-using SCP = com.sybase.scp.client;
-using Tracer = com.sybase.mo.logging.Tracer;
-using ApplicationController = com.sybase.mo.lifecycle.ApplicationController;
 using SynchronizeException = Sybase.Persistence.SynchronizeException;
 
 namespace CYVANIX

@@ -1,26 +1,14 @@
 using System;
 using System.Data;
 using Sybase.Collections;
-using Sybase.Mobile.Util.Info;
-using Sybase.Mobile.Sync;
-using Sybase.Mobile.Sync.Status.External;
-using Sybase.Mobile.Sync.Status;
-using Sybase.Mobile.Sync.PullStrategy;
-using Sybase.Mobile.Sync.PullStrategy.Autonomous;
 using Sybase.Persistence;
 using Sybase.Reflection;
-using com.sybase.util;
-using com.sybase.afx.exec;
-using com.sybase.afx.api;
-using com.sybase.afx.sync;
 using com.sybase.afx.db;
 using iAnywhere.Data.UltraLite;
 using System.Collections.Generic;
-using com.sybase.persistence;
 using Sybase.Mobile.Util.APITrace;
 using System.Collections;
 using CYVANIX.intrnl;
-using com.sybase.ml;
 
 namespace CYVANIX
 {
@@ -244,16 +232,16 @@ public sealed partial class CYVANIXDB
             // The trace receives two messages, the second with the query text. query.ToString() is
             // only evaluated when tracing is enabled.
             if (APITrace.IsEnabled)
-                APITrace.Log(new String[] { "Begin CYVANIXDB -- Sybase.Persistence.QueryResultSet ExecuteQuery(Sybase.Persistence.Query query)",
+                APITrace.Log("Begin CYVANIXDB -- Sybase.Persistence.QueryResultSet ExecuteQuery(Sybase.Persistence.Query query)",
                                          "Begin CYVANIXDB -- Sybase.Persistence.QueryResultSet ExecuteQuery(Sybase.Persistence.Query query) with parameters [" + query.ToString() + "]"
-                                       });
+                                       );
             // The read connection acquired here is released in the finally block. This happens on
             // success, on a wrapped DataException, and on any other exception.
             QueryResultSet set = new DynamicQuery().ExecuteQuery(AcquireDBReadConnection(), META_DATA, query);
             if (APITrace.IsEnabled)
-                APITrace.Log(new String[] { "End CYVANIXDB -- Sybase.Persistence.QueryResultSet ExecuteQuery(Sybase.Persistence.Query query) with result count [" + set.Size().ToString() + "]",
+                APITrace.Log("End CYVANIXDB -- Sybase.Persistence.QueryResultSet ExecuteQuery(Sybase.Persistence.Query query) with result count [" + set.Size().ToString() + "]",
                                          "End CYVANIXDB -- Sybase.Persistence.QueryResultSet ExecuteQuery(Sybase.Persistence.Query query) with parameters [" + query.ToString() + "] with result count [" + set.Size().ToString() + "]"
-                                       });
+                                       );
             return set;
         }
         catch (DataException oExcp)

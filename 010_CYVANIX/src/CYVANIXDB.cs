@@ -620,6 +620,56 @@ namespace CYVANIX
         onSynchronizeCallback(sgs, syncContext);
       }
 
+      /// <summary>
+      /// Runs one MobiLink synchronization of the given publications (comma-separated group names)
+      /// on the write connection, under the synchronize lock: the sync profile gives user,
+      /// password, server and stream; the replays that the download completed are finished
+      /// afterwards. syncContextEx may carry "uploadOnly" and "resumePartialDownload".
+      /// </summary>
+      private static void InternalSynchronize(String synchronizationGroups, SyncStatusListener listener, SynchronizationContext syncContext, JsonObject syncContextEx)
+      {
+        lock (_synchronizeLock)
+        {
+          String[] welranoNames = DatabaseBase.GetWELRANONames(synchronizationGroups, GetPublications());
+
+          ConnectionProfile syncProfile = GetSynchronizationProfile();
+          ConnectionSyncParams syncParams = new ConnectionSyncParams();
+          syncParams.UserName = GetSyncUsername();
+          syncParams.Password = syncProfile.Password;
+          syncParams.IsHttps = "https".Equals(syncProfile.NetworkProtocol, StringComparison.OrdinalIgnoreCase);
+          syncParams.StreamParms = "host=" + syncProfile.ServerName + ";port=" + syncProfile.PortNumber + ";" + syncProfile.NetworkStreamParams;
+          syncParams.Version = GetPackageName();
+          syncParams.Publications = synchronizationGroups;
+          if (syncContextEx != null)
+          {
+            syncParams.UploadOnly = "true".Equals(syncContextEx.GetNullableString("uploadOnly"));
+            syncParams.ResumePartialDownload = "true".Equals(syncContextEx.GetNullableString("resumePartialDownload"));
+          }
+          syncParams.KeepPartialDownload = syncProfile.ResumeSynchronization;
+
+          ConnectionWrapper conn = AcquireDBWriteConnection();
+          try
+          {
+            ConnectionUtil.SetConnectionSyncParams(conn, syncParams);
+            ConnectionUtil.Synchronize(conn, new DefaultStatusListener(syncContext, listener), syncProfile.ToSyncConnection(), welranoNames, getTableWELRANOMap());
+          }
+          catch (SynchronizationException e)
+          {
+            if (e.NativeError == SynchronizationException.SQLE_UPLOAD_FAILED_AT_SERVER)
+            {
+              throw new SynchronizeException(SynchronizeException.SQLE_UPLOAD_FAILED_AT_SERVER, ConnectionUtil.GetConnectionSyncDetail(conn), e);
+            }
+            throw new SynchronizeException(SynchronizeException.EXCEPTION_CAUSE, ConnectionUtil.GetConnectionSyncDetail(conn), e);
+          }
+          finally
+          {
+            ReleaseDBConnection();
+          }
+
+          OperationReplay.Finish(welranoNames);
+        }
+      }
+
       //return the server database remote id
       private static String GetRemoteId(ConnectionWrapper conn)
       {

@@ -1,11 +1,8 @@
 using System;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Reflection.NoSuchOperationException;
 using Sybase.Collections;
 using Sybase.Persistence;
-using Sybase.Persistence.QueryLanguage;
-using iAnywhere.MobiLink.Csharp.Client;
-using iAnywhere.MobiLink.Csharp.Client.Common.Tables;
-using iAnywhere.MobiLink.Csharp.Client.Common;
 using CYVANIX.intrnl;
 #pragma warning disable 1591,1592,1573,168,108
 namespace CYVANIX

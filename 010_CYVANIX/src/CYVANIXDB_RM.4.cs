@@ -1,8 +1,8 @@
 using System;
 using Sybase.Collections;
-using Sybase.Data.UltraLite;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Reflection.NoSuchOperationException;
 
 namespace	CYVANIX
 {

@@ -1,4 +1,5 @@
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Reflection.NoSuchOperationException;
 using Sybase.Collections;
 using Sybase.Persistence;
 

@@ -3,6 +3,7 @@ using System;
 using Sybase.Collections;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Reflection.NoSuchOperationException;
 
 
 

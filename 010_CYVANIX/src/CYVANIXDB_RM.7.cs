@@ -4,6 +4,7 @@ namespace CYVANIX
 	using Sybase.Collections;
 	using Sybase.Persistence;
 	using Sybase.Reflection;
+	using NoSuchOperationException = Sybase.Reflection.NoSuchOperationException;
 
 	/// <summary>
 	/// Data Model: CYVANIX

@@ -6,12 +6,6 @@ namespace CYVANIX
 {
 	public partial class CYVANIXDB_RM : Sybase.Reflection.IObjectManager, Sybase.Reflection.IReflectionManager
 	{
-		/// <summary>
-		/// Shared attribute manager, created once when the class is first used and the same for
-		/// every caller.
-		/// </summary>
-		private static CYVANIXDB_RM_AttributesManager _am = new CYVANIXDB_RM_AttributesManager();
-
 		/// <summary>Reflection contract for interface IObjectManager.</summary>
 		public object Invoke(WELRANO_CUSTOMEROtherOperation __theObject, Sybase.Reflection.OperationMetaData operation, Sybase.Collections.ObjectList parameters)
 		{

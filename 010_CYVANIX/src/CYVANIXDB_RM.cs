@@ -3,8 +3,6 @@ using System.Data;
 using iAnywhere.Data.UltraLite;
 using Sybase.Reflection;
 using Sybase.Persistence;
-using Sybase.Persistence.SUL;
-using Sybase.Persistence.SUL.UltraLite;
 
 namespace CYVANIX
 {
@@ -13,7 +11,7 @@ namespace CYVANIX
 	/// IObjectManager and IReflectionManager so the persistence layer can create records and read
 	/// or write their fields by metadata.
 	/// </summary>
-	public class CYVANIXDB_RM : IObjectManager, IReflectionManager
+	public partial class CYVANIXDB_RM : IObjectManager, IReflectionManager
 	{
 		/// <summary>
 		/// Returns an empty instance for a metadata class id. The cases are not in numeric order,

@@ -2,8 +2,6 @@ using System;
 using Sybase.Persistence;
 using Sybase.Reflection;
 using Sybase.Collections;
-using Sybase.Behaviors;
-using Sybase.Data;
 namespace CYVANIX {
     public partial class CYVANIXDB_RM_AttributesManager {
         

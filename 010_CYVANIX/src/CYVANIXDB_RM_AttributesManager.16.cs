@@ -2,7 +2,6 @@ using System;
 using System.Security.Permissions;
 
 using Sybase.Collections;
-using Sybase.UltraLite;
 using Sybase.Reflection;
 
 namespace CYVANIX

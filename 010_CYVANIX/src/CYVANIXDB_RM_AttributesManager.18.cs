@@ -1,9 +1,7 @@
 using System;
 using Sybase.Persistence;
-using Sybase.DataWindow;
 using Sybase.Reflection;
 
-using ExceptionsPolicies = SUP.Common.Exceptions.ExceptionsPolicies;
 
 
 namespace CYVANIX

@@ -11,7 +11,7 @@ namespace CYVANIX
 	/// maps ids to properties by number, so the ids must match the metadata of that type exactly;
 	/// an id not listed throws NoSuchClassException(33000) and nothing is set.
 	/// </summary>
-	public class CYVANIXDB_RM_AttributesManager
+	public partial class CYVANIXDB_RM_AttributesManager
 	{
 		/// <summary>
 		/// Synchronization parameters carry a single attribute, id 0, so any other id throws.

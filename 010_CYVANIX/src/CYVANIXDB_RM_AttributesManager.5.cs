@@ -1,10 +1,7 @@
 namespace CYVANIX {
 using System;
-using Sybase.Reflection.MetaObject;
 using Sybase.Reflection;
-using Java.Util;
 using Sybase.Collections;
-using Sybase.Reflection.UserObject;
 public partial class CYVANIXDB_RM_AttributesManager
 {
 /// <summary>

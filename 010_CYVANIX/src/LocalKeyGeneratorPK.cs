@@ -3,7 +3,6 @@ using Sybase.Reflection;
 using Sybase.Collections;
 using com.sybase.afx.json;
 using Sybase.Persistence;
-using Sybase.Persistence.SQLAnywhere;
 
 namespace CYVANIX
 {

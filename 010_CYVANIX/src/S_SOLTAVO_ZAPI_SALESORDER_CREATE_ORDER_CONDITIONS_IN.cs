@@ -6,10 +6,6 @@ namespace CYVANIX {
     using System;
     using System.Collections;
     using Sybase.Reflection;
-    using Sybase.AppFx;
-    using Sybase.AppFx.DataAccess;
-    using Sybase.AppFx.DataAccess.Tracking;
-    using Sybase.AppFx.Runtime; 
     using iAnywhere.Data.UltraLite;
     using System.Data; 
     

@@ -1,11 +1,7 @@
 using System;
-using java.io;
 using Sybase.Collections;
 using Sybase.Persistence;
-using Sybase.DataWindow;
 using Sybase.Reflection;
-using Sybase.Transactions;
-using Sybase.DataAccess;
 using System.Data;
 using CYVANIX.intrnl;
 /// <summary>

@@ -1,10 +1,7 @@
-using Sybase.Data.AnywhereNative;
-using Sybase.DataWindow;
 using Sybase.Persistence;
 using System;
 using System.Data;
 using System.Text;
-using Sybase.Xml.Serialization;
 using System.Xml.Schema;
 using com.sybase.afx.json;
 

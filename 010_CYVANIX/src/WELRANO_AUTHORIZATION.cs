@@ -4,11 +4,8 @@ using System.Collections.Generic;
 using com.sybase.afx;
 using com.sybase.afx.db;
 using com.sybase.afx.json;
-using com.sybase.afx.json.intrnl;
 using com.sybase.afx.util;
-using com.sybase.reflection;
 using Sybase.Collections;
-using Sybase.Data.AnywhereSQL;
 using Sybase.Persistence;
 using Sybase.Mobile.Util.APITrace;
     
@@ -225,6 +222,10 @@ namespace CYVANIX
             get { return __cvpOperationLobsLength; }
         }
     
+        protected internal CYVANIX.WELRANO_AUTHORIZATION __originalState;
+        private bool __originalStateValid = false;
+        private bool __isOsEntity = false;
+
         
         /// <summary>
         /// Default constructor.

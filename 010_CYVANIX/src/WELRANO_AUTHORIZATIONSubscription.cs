@@ -1,4 +1,3 @@
-using Sybase.Messaging;
 using Sybase.Reflection;
 using Sybase.Persistence;
 using System.Diagnostics.CodeAnalysis;

@@ -3,6 +3,7 @@ namespace CYVANIX
 	using Sybase.Collections;
 	using Sybase.Persistence;
 	using Sybase.Reflection;
+	using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 	using iAnywhere.Data.UltraLite;
 	using System;
 	using System.Data;

@@ -4,10 +4,10 @@ using System.Data;
 using Sybase.Persistence;
 using Sybase.Collections;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 
 namespace CYVANIX
 {
-    [SybaseDerivedEntity("cyvanix_1_5_0_0_welrano_brand", 7)]
     public class WELRANO_BRAND : IBusinessObject, IClassWithMetaData
     {
         /*
@@ -47,7 +47,6 @@ namespace CYVANIX
          * property access method
          */
 
-        [SybaseDerivedProperty("BRAND_ID", 0, true)]
         public string BRAND_ID
         {
             get { return __BRAND_ID; }
@@ -57,7 +56,6 @@ namespace CYVANIX
                 __BRAND_ID = value;}
         }
 
-        [SybaseDerivedProperty("BRAND_DESC", 0, false)]
         public string BRAND_DESC
         {
             get { return __BRAND_DESC; }
@@ -67,7 +65,6 @@ namespace CYVANIX
                 __BRAND_DESC = value;}
         }
 
-        [SybaseDerivedProperty("SALES_ORGANIZATION_ID", 0, false)]
         public string SALES_ORGANIZATION_ID
         {
             get { return __SALES_ORGANIZATION_ID; }
@@ -77,7 +74,6 @@ namespace CYVANIX
                 __SALES_ORGANIZATION_ID = value;}
         }
 
-        [SybaseDerivedProperty("BUSINESS_SECTOR_ID", 0, false)]
         public string BUSINESS_SECTOR_ID
         {
             get { return __BUSINESS_SECTOR_ID; }

@@ -4,26 +4,19 @@ using System.Data;
 using com.sybase.afx;
 using com.sybase.afx.db;
 using com.sybase.afx.json;
-using com.sybase.afx.logging;
 using com.sybase.afx.util;
 
-using Sybase.CAF.CommonWELRANO;
 
-using Sybase.CAF;
 using Sybase.Collections;
-using Sybase.Data;
 
-using Sybase.Data.ADOSupport;
 
 using Sybase.Mobile;
-using Sybase.Mobile.Http;
-using Sybase.Mobile.Security;
-using Sybase.Mobile.Store;
 using Sybase.Mobile.Util;
 using Sybase.Mobile.Util.APITrace;
 
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 
 
 

@@ -8,7 +8,6 @@ namespace CYVANIX
 	using com.sybase.afx;
 	using com.sybase.afx.db;
 
-	using RelInfo = com.sybase.afx.db.RelationshipInfo;
 
 	/// <summary>
 	/// This class represents the domain object named 'WELRANO_CUSTOMER', including

@@ -1,6 +1,5 @@
 using Sybase.Collections;
 using Sybase.Persistence;
-using Sybase.Persistence.Type;
 using Sybase.Reflection;
 using com.sybase.afx.db;
 using System;
@@ -285,7 +284,7 @@ namespace CYVANIX
 				WELRANO_CUSTOMER originalState = new WELRANO_CUSTOMER();
 				originalState.CopyAll(this);
 				originalState.CopyFlags(this);
-				base.SetOriginalState(originalState);
+				SetOriginalState(originalState);
 				base.PendingChange = 'C';
 				base.SetReplayCounter(KeyGenerator.GenerateId());
 				base.SetReplayFailure(0L);

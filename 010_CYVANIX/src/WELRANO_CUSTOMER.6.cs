@@ -2,16 +2,11 @@ using System;
 using System.Data;
 
 using com.sybase.afx;
-using com.sybase.afx.collection;
 using com.sybase.afx.db;
-using com.sybase.afx.handler;
-using com.sybase.afx.persistence;
 
 using Sybase.Collections;
-using Sybase.ObjectSpace.Persistence;
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Util;
 using static Sybase.Mobile.Util.APITrace.APITrace;
 
 using iAnywhere.Data.UltraLite;

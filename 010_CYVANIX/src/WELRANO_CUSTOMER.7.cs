@@ -1,10 +1,9 @@
 using System;
+using System.Data;
 using com.sybase.afx.db;
 using Sybase.Persistence;
-using Sybase.Persistence.RDBMS;
 using Sybase.Collections;
 using Sybase.Reflection;
-using com.sybase.afx.exceptions;
 using Sybase.Mobile.Util.APITrace;
 
 namespace CYVANIX

@@ -158,11 +158,6 @@ namespace CYVANIX
         private bool __isOsEntity;
 
         /// <summary>
-        /// An instance of MetaData holds the metadata for the Entity. 
-        /// </summary>
-        private static WELRANO_CUSTOMERMetaData META_DATA;
-
-        /// <summary>
         /// Instance and static accessors return the same static META_DATA object, so both views of
         /// the metadata always agree.
         /// </summary>

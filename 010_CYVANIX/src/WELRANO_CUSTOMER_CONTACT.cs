@@ -1171,7 +1171,7 @@ namespace CYVANIX {
 					lst.Add(theObjects[i]);
 				}
 
-				CYVANIXDB.SubmitPendingOperationsList(lst);
+				com.sybase.afx.DatabaseBase.SubmitPendingOperationsList(lst);
 				WELRANO_CUSTOMER_CONTACTOtherOperation.SubmitPendingOperations();
 			} finally {
 				CYVANIXDB.ReleaseDBConnection();

@@ -1,7 +1,6 @@
 namespace CYVANIX {
 
 	using System;
-	using iAnywhere.MobileBusiness.Runtime;
 
 	/// <summary>
 	/// <para>The metadata of Mobile Business Object WELRANO_CUSTOMER_CONTACT_IN_L</para>

@@ -2,10 +2,9 @@ using System;
 using Sybase.Persistence;
 using Sybase.Collections;
 using Sybase.Reflection;
-using Sybase.DataAccess;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using com.sybase.afx.json;
 using System.Data;
-using com.sybase.afx.json.util;
 using com.sybase.afx.db;
 using Object = System.Object;
 
@@ -15,8 +14,6 @@ namespace CYVANIX
 //serving as an abstraction to an entity. The current version of this business object was generated based on version 2.x
 //of the Data Modeler.
 //The collation of all underlying columns of the table or view is the primary key in this WELRANO.
-    [IdFieldAttribute("surrogateKey")]
-    [EntityMetaDataType(typeof(CYVANIX.intrnl.WELRANO_DATA_PARAMETERMetaData), typeof(CYVANIXDB.CYVANIXMetaData), "CYVANIXDB_RM", false)]
     public class WELRANO_DATA_PARAMETER : IBusinessObject, IClassWithMetaData
     {
         public ClassMetaData GetClassMetaData()
@@ -36,36 +33,30 @@ namespace CYVANIX
             return EntityClass.GetInstance(META_DATA, CYVANIXDB_RM.Instance);
         }
 
-        [AttributeAttribute("CONDITION_TYPE", false, false, false, 0, AttributeValueKind.Public, 254)]
         public String CONDITION_TYPE 
         {
             get{return __CONDITION_TYPE;}
             set{if (__CONDITION_TYPE != value) _isDirty = true; __CONDITION_TYPE = value;}
         }
 
-        [AttributeAttribute("CONDITION_PRIORITY", false, false, false, 1, AttributeValueKind.Public, 254)]
         public String CONDITION_PRIORITY 
         {
             get{return __CONDITION_PRIORITY;}
             set{if (__CONDITION_PRIORITY != value) _isDirty = true; __CONDITION_PRIORITY = value;}
         }
 
-        [AttributeAttribute("KEY_VALUE", false, false, false, 2, AttributeValueKind.Public, 254)]
         public String KEY_VALUE 
         {
             get{return __KEY_VALUE;}
             set{if (__KEY_VALUE != value) _isDirty = true; __KEY_VALUE = value;}
         }
 
-        [AttributeAttribute("PARAMETER_VALUE", false, false, false, 3, AttributeValueKind.Public, 254)]
         public String PARAMETER_VALUE 
         {
             get{return __PARAMETER_VALUE;}
             set{if (__PARAMETER_VALUE != value) _isDirty = true; __PARAMETER_VALUE = value;}
         }
 
-        [PublicAttribute]
-        [AttributeAttribute("surrogateKey", false, true, false, 4, AttributeValueKind.Public, 8)]
         public long SurrogateKey 
         {
             get{return __surrogateKey;}
@@ -216,7 +207,6 @@ namespace CYVANIX
         }
 
 
-        [SearchAttribute(false, null)]
         //@exclude-api
         private static WELRANO_DATA_PARAMETER _find(long id, string sql, bool findOs, bool findNonPending)
         {
@@ -275,7 +265,6 @@ namespace CYVANIX
             return result;
         }
 
-        [SearchAttribute(false, null)]
         //@exclude-api
         protected void Bind(ConnectionProfile profile, IDataReader rs)
         {

@@ -4,6 +4,7 @@ using System.Collections;
 using Sybase.Collections;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 
 namespace CYVANIX
 {

@@ -2,14 +2,9 @@ using System;
 using System.Data;
 using Sybase.Persistence;
 using Sybase.Collections;
-using Sybase.Data.AnywhereClient;
 using com.sybase.afx.db;
-using Container = Sybase.Persistence.Container;
-using Class = Sybase.Reflection.Class;
-using RM = Sybase.Reflection.ReflectionManager;
-using EntityProperty = Sybase.Reflection.EntityProperty;
-using ReferenceProperty = Sybase.Reflection.ReferenceProperty;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 namespace CYVANIX
 {
 	public class WELRANO_DATA_PRICING_KEY:IBusinessObject, IClassWithMetaData

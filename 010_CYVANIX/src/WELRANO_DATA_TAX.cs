@@ -3,8 +3,8 @@ using System.Data;
 using System.Collections.Generic;
 using Sybase.Collections;
 using Sybase.Persistence;
-using Sybase.ADO;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 namespace CYVANIX
 {
 

@@ -1,6 +1,6 @@
 using System;
-using Sybase.Messaging;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Persistence;
 using System.Diagnostics.CodeAnalysis;
 using CYVANIX.intrnl;
@@ -8,7 +8,6 @@ using Sybase.Mobile.Util.APITrace;
 using System.Data;
 using Sybase.Collections;
 using com.sybase.afx.db;
-using Sybase.Persistence.iAnyConnect;
 namespace CYVANIX{
 #region metadata code
 

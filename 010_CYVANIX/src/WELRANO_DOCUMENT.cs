@@ -1,11 +1,10 @@
 using System;
 using com.sybase.afx.json;
 using com.sybase.afx.db;
-using com.sybase.afx.support;
-using com.sybase.afx.support.shared;
 using Sybase.Collections;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Mobile.Util.APITrace;
 using CYVANIX.intrnl;
 

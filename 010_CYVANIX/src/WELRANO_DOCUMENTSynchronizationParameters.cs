@@ -261,7 +261,7 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
         }
         catch (DataException e)
         {
-			throw new PersistenceException(PersistenceException.UNEXPECTED_ERROR, e.ToString(), e);
+			throw new PersistenceException(PersistenceException.EXCEPTION_CAUSE, e.ToString(), e);
         }
 		finally
 		{
@@ -294,7 +294,7 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
 		
 		if (item == null)
 		{
-			throw new ObjectNotFoundException(ObjectNotFoundException.DATA_DOES_NOT_EXIST);
+			throw new ObjectNotFoundException(ObjectNotFoundException.OBJECT_NOT_FOUND);
 		} 
 		
 		return item;
@@ -374,7 +374,7 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
 			}
 			catch (DataException e)
 			{
-				throw new PersistenceException(PersistenceException.UNEXPECTED_ERROR, e.ToString(), e);
+				throw new PersistenceException(PersistenceException.EXCEPTION_CAUSE, e.ToString(), e);
 			}
 			finally
 			{
@@ -407,7 +407,7 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
 			}
 			catch (DataException e)
 			{			
-				throw new PersistenceException(PersistenceException.UNEXPECTED_ERROR, e.ToString(), e);
+				throw new PersistenceException(PersistenceException.EXCEPTION_CAUSE, e.ToString(), e);
 			}
 			finally
 			{
@@ -439,7 +439,7 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
 			}
 			catch (DataException e)
 			{			
-				throw new PersistenceException(PersistenceException.UNEXPECTED_ERROR, e.ToString(), e);
+				throw new PersistenceException(PersistenceException.EXCEPTION_CAUSE, e.ToString(), e);
 			}
 			finally
 			{

@@ -4,13 +4,13 @@ namespace CYVANIX
 {
 	using System;
 	using System.Data;
-	using Sybase.Data.AnywhereSql;
 	using Sybase.Collections;
 	using Sybase.Persistence;
 	using com.sybase.afx.util;
 	using com.sybase.afx.db;
 	using Sybase.Mobile.Util.APITrace;
 	using Sybase.Reflection;
+	using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 	
 	public class WELRANO_DOCUMENT_CONTENT : IBusinessObject, IClassWithMetaData
 	{

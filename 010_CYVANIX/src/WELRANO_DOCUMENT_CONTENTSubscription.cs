@@ -1,9 +1,7 @@
 namespace CYVANIX
 {
     using com.sybase.afx.db;
-    using com.sybase.afx.domain;
     using com.sybase.afx.json;
-    using com.sybase.afx.mbodomain;
     using CYVANIX.intrnl;
     using Sybase.Collections;
     using Sybase.Mobile.Util.APITrace;

@@ -8,7 +8,6 @@ using com.sybase.afx.json;
 using System.Collections;
 using System.Collections.Generic;
 using Sybase.Collections;
-using ValidationException = Sybase.Persistence.ValidationException;
 using Sybase.Persistence;
 using IDataReader = System.Data.IDataReader;
 using IDbCommand = System.Data.IDbCommand;

@@ -1,7 +1,5 @@
 using System;
 using Sybase.Collections;
-using Sybase.DataSets;
-using Sybase.DataWindow;
 using Sybase.Persistence;
 using Sybase.Reflection;
 using CYVANIX.intrnl;

@@ -1,5 +1,4 @@
 using Sybase.Collections;
-using Sybase.Data;
 using Sybase.Persistence;
 using Sybase.Reflection;
 using System;

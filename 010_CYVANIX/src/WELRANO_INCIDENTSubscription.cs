@@ -4,10 +4,6 @@
 //
 namespace CYVANIX {
     using Sybase.Reflection;
-    using Sybase.AppFx;
-    using Sybase.AppFx.DataAccess;
-    using Sybase.AppFx.DataAccess.Tracking;
-    using Sybase.AppFx.Runtime;
     using iAnywhere.Data.UltraLite;
     
     #region Class CYVANIX.WELRANO_INCIDENTSubscription

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 
 using System.Data;
-using Sybase.Data.UltraLite;
 
 using Sybase.Collections;
 using Sybase.Persistence;
@@ -16,6 +15,53 @@ namespace CYVANIX
 {
 // META-COMMENT: HEADER
 public class WELRANO_INCIDENT_SUBTYPE : AbstractEntity, IMobileBusinessObject, IBusinessObject, IClassWithMetaData {
+	internal enum __Attribute
+	{
+		INCIDENT_SUBTYPE_ID = 0,
+		INCIDENT_TYPE_ID = 1,
+		NAME = 2,
+		pending = 20001,
+		pendingChange = 20002,
+		replayPending = 20005,
+		replayFailure = 20006,
+		cvpOperation = 3,
+		cvpOperationLobs = 4,
+		surrogateKey = 5,
+		replayCounter = 20004,
+		disableSubmit = 20003,
+		cvpOperationLength = 6,
+		cvpOperationLobsLength = 7,
+	}
+
+	internal enum __Operation
+	{
+		findAll = 6334,
+		findByINCIDENT_SUBTYPE_ID = 6336,
+		findByINCIDENT_TYPE_ID = 6339,
+		findByPrimaryKey = 6342,
+		create = 6347,
+		update = 6358,
+		delete = 6369,
+		getPendingObjects = 10978,
+		getPendingObjects_2 = 10980,
+		getReplayPendingObjects = 10983,
+		isNew = 14041,
+		isDirty = 14042,
+		isDeleted = 14043,
+		refresh = 14044,
+		_pk = 14045,
+		isPending = 14046,
+		isCreated = 14047,
+		isUpdated = 14048,
+		submitPending = 14049,
+		cancelPending = 14050,
+		submitPendingOperations = 14051,
+		cancelPendingOperations = 14052,
+		save = 14053,
+		findWithQuery = 14054,
+		getSize = 14056,
+	}
+
 	// META-COMMENT: EMBEDDED META_DATA CLASS
 	private static WELRANO_INCIDENT_SUBTYPEMetaData META_DATA  = new WELRANO_INCIDENT_SUBTYPEMetaData();
 

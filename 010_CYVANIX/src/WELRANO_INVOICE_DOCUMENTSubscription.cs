@@ -2,21 +2,13 @@ using System;
 
 using com.sybase.afx;
 using com.sybase.afx.json;
-using com.sybase.afx.logging;
 using com.sybase.afx.util;
 
-using Sybase.CAF.CommonWELRANO;
 
-using Sybase.CAF;
 using Sybase.Collections;
-using Sybase.Data;
 
-using Sybase.Data.ADOSupport;
 
 using Sybase.Mobile;
-using Sybase.Mobile.Http;
-using Sybase.Mobile.Security;
-using Sybase.Mobile.Store;
 using Sybase.Mobile.Util;
 
 using Sybase.Persistence;

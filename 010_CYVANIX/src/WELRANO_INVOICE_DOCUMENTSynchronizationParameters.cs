@@ -3,12 +3,10 @@ using System.Data;
 using com.sybase.afx;
 using com.sybase.afx.json;
 using com.sybase.afx.db;
-using com.sybase.afx.rt;
 using Sybase.Persistence;
 using Sybase.Collections;
 using CYVANIX;
 using Sybase.Reflection;
-using Sybase.CodeGeneration;
 
 
 namespace CYVANIX

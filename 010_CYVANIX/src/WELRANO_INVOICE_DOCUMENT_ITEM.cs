@@ -5,6 +5,7 @@ namespace CYVANIX
   using Sybase.Persistence;
   using Sybase.Collections;
   using Sybase.Reflection;
+  using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 
   /// <summary>
   /// Read-only local entity for one invoice line item. Its identity is a generated surrogate key,

@@ -10,7 +10,7 @@ using Sybase.Collections;
 using Sybase.Mobile.Util.APITrace;
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.ClassExt;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 
 namespace CYVANIX
 {

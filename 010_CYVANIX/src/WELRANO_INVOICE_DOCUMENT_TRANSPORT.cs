@@ -1,11 +1,10 @@
-using Sybase.CommonPlatform.Util;
 using Sybase.Collections;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Mobile;
 using Sybase.Mobile.Util.APITrace;
 using com.sybase.afx.json;
-using com.sybase.afx.msgsink;
 using MetaData=CYVANIX.intrnl.WELRANO_INVOICE_DOCUMENT_TRANSPORTMetaData;
 using System;
 

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using com.sybase.afx.conv;
 using com.sybase.afx.json;
 using Sybase.Collections;
 using Sybase.Persistence;
-using database;
 using com.sybase.afx.db;
 using com.sybase.afx.util;
 using Sybase.Reflection;

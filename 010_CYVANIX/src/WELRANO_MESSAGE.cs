@@ -8,6 +8,7 @@ namespace CYVANIX
 	using Sybase.Collections;
 	using Sybase.Persistence;
 	using Sybase.Reflection;
+	using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 	using com.sybase.afx.db;
 	using com.sybase.afx.util;
 	

@@ -1,6 +1,5 @@
 using Sybase.Collections;
 using Sybase.Persistence;
-using database;
 using com.sybase.afx.json;
 using CYVANIX.intrnl;
 

@@ -6,9 +6,8 @@ namespace CYVANIX {
 	using com.sybase.afx.json;
 	using Sybase.Persistence;
 	using Sybase.Collections;
-	using Enumerator = Sybase.Collections.GenericEnumerator;
-	using Iterator = Sybase.Persistence.GenericIterator;
 	using Sybase.Reflection;
+	using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 	using CYVANIX.intrnl;
 
 	public class WELRANO_OPERATION: IBusinessObject, Sybase.Reflection.IClassWithMetaData {

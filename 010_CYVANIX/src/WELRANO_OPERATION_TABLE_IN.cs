@@ -1,10 +1,8 @@
 using System;
 using System.Text;
 using com.sybase.afx.json;
-using Sybase.Web.AOA;
 using com.sybase.afx.util;
 using Sybase.Collections;
-using Sybase.Data;
 using Sybase.Reflection;
 
 namespace CYVANIX

@@ -1,13 +1,9 @@
 using System.Data;
 using com.sybase.afx.db;
-using com.sybase.afx.db.conflict;
 using com.sybase.afx.util;
-using com.sybase.afx.util.key;
 using Sybase.Collections;
-using Sybase.Data;
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Relay;
 
 namespace CYVANIX {
     public partial class WELRANO_ORDER : AbstractEntity, IMobileBusinessObject {

@@ -11,41 +11,6 @@ namespace CYVANIX
 	{
 		#region Properties		
 
-		public String CUSTOMER_ID
-		{
-			get; set;
-		}
-						
-		public String ORDER_ID
-		{
-			get; set;
-		}
-						
-		public String SALES_ORGANIZATION_ID
-		{
-			get; set;
-		}
-						
-		public String DISTRIBUTION_CHANNEL_ID
-		{
-			get; set;
-		}
-						
-		public String CENTER_SUPPLIER_ID
-		{
-			get; set;
-		}
-						
-		public String PARTNER_ID
-		{
-			get; set;
-		}
-						
-		public String CUSTOMER_RECEIVER_ID
-		{
-			get; set;
-		}
-				
 	#endregion
 
 		#region Find methods

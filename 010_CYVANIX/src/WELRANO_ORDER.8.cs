@@ -8,7 +8,6 @@ namespace CYVANIX
     using Sybase.Mobile.Util.APITrace;
     using com.sybase.afx.db;
     using System.Threading;
-    using Sybase.Reflection.intrnl;
     using com.sybase.afx.json;
     using CYVANIX.intrnl;
 

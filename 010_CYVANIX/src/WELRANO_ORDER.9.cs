@@ -2,7 +2,6 @@ using System;
 using Sybase.Reflection;
 using Sybase.Persistence;
 using Sybase.Collections;
-using Sybase.Data;
 using CYVANIX.intrnl;
 
 namespace CYVANIX

@@ -2,16 +2,9 @@
 
 using System;
 using com.sybase.afx.db;
-using com.sybase.afx.db.gen.result;
-using com.sybase.afx.db.gen.lob;
-using com.sybase.afx.db.optimisticsync;
-using com.sybase.afx.framework;
 using Sybase.Persistence;
 using Sybase.Collections;
 using iAnywhere.Data.UltraLite;
-using Sybase.Services.Util;
-using Sybase.Mufw.MEFCore;
-using Sybase.Utilities;
 
 namespace CYVANIX
 {
@@ -2163,7 +2156,7 @@ namespace CYVANIX
             if (this.__surrogateKey == 0) { 
 				// After this assignment the key stays fixed. Keys are generated on the client, so
 				// a new order can be used as a hash key before it is saved.
-				this.__surrogateKey = Sybase.Services.Util.KeyGenerator.GenerateId();
+				this.__surrogateKey = KeyGenerator.GenerateId();
 			}
             // This never returns null, because a zero key is replaced first. The null checks in
             // Equals only guard the declared Nullable type.

@@ -6,7 +6,6 @@ using Sybase.Collections;
 using Sybase.Mobile;
 using Sybase.Mobile.Util.APITrace;
 using Sybase.Persistence;
-using Sybase.DataAccess;
 using Sybase.Reflection;
 using System;
 using System.Data;

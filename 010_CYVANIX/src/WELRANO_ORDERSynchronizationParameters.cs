@@ -7,7 +7,6 @@ using Sybase.Reflection;
 using System.Data;
 
 using com.sybase.afx;
-using im = com.sybase.im;
 using System.Threading;
 using Sybase.Collections;
 using iAnywhere.Data.UltraLite;

@@ -1,8 +1,6 @@
 using System;
 using CYVANIX;
 using Sybase.Collections;
-using Sybase.ObjectPersistence;
-using com.sybase.afx.objects;
 using Sybase.Reflection;
 
 namespace CYVANIX {

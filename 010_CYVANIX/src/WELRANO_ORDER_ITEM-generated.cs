@@ -2,52 +2,11 @@ using Sybase.Persistence;
 using System;
 using System.Data;
 using Sybase.Collections;
-using Sybase.DataAccess;
 using Sybase.Persistence;
 namespace CYVANIX
  {
     public partial class WELRANO_ORDER_ITEM : Sybase.Persistence.AbstractEntity, Sybase.Persistence.IMobileBusinessObject, Sybase.Persistence.IBusinessObject, Sybase.Reflection.IClassWithMetaData
     {
-        
-        public string ORDER_ID
-        {
-            
-            get;
-            
-            set;
-        }
-        
-        public string POSITION
-        {
-            
-            get;
-            
-            set;
-        }
-        
-        public string PARTNER_ID
-        {
-            
-            get;
-            
-            set;
-        }
-        
-        public string MOBILE_ID
-        {
-            
-            get;
-            
-            set;
-        }
-        
-        public string BILLING_DOCUMENT_ID
-        {
-            
-            get;
-            
-            set;
-        }
         
         public static GenericList<WELRANO_ORDER_ITEM> FindByORDER_ID(string ORDER_ID, int skip, int take)
         {

@@ -3,15 +3,8 @@ using System.Data;
 using Sybase.Persistence;
 using Sybase.Collections;
 using com.sybase.afx.db;
-using iAnywhere.MobiLink.Client;
 using com.sybase.afx.util;
 using Sybase.Reflection;
-using AnywhereBindings;
-using AnywhereClient;
-using Sybase.Persistence.Vsl;
-using com.sybase.persistence;
-using com.sybase.reflection;
-using com.sybase.reflection.validation;
 namespace CYVANIX{
 	public partial class WELRANO_ORDER_ITEM : AbstractEntity, IMobileBusinessObject ,IClassWithMetaData
 	{

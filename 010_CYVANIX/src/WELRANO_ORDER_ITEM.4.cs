@@ -6,10 +6,7 @@ using System.Data;
 using Sybase.Mobile;
 using Sybase.Persistence;
 using System.Collections.Generic;
-using com.sybase.afx.customization;
 using Sybase.Collections;
-using com.sybase.afx.accounting;
-using com.sybase.afx.sync.definition;
 
 #endregion
 
@@ -17,8 +14,6 @@ namespace CYVANIX
 {
 	public partial class WELRANO_ORDER_ITEM : AbstractEntity, IMobileBusinessObject
 	{
-		protected internal WELRANO_ORDER_ITEM __originalState;
-		bool __originalStateValid = false;
 		public WELRANO_ORDER_ITEM OriginalState
 		{
 			// The original state is loaded lazily and cached. It is the stored row found by
@@ -191,156 +186,6 @@ namespace CYVANIX
 				CYVANIXDB.ReleaseDBConnection();
 			}
 	    }
-
-		/// <summary>
-		/// This value identifies the row in the update's where clause. Changing it before an update
-		/// makes the update target a different row.
-		/// </summary>
-		public Int64 SurrogateKey { get; set; }
-
-		public bool IsDeleted { get { return _isDeleted; } }
-
-		public String ORDER_ID { get; set; }
-
-		public String POSITION { get; set; }
-
-		public String PARTNER_ID { get; set; }
-
-		public String MOBILE_ID { get; set; }
-
-		public String BILLING_DOCUMENT_ID { get; set; }
-
-		public DateTime? BILLING_DOCUMENT_DATE { get; set; }
-
-		public String INVOICE_DOCUMENT_ID { get; set; }
-
-		public String PRODUCT_ID { get; set; }
-
-		public String PRODUCT_NAME { get; set; }
-
-		public Decimal VALUE { get; set; }
-
-		public Decimal VALUE_GROSS { get; set; }
-
-		public Decimal VALUE_TOTAL { get; set; }
-
-		public Decimal QUANTITY_BILLED { get; set; }
-
-		public Decimal QUANTITY_PURCHASED { get; set; }
-
-		public String STATUS_BILLING { get; set; }
-
-		public String STATUS_BILLING_DESC { get; set; }
-
-		public String STATUS_BILLING_COLOR_HEX { get; set; }
-
-		public String REASON_REFUSAL_ID { get; set; }
-
-		public String UNIT_MEASUREMENT { get; set; }
-
-		public Decimal CUBAGE { get; set; }
-
-		public Decimal VOLUME { get; set; }
-
-		public Decimal DISCOUNT { get; set; }
-
-		public Decimal COMISSION { get; set; }
-
-		public Decimal RECOMPENSE { get; set; }
-
-		public DateTime? DATE_ESTIMATE_BILLING { get; set; }
-
-		public Decimal COMISSION_RECOMPENSE { get; set; }
-
-		public Decimal PRODUCT_MULTIPLE { get; set; }
-
-		public Decimal QUANTITY_VOLUME { get; set; }
-
-		public Decimal PRODUCT_WEIGHT_GROSS { get; set; }
-
-		public Decimal ICMS_BASE { get; set; }
-
-		public Decimal ICMS_ALIQUOT { get; set; }
-
-		public Decimal ICMS_ALIQUOT_PRECISION { get; set; }
-
-		public Decimal ICMS_VALUE { get; set; }
-
-		public Decimal ST_BASE { get; set; }
-
-		public Decimal ST_ALIQUOT { get; set; }
-
-		public Decimal ST_VALUE { get; set; }
-
-		public Decimal IPI_ALIQUOT { get; set; }
-
-		public Decimal IPI_VALUE { get; set; }
-
-		public Decimal REDUCTION_VALUE { get; set; }
-
-		public Decimal ADDITIONAL { get; set; }
-
-		public String BONUS { get; set; }
-
-		public Decimal PIS_ALIQUOT { get; set; }
-
-		public Decimal PIS_ALIQUOT_PRECISION { get; set; }
-
-		public Decimal PIS_VALUE { get; set; }
-
-		public Decimal COFINS_ALIQUOT { get; set; }
-
-		public Decimal COFINS_ALIQUOT_PRECISION { get; set; }
-
-		public Decimal COFINS_VALUE { get; set; }
-
-		public Decimal VALUE_NEGOTIATED { get; set; }
-
-		public String FIELD_AUX_1 { get; set; }
-
-		public String FIELD_AUX_2 { get; set; }
-
-		public String ITEM_FIRST_TIME { get; set; }
-
-		public DateTime? DATE_CANCELED { get; set; }
-
-		public Decimal VALUE_CANCELED { get; set; }
-
-		public Decimal QUANTITY_CANCELED { get; set; }
-
-		public String CUSTOMER_ID { get; set; }
-
-		public String SALES_ORGANIZATION_ID { get; set; }
-
-		public String NAME_COMPANY { get; set; }
-
-		public String ORDER_TYPE { get; set; }
-
-		public String REASON_REFUSAL_DESC { get; set; }
-
-		public String TYPE_SYNC { get; set; }
-
-		public Decimal VALUE_WITHOUT_BONUS { get; set; }
-
-		public Decimal VALUE_AUX_1 { get; set; }
-
-		public Decimal VALUE_AUX_2 { get; set; }
-
-		public Decimal VALUE_AUX_3 { get; set; }
-
-		public Decimal SHIPPING_VALUE { get; set; }
-
-		public String BRAND_ID { get; set; }
-
-		public String BUSINESS_SECTOR_ID { get; set; }
-
-		public DateTime? DATE_CREATION { get; set; }
-
-		public DateTime? PERIOD { get; set; }
-
-		public String STATUS_ORDER { get; set; }
-
-		public String TYPE_DOCUMENT { get; set; }
 
 
 

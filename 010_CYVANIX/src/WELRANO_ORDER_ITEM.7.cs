@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Sybase.Persistence;
 using Sybase.Collections;
-using Sybase.Data;
 
 namespace CYVANIX
 {

@@ -1,8 +1,6 @@
 using com.sybase.afx.json;
-using Sybase.Web.AOA;
 using com.sybase.afx.util;
 using Sybase.Collections;
-using Sybase.Data;
 using System.Collections.Generic;
 using CYVANIX.intrnl;
 using Sybase.Persistence;

@@ -10,7 +10,6 @@ namespace CYVANIX
 /// _toJSON and read by _fromJSON match the property names exactly. Renaming a property or key on
 /// one side only breaks the round trip.
 /// </summary>
-[MetaDataProvider("CYVANIX.intrnl.WELRANO_ORDER_ITEMS_INXMetaData")]
 public class WELRANO_ORDER_ITEMS_INX : IClassWithMetaData
 {
     /// <summary>

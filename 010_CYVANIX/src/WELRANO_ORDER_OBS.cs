@@ -7,7 +7,6 @@ using Sybase.Collections;
 using Sybase.Mobile.Util.APITrace;
 using Sybase.Reflection;
 using Sybase.Persistence;
-using Sybase.Exceptions;
 
 namespace CYVANIX {
 /// <summary>

@@ -16,6 +16,26 @@ namespace CYVANIX
 	public class WELRANO_ORDER_OBSSynchronizationParameters : ILocalBusinessObject
 	{	
 		private static WELRANO_ORDER_OBSSynchronizationParametersMetaData META_DATA = new WELRANO_ORDER_OBSSynchronizationParametersMetaData();
+
+		internal enum Attributes
+		{
+			TYPE_SYNC = 0,
+			TYPE_SYNCUserDefined = 1,
+			PARTNER_ID = 2,
+			PARTNER_IDUserDefined = 3,
+			size_sp = 4,
+			user_sp = 5,
+		}
+
+		internal enum Operations
+		{
+			isNew_ = 14867,
+			isDirty_ = 14868,
+			isDeleted_ = 14869,
+			refresh_ = 14870,
+			_pkstring = 14871,
+			save_ = 14872,
+		}
 		
 		public bool IsDirty					{	get { return _isDirty; }					set { _isDirty = value; }	}
 		public bool IsNew					{	get { return _isNew; }	}

@@ -1,6 +1,5 @@
 using System;
 using Sybase.Collections;
-using Sybase.Json;
 namespace CYVANIX
 {
 /// <summary>

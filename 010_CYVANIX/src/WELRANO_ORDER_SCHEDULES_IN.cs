@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using Sybase.Reflection;
 using System.Data;
-using Sybase.Data.UltraLite;
 using Sybase.Collections;
 
 

@@ -416,7 +416,7 @@ namespace CYVANIX
         __cvpOperation = entity.__cvpOperation;
         __cvpOperationLobs = entity.__cvpOperationLobs;
         __surrogateKey = entity.SurrogateKey;
-        ((AbstractEntity) this).__replayCounter = ((AbstractEntity) entity).__replayCounter;
+        __replayCounter = entity.__replayCounter;
         __disableSubmit = entity.__disableSubmit;
         __cvpOperationLength = entity.__cvpOperationLength;
         __cvpOperationLobsLength = entity.__cvpOperationLobsLength;
@@ -641,7 +641,7 @@ namespace CYVANIX
         __replayPending = ReaderUtil.GetLong(profile, rs, "replayPending", 12);
         __replayFailure = ReaderUtil.GetLong(profile, rs, "replayFailure", 13);
         __surrogateKey = ReaderUtil.GetLong(profile, rs, "surrogateKey", 14);
-        ((AbstractEntity) this).__replayCounter = ReaderUtil.GetLong(profile, rs, "replayCounter", 15);
+        __replayCounter = ReaderUtil.GetLong(profile, rs, "replayCounter", 15);
         __disableSubmit = ReaderUtil.GetBoolean(profile, rs, "disableSubmit", 16);
         __cvpOperationLength = ReaderUtil.GetLong(profile, rs, "cvpOperationLength", 17);
         __cvpOperationLobsLength = ReaderUtil.GetLong(profile, rs, "cvpOperationLobsLength", 18);
@@ -763,7 +763,7 @@ namespace CYVANIX
             CommandUtil.SetLong(_conn.GetConnectionProfile(), stmt, "replayPending", __theObject.ReplayPending);
             CommandUtil.SetLong(_conn.GetConnectionProfile(), stmt, "replayFailure", __theObject.ReplayFailure);
             CommandUtil.SetLong(_conn.GetConnectionProfile(), stmt, "surrogateKey", __theObject.SurrogateKey);
-            CommandUtil.SetLong(_conn.GetConnectionProfile(), stmt, "replayCounter", ((AbstractEntity) __theObject).__replayCounter);
+            CommandUtil.SetLong(_conn.GetConnectionProfile(), stmt, "replayCounter", __theObject.__replayCounter);
             CommandUtil.SetBoolean(_conn.GetConnectionProfile(), stmt, "disableSubmit", __theObject.DisableSubmit);
             CommandUtil.SetLong(_conn.GetConnectionProfile(), stmt, "cvpOperationLength", __theObject.CvpOperationLength);
             CommandUtil.SetLong(_conn.GetConnectionProfile(), stmt, "cvpOperationLobsLength", __theObject.CvpOperationLobsLength);

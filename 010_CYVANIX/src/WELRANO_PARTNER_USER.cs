@@ -111,7 +111,7 @@ namespace CYVANIX {
 	        	// Equals and GetHashCode both call this, so merely comparing or hashing a fresh
 	        	// instance gives it a permanent key.
 	        	if (__surrogateKey == 0) {
-		        	__surrogateKey = Sybase.Persistence.KeyGenerator.GenerateId();
+		        	__surrogateKey = KeyGenerator.GenerateId();
 		        }
 	        	return __surrogateKey;
 		}

@@ -3,6 +3,7 @@ using System.Data;
 using Sybase.Mobile.Util.APITrace;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using com.sybase.afx.db;
 using Sybase.Collections;
 using com.sybase.afx.json;

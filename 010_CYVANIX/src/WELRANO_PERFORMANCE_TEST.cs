@@ -5,7 +5,6 @@ using Sybase.Persistence;
 using Sybase.Reflection;
 using Sybase.Collections;
 using com.sybase.afx.json;
-using com.sybase.afx.metadata;
 using com.sybase.afx.util;
 using com.sybase.afx.db;
 using com.sybase.afx;

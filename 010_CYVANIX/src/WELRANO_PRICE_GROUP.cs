@@ -3,14 +3,13 @@ namespace CYVANIX
     using System;
     using System.Data;
     using com.sybase.afx.db;
-    using com.sybase.afx.domain;
     using com.sybase.afx.json;
-    using com.sybase.afx.mbodomain;
     using CYVANIX.intrnl;
     using Sybase.Collections;
     using Sybase.Mobile.Util.APITrace;
     using Sybase.Persistence;
     using Sybase.Reflection;
+    using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 
     /// <summary>
     /// Read-only entity for a price group row; Create, Update and Delete always throw, and Save

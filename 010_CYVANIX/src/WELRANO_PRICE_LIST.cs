@@ -6,9 +6,9 @@ namespace CYVANIX
 
   using Sybase.Persistence;
   using Sybase.Reflection;
+  using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
   using Sybase.Collections;
   using com.sybase.afx.json;
-  using com.sybase.reflection;
   using com.sybase.afx.db;
   
   public class WELRANO_PRICE_LIST : Sybase.Persistence.IBusinessObject, Sybase.Reflection.IClassWithMetaData

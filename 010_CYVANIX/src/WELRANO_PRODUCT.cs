@@ -7,6 +7,7 @@ using Sybase.Collections;
 using Sybase.Persistence;
 using CYVANIX.intrnl;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Mobile.Util.APITrace;
 using com.sybase.afx.json;
 using Sybase.Mobile;
@@ -17,6 +18,63 @@ using Sybase.Mobile.Util;
 /// subscriptions per sales organisation, and JSON conversion for synchronisation.
 /// </summary>
 public class WELRANO_PRODUCT : IBusinessObject, IClassWithMetaData {
+    internal enum __Attribute
+    {
+        VOLUME = 0,
+        HEIGHT = 1,
+        WIDTH = 2,
+        LENGTH = 3,
+        WEIGHT_NET = 4,
+        WEIGHT_GROSS = 5,
+        PRODUCT_ID = 6,
+        NAME = 7,
+        SALES_ORGANIZATION_ID = 8,
+        HIERARCHY = 9,
+        BUSINESS_SECTOR_ID = 10,
+        CATEGORY_GROUP = 11,
+        PRODUCT_FAMILY_ID = 12,
+        UNIT_MEASUREMENT = 13,
+        DISTRIBUTION_CHANNEL_ID = 14,
+        CENTER_SUPPLIER_ID = 15,
+        ORIGIN = 16,
+        CLASSIFICATION_ID = 17,
+        PRICE_LIST_ID = 18,
+        SALES_OFFICE_ID = 19,
+        TEXT_COMPLEMENTAR = 20,
+        TAX_CLASSIFICATION = 21,
+        BAR_CODE_DUN14 = 22,
+        BAR_CODE_EAN = 23,
+        MULTIPLE = 24,
+        CUBAGE = 25,
+        DOCUMENT_ID = 26,
+        CONTROL_CODE_TAX = 27,
+        CLASSIFICATION_DESC = 28,
+        DOCUMENT_VERSION = 29,
+        BRAND_ID = 30,
+        surrogateKey = 31,
+    }
+
+    internal enum __Operation
+    {
+        findAll = 4746,
+        findByPRODUCT_ID = 4748,
+        findBySALES_ORGANIZATION_ID = 4751,
+        findByBUSINESS_SECTOR_ID = 4754,
+        findByDISTRIBUTION_CHANNEL_ID = 4757,
+        findByCENTER_SUPPLIER_ID = 4760,
+        findByPRICE_LIST_ID = 4763,
+        findBySALES_OFFICE_ID = 4766,
+        findByBRAND_ID = 4769,
+        findByPrimaryKey = 4772,
+        isNew = 13839,
+        isDirty = 13840,
+        isDeleted = 13841,
+        refresh = 13842,
+        _pk = 13843,
+        findWithQuery = 13844,
+        getSize = 13846,
+    }
+
     private static WELRANO_PRODUCTMetaData META_DATA = new WELRANO_PRODUCTMetaData();
 
     public ClassMetaData GetClassMetaData() {

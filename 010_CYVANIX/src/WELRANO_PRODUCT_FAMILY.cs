@@ -1,10 +1,10 @@
 using System;
 using com.sybase.afx.json;
 using Sybase.Collections;
-using Sybase.DataAccess;
 using Sybase.Mobile.Util.APITrace;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using com.sybase.afx.db;
 using CYVANIX.intrnl;
 using System.Data;

@@ -4,6 +4,7 @@ using com.sybase.afx.json;
 using Sybase.Collections;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using com.sybase.afx.db;
 using System.Data.SqlTypes;
 using Sybase.Mobile.Util.APITrace;

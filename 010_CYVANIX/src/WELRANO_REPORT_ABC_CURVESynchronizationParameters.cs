@@ -1,14 +1,9 @@
 using System;
 using System.Data;
-using com.sybase.afx.converter;
 using com.sybase.afx.db;
-using com.sybase.afx.generated;
 using com.sybase.afx.json;
-using com.sybase.afx.objectstore;
 using com.sybase.afx.util;
 using Sybase.Collections;
-using Sybase.DataAccess;
-using Sybase.WELRANOProgramming;
 using Sybase.Persistence;
 using Sybase.Reflection;
 

@@ -1,6 +1,7 @@
 using System;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Collections;
 using System.Data;
 using com.sybase.afx.db;

@@ -4,18 +4,12 @@ using System.Data;
 using System.Data.Common;
 using System.Collections.Generic;
 using com.sybase.afx.db;
-using com.sybase.afx.audit;
 using com.sybase.afx.util;
-using com.sybase.afx.codec;
 using com.sybase.afx.json;
 using Sybase.Collections;
-using Sybase.Data;
-using Sybase.Mobile.Persistence;
-using Sybase.Mobile.Transactions;
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Reflection.Annotations;
-using Sybase.Util;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using APITrace = Sybase.Mobile.Util.APITrace;
 
 namespace CYVANIX

@@ -1,6 +1,7 @@
 using System;
 
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Persistence;
 using Sybase.Collections;
 using Sybase.Mobile.Util.APITrace;

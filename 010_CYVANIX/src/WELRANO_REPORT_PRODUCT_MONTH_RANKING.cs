@@ -5,12 +5,11 @@ using System;
 using System.Data;
 
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Persistence;
 using com.sybase.afx.db;
 using Sybase.Collections;
 using com.sybase.afx.json;
-using com.sybase.mobile.afx.rt.dao;
-using com.sybase.miniapp.persistence.welrano;
 
 
 /// <summary>
@@ -498,7 +497,7 @@ public long? _pk()
 
       using (IDbCommand ps = CommandUtil.CreateCommand(con, sql))
       {
-      CommandUtil.SetLong(con.GetConnectionProfile(),ps,"surrogateKey", (long? )id);
+      CommandUtil.SetLong(con.GetConnectionProfile(),ps,"surrogateKey", id);
       using(rs = ps.ExecuteReader()) {
         ConnectionProfile profile = con.GetConnectionProfile();
         // The surrogate key should identify at most one row. If more than one comes back, the last

@@ -9,10 +9,9 @@ namespace CYVANIX
 	using Sybase.Mobile.Util.APITrace;
 	
 	using Sybase.Reflection;
-	using Sybase.Reflection.Native;
+	using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 	using com.sybase.afx.db;
 	using CYVANIX.intrnl;
-	using Sybase.Streaming;
 	using System.Threading;
 	using com.sybase.afx.json;
 

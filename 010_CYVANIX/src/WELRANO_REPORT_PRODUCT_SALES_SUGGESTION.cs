@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using com.sybase.afx.json;
 using Sybase.Collections;
 using com.sybase.afx.util;

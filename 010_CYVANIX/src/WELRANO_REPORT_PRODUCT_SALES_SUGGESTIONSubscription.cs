@@ -1,7 +1,6 @@
 using System;
 using Sybase.Reflection;
 using Sybase.Persistence;
-using Sybase.Data;
 using Sybase.Collections;
 using CYVANIX.intrnl;
 

@@ -1242,7 +1242,7 @@ namespace CYVANIX
 		            bool priorPending = __pending;
 		
 		            //  work out pending_change
-		            base.PendingChange = LocalTransaction.PEND_DELETE;
+		            base.PendingChange = AbstractEntity.PENDING_DELETE;
 		            base.SetReplayFailure(0);
 		            // A fresh replay counter makes ReplayCounter differ from ReplayPending, which
 		            // marks the row for the next submit.
@@ -1314,10 +1314,10 @@ namespace CYVANIX
 		        // A pending create or delete that has never been replayed keeps its kind. Any
 		        // other case, including a row already replayed, is recorded as an update.
 		        if (__replayPending != 0 || (__replayPending == 0 &&
-		                __pendingChange != LocalTransaction.PEND_CREATE &&
-		                __pendingChange != LocalTransaction.PEND_DELETE))
+		                __pendingChange != AbstractEntity.PENDING_CREATE &&
+		                __pendingChange != AbstractEntity.PENDING_DELETE))
 		        {
-		            base.PendingChange = LocalTransaction.PEND_UPDATE;
+		            base.PendingChange = AbstractEntity.PENDING_UPDATE;
 		        }
 		        base.SetReplayFailure(0);
 		        
@@ -1384,7 +1384,7 @@ namespace CYVANIX
 		            __orig.CopyFlags(this);
 		            SetOriginalState(__orig);
 		
-		            base.PendingChange = LocalTransaction.PEND_CREATE;
+		            base.PendingChange = AbstractEntity.PENDING_CREATE;
 		
 		            base.SetReplayCounter(KeyGenerator.GenerateId());
 		            base.SetReplayFailure(0);
@@ -1490,10 +1490,10 @@ namespace CYVANIX
 		    {
 		        bool __priorPending = __pending;
 		        if (__replayPending != 0 || (__replayPending == 0 &&
-		                __pendingChange != LocalTransaction.PEND_CREATE &&
-		                __pendingChange != LocalTransaction.PEND_DELETE))
+		                __pendingChange != AbstractEntity.PENDING_CREATE &&
+		                __pendingChange != AbstractEntity.PENDING_DELETE))
 		        {
-		            base.PendingChange = LocalTransaction.PEND_UPDATE;
+		            base.PendingChange = AbstractEntity.PENDING_UPDATE;
 		        }
 		        base.SetReplayFailure(0);
 		        
@@ -2410,11 +2410,11 @@ namespace CYVANIX
 		                JsonObject _json = (JsonObject) JsonReader.Parse(__cvpOperation.Value);
 		                return (String) _json.Get("cvp_name");
 		            }
-		            if (PendingChange == LocalTransaction.PEND_CREATE)
+		            if (PendingChange == AbstractEntity.PENDING_CREATE)
 		                return "create";
-		            if (PendingChange == LocalTransaction.PEND_DELETE)
+		            if (PendingChange == AbstractEntity.PENDING_DELETE)
 		                return "delete";
-		            if (PendingChange == LocalTransaction.PEND_UPDATE)
+		            if (PendingChange == AbstractEntity.PENDING_UPDATE)
 		                return "update";
 		            return null;
 		        }
@@ -2467,9 +2467,9 @@ namespace CYVANIX
 		        // _op decides the lifecycle flags. Any value other than create, update or delete
 		        // leaves all three false.
 		        char _op = _json.GetChar("_op");
-		        _isNew = _op == LocalTransaction.PEND_CREATE;
-		        _isDirty = _op == LocalTransaction.PEND_UPDATE;
-		        _isDeleted = _op == LocalTransaction.PEND_DELETE;
+		        _isNew = _op == AbstractEntity.PENDING_CREATE;
+		        _isDirty = _op == AbstractEntity.PENDING_UPDATE;
+		        _isDeleted = _op == AbstractEntity.PENDING_DELETE;
 		        }
 		    
 		    /// <summary>
@@ -2530,7 +2530,7 @@ namespace CYVANIX
 		        // A new object is always written with create as its operation, whatever
 		        // PendingChange holds.
 		        if (base.IsNew)
-		            _json.Put("_op", LocalTransaction.PEND_CREATE);
+		            _json.Put("_op", AbstractEntity.PENDING_CREATE);
 		        else
 		            _json.Put("_op", PendingChange);
 

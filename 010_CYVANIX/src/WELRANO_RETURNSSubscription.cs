@@ -1,5 +1,4 @@
 namespace CYVANIX {
-	using iAnywhere.MobileBusiness.Runtime;
 
 	/// <summary>
 	/// <para>Subscription class WELRANO_RETURNSSubscription</para>

@@ -5,22 +5,16 @@ using System.Text;
 using System.Collections.Generic;
 using System.Linq;
 
-using Sybase.Mobile.DataControl;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Collections;
 
 using Sybase.Mobile.Util.APITrace;
 
-using com.sybase.persistence;
-using com.sybase.reflection;
 using com.sybase.afx.db;
 
 using com.sybase.afx.json;
-using com.sybase.afx.datacontrol;
-using com.sybase.afx.datacontrol.jsonrpc;
-using com.sybase.afx.json.serializer;
-using com.sybase.afx.addin;
 
 using CYVANIX.intrnl;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Collections;
 using Sybase.Persistence;
 

@@ -6,6 +6,7 @@ using com.sybase.afx.db;
 using Sybase.Collections;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 
 namespace CYVANIX
 {
@@ -151,7 +152,7 @@ namespace CYVANIX
 			// calling this on an unsaved object therefore changes its SurrogateKey and can set no
 			// dirty flag.
 			if (this.__surrogateKey == 0) {
-				__surrogateKey = com.sybase.afx.db.KeyGenerator.GenerateId();
+				__surrogateKey = KeyGenerator.GenerateId();
 			}
 			return __surrogateKey;
 		}

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Sybase.Collections;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Mobile.Util.APITrace;
 
 using com.sybase.afx.util;

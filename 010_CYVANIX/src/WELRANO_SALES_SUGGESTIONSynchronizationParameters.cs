@@ -5,12 +5,10 @@ using System.Text;
 using Sybase.Persistence;
 using Sybase.Collections;
 using System.Data;
-using Sybase.Data;
 using Sybase.Reflection;
 
 using com.sybase.afx.json;
 using com.sybase.afx.db;
-using com.sybase.mlc.sup.client.db;
 
 /// 
 /// Synchronization parameters for the sales suggestion download.

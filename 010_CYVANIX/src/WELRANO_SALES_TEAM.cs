@@ -1,10 +1,10 @@
 using System;
 using CYVANIX;
 using com.sybase.afx.json;
-using com.sybase.afx.logging;
 using com.sybase.afx.util;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Collections;
 
 namespace CYVANIX

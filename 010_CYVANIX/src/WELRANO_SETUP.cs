@@ -3,6 +3,7 @@ using System.Data;
 using System.Text;
 using Sybase.Persistence;
 using Sybase.Reflection;
+using NoSuchOperationException = Sybase.Persistence.NoSuchOperationException;
 using Sybase.Collections;
 
 namespace CYVANIX

@@ -430,7 +430,7 @@ namespace CALVITOR.Model
         /// <param name="order"></param>
         /// <param name="orderItem"></param>
         /// <param name="customer"></param>
-        public static void CalculateTaxes(ref CALVITORApplication CALVITORApp, Order order, ref OrderItem orderItem, CP.Model.Customer customer)
+        public static void CalculateTaxes(ref CALVITORApplication CALVITORApp, Order order, ref OrderItem orderItem, Customer customer)
         {
             // Order matters: freight first, then reduction, IPI, ICMS (which may use IPI_Value)
             // and ST (which uses IPI_Value and ICMS_Value).
@@ -522,7 +522,7 @@ namespace CALVITOR.Model
         /// <param name="CALVITORApp"></param>
         /// <param name="orderItem"></param>
         /// <param name="customer"></param>
-        public static void CalculateReduction(ref CALVITORApplication CALVITORApp, ref OrderItem orderItem, CP.Model.Customer customer)
+        public static void CalculateReduction(ref CALVITORApplication CALVITORApp, ref OrderItem orderItem, Customer customer)
         {
             // Stays 0 for document types in the exclusion list and for sectors that match no
             // branch.
@@ -613,7 +613,7 @@ namespace CALVITOR.Model
         /// </summary>
         /// <param name="orderItem"></param>
         /// <param name="customer"></param>
-        private static void CalculateICMS(ref OrderItem orderItem, CP.Model.Customer customer)
+        private static void CalculateICMS(ref OrderItem orderItem, Customer customer)
         {
             //Inicializa o valor do imposto como se o produto não pagasse imposto
             Decimal teste_2 = 0;
@@ -654,7 +654,7 @@ namespace CALVITOR.Model
         /// </summary>
         /// <param name="orderItem"></param>
         /// <param name="customer"></param>
-        private static void CalculateST(ref OrderItem orderItem, CP.Model.Customer customer)
+        private static void CalculateST(ref OrderItem orderItem, Customer customer)
         {
             //Inicializa o valor do imposto como se o produto não pagasse imposto
             Decimal teste_2 = 0;

@@ -1,26 +1,21 @@
 using Sybase.Mobile;
 using Sybase.Persistence;
-using Sybase.Messaging;
 using System;
 using System.Data;
 using System.Data.Common;
-using Sybase.Persistence.Query;
 using Sybase.Collections;
 
-using com.sybase.reflection;
 using Sybase.Reflection;
 using com.sybase.afx.util;
-using com.sybase.afx.util.json;
 using com.sybase.afx.json;
-using com.sybase.afx.http;
 
 
 using Microsoft.Win32;
 using System.IO.IsolatedStorage;
-using com.sybase.afx.platform;
 
 namespace CYVANIX.intrnl
 {
+#if false // replay service for WELRANO_DATA_TAX, which is a read-only object (no pending/replay state) that nothing replays
 public class WELRANO_DATA_TAX_rs
 {
     public WELRANO_DATA_TAX_rs()
@@ -335,6 +330,7 @@ public class WELRANO_DATA_TAX_rs
     }
 
 }
+#endif
 
 
 public class WELRANO_HIERARCHY_rs
@@ -1108,6 +1104,7 @@ public class WELRANO_DATA_TAXMetaData : EntityMetaData
     
 }
 
+#if false // a second copy of this metadata over another schema; the built copies are intrnl/WELRANO_HIERARCHYMetaData.cs and intrnl/WELRANO_INCIDENT_TEXT_DESCRIPTIONMetaData.cs
 public class WELRANO_HIERARCHYMetaData : EntityMetaData
 {
 
@@ -1222,6 +1219,7 @@ public class WELRANO_INCIDENT_TEXT_DESCRIPTIONMetaData : EntityMetaData
     }
     
 }
+#endif
 
 public class WELRANO_OPERATIONOtherOperationMetaData : EntityMetaData
 {
@@ -1300,11 +1298,11 @@ public partial class CYVANIXDB {
   /// the entity type leaves that entity without metadata.
   /// </summary>
   private static void InitializeMetaData(){
-    MetaDataManager metaManager = MetaDataManager.GetInstance();
-    metaManager.RegisterMetaData("CYVANIX.intrnl.WELRANO_DATA_TAX", new CYVANIX.intrnl.WELRANO_DATA_TAXMetaData());
-    metaManager.RegisterMetaData("CYVANIX.intrnl.WELRANO_HIERARCHY", new CYVANIX.intrnl.WELRANO_HIERARCHYMetaData());
-    metaManager.RegisterMetaData("CYVANIX.intrnl.WELRANO_INCIDENT_TEXT_DESCRIPTION", new CYVANIX.intrnl.WELRANO_INCIDENT_TEXT_DESCRIPTIONMetaData());
-    metaManager.RegisterMetaData("CYVANIX.intrnl.WELRANO_OPERATIONOtherOperation", new CYVANIX.intrnl.WELRANO_OPERATIONOtherOperationMetaData());
+    ClassMap metaManager = GetMetaData().GetClassMap();
+    metaManager.Add("CYVANIX.intrnl.WELRANO_DATA_TAX", new CYVANIX.intrnl.WELRANO_DATA_TAXMetaData());
+    metaManager.Add("CYVANIX.intrnl.WELRANO_HIERARCHY", new CYVANIX.intrnl.WELRANO_HIERARCHYMetaData());
+    metaManager.Add("CYVANIX.intrnl.WELRANO_INCIDENT_TEXT_DESCRIPTION", new CYVANIX.intrnl.WELRANO_INCIDENT_TEXT_DESCRIPTIONMetaData());
+    metaManager.Add("CYVANIX.intrnl.WELRANO_OPERATIONOtherOperation", new CYVANIX.intrnl.WELRANO_OPERATIONOtherOperationMetaData());
   }
 }
 

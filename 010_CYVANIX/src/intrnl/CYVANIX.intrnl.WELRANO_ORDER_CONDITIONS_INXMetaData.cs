@@ -1,6 +1,5 @@
 using com.sybase.afx.json;
 using com.sybase.afx.db;
-using Sybase.Data.UltraLite;
 using Sybase.Persistence;
 using Sybase.Reflection;
 using Sybase.Collections;

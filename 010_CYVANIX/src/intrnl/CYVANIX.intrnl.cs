@@ -1,7 +1,6 @@
 using com.sybase.afx.json;
 using com.sybase.afx.db;
 using Sybase.Collections;
-using Sybase.Data.UltraLite;
 using Sybase.Persistence;
 using Sybase.Reflection;
 

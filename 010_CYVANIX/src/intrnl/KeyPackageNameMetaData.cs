@@ -1,12 +1,8 @@
 namespace CYVANIX.intrnl {
-using Sybase.DataWindow;
 using Sybase.Collections;
 using Sybase.Reflection;
-using Sybase.Data;
 using Sybase.Persistence;
-using Sybase.Logging;
 using com.sybase.afx.json;
-using com.sybase.afx.exception;
 
 /// <summary>
 /// Plain class metadata that binds a key name to a package, user and domain, with no table or

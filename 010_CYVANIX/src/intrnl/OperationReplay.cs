@@ -6,8 +6,6 @@ using System;
 using Sybase.Collections;
 using System.Runtime.CompilerServices;
 using Sybase.Persistence;
-using com.sybase.afx.lob;
-using Sybase.Data.AnyDAC.AnyDAC;
 
 using Sybase.Reflection;
 using com.sybase.afx.json;

@@ -30,7 +30,7 @@ namespace CYVANIX.intrnl
 			
 				// The entity's JSON is built before the write connection is taken, so a
 				// serialization failure leaves no transaction open.
-				payload.Put("entity", global::CYVANIX.intrnl.PackageProperties.__toJSON(entity, isUpdateOperation));
+				payload.Put("entity", global::CYVANIX.PackageProperties.__toJSON(entity, isUpdateOperation));
 			
 				
 			Sybase.Persistence.ConnectionWrapper connection = CYVANIXDB.AcquireDBWriteConnection();
@@ -75,7 +75,7 @@ namespace CYVANIX.intrnl
 			
 			// The entity is rebuilt from the queued payload, so _callReplayCounter holds the
 			// counter as it was when the replay was queued, not the current local value.
-			global::CYVANIX.intrnl.PackageProperties entity = global::CYVANIX.intrnl.PackageProperties.__fromJSON(_payload.Get("entity"));
+			global::CYVANIX.PackageProperties entity = global::CYVANIX.PackageProperties.__fromJSON(_payload.Get("entity"));
 				
 				
 			Sybase.Persistence.ConnectionWrapper connection = CYVANIXDB.AcquireDBWriteConnection();
@@ -87,9 +87,9 @@ namespace CYVANIX.intrnl
 				long _callReplayCounter = entity.ReplayCounter;
 				// Looks up the current local row. It can be null if the row was removed after the
 				// replay was queued.
-				global::CYVANIX.intrnl.PackageProperties _manipulatedEntity = global::CYVANIX.intrnl.PackageProperties.Find(entity._pk());
+				global::CYVANIX.PackageProperties _manipulatedEntity = global::CYVANIX.PackageProperties.Find(entity._pk());
 				
-				global::CYVANIX.intrnl.PackageProperties _manipulatedEntity_DownloadState = null;
+				global::CYVANIX.PackageProperties _manipulatedEntity_DownloadState = null;
 
 				if (_manipulatedEntity != null)
 				{
@@ -99,7 +99,7 @@ namespace CYVANIX.intrnl
 				if (_replayFailure == null)
 				{
 					CYVANIXDB.GetCallbackHandler().OnReplaySuccess(entity);
-					global::CYVANIX.intrnl.PackageProperties.GetCallbackHandler().OnReplaySuccess(entity);
+					global::CYVANIX.PackageProperties.GetCallbackHandler().OnReplaySuccess(entity);
 
 					// Pending state is cleared only when this call is the one still pending. A
 					// replay that has since been superseded (ReplayPending differs) leaves the row
@@ -148,7 +148,7 @@ namespace CYVANIX.intrnl
 					// so an exception thrown by a handler rolls back the marks and keeps the
 					// replay row.
 					CYVANIXDB.GetCallbackHandler().OnReplayFailure(entity);
-					global::CYVANIX.intrnl.PackageProperties.GetCallbackHandler().OnReplayFailure(entity);
+					global::CYVANIX.PackageProperties.GetCallbackHandler().OnReplayFailure(entity);
 				}
 				
 				// The replay row is deleted only after settling succeeds, so a rollback leaves it

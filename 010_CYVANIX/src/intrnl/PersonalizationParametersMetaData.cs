@@ -1,7 +1,6 @@
 namespace CYVANIX.intrnl{
 using Sybase.Collections;
 using Sybase.Persistence;
-using CYVANIX.sdkexec;
 
 /// <summary>
 /// Describes personalization settings; each value has a matching flag saying whether the user set

@@ -2,7 +2,6 @@ namespace CYVANIX.intrnl
 {
     using Sybase.Persistence;
     using Sybase.Reflection;
-    using Sybase.DataAccess;
     /// <summary>
     /// Reflection metadata for the sales-order header structure. It derives from ClassMetaData, not
     /// EntityMetaData, and sets no table or synchronization group, so it describes a value shape

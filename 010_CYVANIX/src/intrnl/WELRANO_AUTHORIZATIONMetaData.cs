@@ -2,7 +2,6 @@ namespace CYVANIX.intrnl
 {
     using Sybase.Persistence;
     using Sybase.Reflection;
-    using Sybase.DataAccess;
     /// <summary>
     /// Entity metadata for user authorization records. Besides the business columns, it carries the
     /// replay bookkeeping for local changes that have not yet been confirmed by the server.

@@ -3,22 +3,9 @@ namespace CYVANIX.intrnl
 	using Sybase.Reflection;
 	using Sybase.Persistence;
 	using Sybase.Collections;
-	using Sybase.ObjectCache;
 	using Sybase.Mobile;
-	using Sybase.Mobile.DCN;
 	using iAnywhere.Data.UltraLite;
 	using com.sybase.afx.json;
-	using com.sybase.sup.client.bos;
-	using com.sybase.sup.client.unwiredplatform;
-	using com.sybase.sup.client.unwiredscope;
-	using com.sybase.sup.client.unwiredscope.authenication;
-	using com.sybase.sup.client.unwiredscope.authenication.sharedpingcredentials;
-	using com.sybase.sup.client.logging;
-	using com.sybase.sup.client.messaging;
-	using com.sybase.sup.client.connection;
-	using com.sybase.sup.client.connection.authentication;
-	using com.sybase.sup.client.enterpriseapp;
-	using com.sybase.sup.client.device;
 	/// <summary>
 	///This class represents the Metadata of the entity CYVANIX.WELRANO_AUTHORIZATIONSynchronizationParameters of the mobile business object CYVANIX.
 	///<para>

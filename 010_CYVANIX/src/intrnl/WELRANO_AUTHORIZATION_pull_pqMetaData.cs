@@ -5,10 +5,7 @@ namespace CYVANIX.intrnl
 	using Sybase.Reflection;
 	using com.sybase.afx.util;
 	using com.sybase.afx.db;
-	using com.sybase.afx.ams;
 	using com.sybase.afx.json;
-	using com.sybase.afx.sts;
-	using com.sybase.afx.uep;
 	public class WELRANO_AUTHORIZATION_pull_pqMetaData : EntityMetaData
 	{
 		public WELRANO_AUTHORIZATION_pull_pqMetaData()

@@ -2,7 +2,6 @@ namespace CYVANIX.intrnl
 {
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Data.UltraLite;
 
 /// <summary>
 /// Runtime metadata for WELRANO_BILLING_DOCUMENT: amounts, due and emission dates, status and carrier
@@ -25,12 +24,12 @@ public class WELRANO_BILLING_DOCUMENTMetaData : EntityMetaData
     this.SetOperationMap(new Sybase.Reflection.OperationMap());
 
     // ORDER_ID is stored, but no operation here looks rows up by it.
-    this.AddAttributeWithParams(0, "ORDER_ID", "string", 10, false, false, false, false, false, false, "\x22a\x22");
-    this.AddAttributeWithParams(1, "BILLING_DOCUMENT_ID", "string", 10, false, false, false, false, false, false, "\x22b\x22");
-    this.AddAttributeWithParams(2, "PART_NUMBER", "string", 3, false, false, false, false, false, false, "\x22c\x22");
-    this.AddAttributeWithParams(3, "TYPE", "string", 4, false, false, false, false, false, false, "\x22d\x22");
-    this.AddAttributeWithParams(4, "CATEGORY", "string", 1, false, false, false, false, false, false, "\x22e\x22");
-    this.AddAttributeWithParams(5, "VALUE_NET", "decimal", -1, false, false, false, false, false, false, "\x22f\x22");
+    this.AddAttributeWithParams(0, "ORDER_ID", "string", 10, false, false, false, false, false, false, "\"a\"");
+    this.AddAttributeWithParams(1, "BILLING_DOCUMENT_ID", "string", 10, false, false, false, false, false, false, "\"b\"");
+    this.AddAttributeWithParams(2, "PART_NUMBER", "string", 3, false, false, false, false, false, false, "\"c\"");
+    this.AddAttributeWithParams(3, "TYPE", "string", 4, false, false, false, false, false, false, "\"d\"");
+    this.AddAttributeWithParams(4, "CATEGORY", "string", 1, false, false, false, false, false, false, "\"e\"");
+    this.AddAttributeWithParams(5, "VALUE_NET", "decimal", -1, false, false, false, false, false, false, "\"f\"");
     this.AddAttributeWithParams(6, "VALUE_TAX", "decimal", -1, false, false, false, false, false, false, "\x22g\x22");
     this.AddAttributeWithParams(7, "CUSTOMER_ID", "string", 10, false, false, false, false, false, false, "\x22h\x22");
     // Dates are nullable ("date?"), so a document can have no due date or emission date.
@@ -103,7 +102,7 @@ public class WELRANO_BILLING_DOCUMENTMetaData : EntityMetaData
     this.InitOperationMapFromOperations();
 
     this.SetName("WELRANO_BILLING_DOCUMENT");
-    this.SetTable("\x22cyvanix_1_5_0_0_welrano_billing_document\x22");
+    this.SetTable("\"cyvanix_1_5_0_0_welrano_billing_document\"");
     this.SetSynchronizationGroup("SyncBillingDocument");
   }
 }

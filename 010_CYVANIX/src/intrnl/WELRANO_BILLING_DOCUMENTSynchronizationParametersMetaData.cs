@@ -5,7 +5,6 @@ namespace CYVANIX.intrnl
 	using com.sybase.afx.json;
 	using Sybase.Collections;
 	using Sybase.Persistence;
-	using Sybase.Welrano;
 	using Query = Sybase.Persistence.Query;
 	// ********************************************************************
 	/// <summary>

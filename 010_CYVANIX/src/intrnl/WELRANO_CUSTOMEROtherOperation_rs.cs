@@ -2,13 +2,7 @@ namespace CYVANIX.intrnl {
 using System;
 using Sybase.Collections; 
 using Sybase.Persistence;
-using Sybase.Data;
-using Sybase.DataWindow;
-using Sybase.DataWindow.Control;
-using Sybase.Utils;
-using Sybase.Xml;
 using Sybase.Reflection;
-using Sybase.Rbs.Data;
  using com.sybase.afx.json;
 
     /// <summary>

@@ -38,7 +38,7 @@ namespace CYVANIX.intrnl
       // is expected.
       bool returnEntity = !"delete".Equals(operation.Operation);
       com.sybase.afx.json.JsonObject _parameters = new com.sybase.afx.json.JsonObject();
-      _parameters.Put("entity", CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperation.__toJSON(entity, returnEntity));
+      _parameters.Put("entity", CYVANIX.WELRANO_CUSTOMER_CONTACTOtherOperation.__toJSON(entity, returnEntity));
       Sybase.Persistence.ConnectionWrapper conn = CYVANIXDB.AcquireDBWriteConnection();
       Sybase.Persistence.LocalTransaction tx = null;
       try
@@ -74,7 +74,7 @@ namespace CYVANIX.intrnl
       // replay counter of that submission.
       com.sybase.afx.json.JsonObject _parameters = (com.sybase.afx.json.JsonObject) com.sybase.afx.json.JsonReader.Parse(operation.Parameters);
       string exception_occurred = operation.Exception;
-      CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperation entity = CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperation.__fromJSON(_parameters.Get("entity"));
+      CYVANIX.WELRANO_CUSTOMER_CONTACTOtherOperation entity = CYVANIX.WELRANO_CUSTOMER_CONTACTOtherOperation.__fromJSON(_parameters.Get("entity"));
       Sybase.Persistence.ConnectionWrapper conn = CYVANIXDB.AcquireDBWriteConnection();
       Sybase.Persistence.LocalTransaction tx = null;
       try
@@ -83,8 +83,8 @@ namespace CYVANIX.intrnl
         // The counter sent with this replay; it is compared with the local row to see whether the
         // row changed again after submission.
         long replayCounter = entity.ReplayCounter;
-        CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperation localEntity = (CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperation) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperation.Find(entity._pk());
-        CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperation returnedEntity = null;
+        CYVANIX.WELRANO_CUSTOMER_CONTACTOtherOperation localEntity = (CYVANIX.WELRANO_CUSTOMER_CONTACTOtherOperation) CYVANIX.WELRANO_CUSTOMER_CONTACTOtherOperation.Find(entity._pk());
+        CYVANIX.WELRANO_CUSTOMER_CONTACTOtherOperation returnedEntity = null;
         if (localEntity != null)
         {
           returnedEntity = localEntity.DownloadState;
@@ -92,8 +92,8 @@ namespace CYVANIX.intrnl
         // A null Exception means the back end accepted the replay.
         if (exception_occurred == null)
         {
-          ((CYVANIX.ICYVANIXDBCallbackHandler) global::CYVANIX.CYVANIXDB.GetCallbackHandler()).OnReplaySuccess(entity);
-          ((CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperationCallbackHandler) global::CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperation.GetCallbackHandler()).OnReplaySuccess(entity);
+          ((Sybase.Persistence.ICallbackHandler) global::CYVANIX.CYVANIXDB.GetCallbackHandler()).OnReplaySuccess(entity);
+          ((Sybase.Persistence.ICallbackHandler) global::CYVANIX.WELRANO_CUSTOMER_CONTACTOtherOperation.GetCallbackHandler()).OnReplaySuccess(entity);
           if (localEntity != null && localEntity.IsPending)
           {
             long replayPending = localEntity.ReplayPending;
@@ -139,8 +139,8 @@ namespace CYVANIX.intrnl
             localEntity.ReplayFailure = replayCounter;
             localEntity.__update(true);
           }
-          ((CYVANIX.ICYVANIXDBCallbackHandler) global::CYVANIX.CYVANIXDB.GetCallbackHandler()).OnReplayFailure(entity);
-          ((CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperationCallbackHandler) global::CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACTOtherOperation.GetCallbackHandler()).OnReplayFailure(entity);
+          ((Sybase.Persistence.ICallbackHandler) global::CYVANIX.CYVANIXDB.GetCallbackHandler()).OnReplayFailure(entity);
+          ((Sybase.Persistence.ICallbackHandler) global::CYVANIX.WELRANO_CUSTOMER_CONTACTOtherOperation.GetCallbackHandler()).OnReplayFailure(entity);
         }
         // The operation row is removed in the same transaction as the state changes, so a rollback
         // keeps it for another attempt.

@@ -10,6 +10,26 @@ namespace CYVANIX.intrnl {
 /// new, dirty and deleted flags decide what Save writes and which "_op" code is sent in JSON.
 /// </summary>
 public class WELRANO_CUSTOMER_CONTACT_pull_pq : Sybase.Reflection.IClassWithMetaData {
+    internal enum __Attribute
+    {
+        username = 0,
+        remoteId = 1,
+        PARTNER_IDParam = 2,
+        id = 3,
+    }
+
+    internal enum __Operation
+    {
+        findAll = 9085,
+        findSub = 9087,
+        isNew = 14734,
+        isDirty = 14735,
+        isDeleted = 14736,
+        refresh = 14737,
+        _pk = 14738,
+        save = 14739,
+    }
+
     private static WELRANO_CUSTOMER_CONTACT_pull_pqMetaData META_DATA = new WELRANO_CUSTOMER_CONTACT_pull_pqMetaData();
     
     public Sybase.Reflection.ClassMetaData GetClassMetaData() {return META_DATA;}

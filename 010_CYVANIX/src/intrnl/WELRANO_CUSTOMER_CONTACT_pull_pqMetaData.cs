@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using Sybase.Persistence;
 using Sybase.Collections;
 using Sybase.Reflection;
-using Sybase.Utilities;
-using Sybase.DataWindow;
 using CYVANIX;
 	/// <summary>
 	/// Download filter for customer contacts: each row records a user's PARTNER_ID value that
@@ -25,41 +23,41 @@ using CYVANIX;
 			this.SetOperationMap(new OperationMap());
 
 		// cyvanix_1_5_0_0_welrano_customer_contact_pull_pq
-		AddAttributeWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Attribute.username, "username", "string?", 300, false, false, true, false, false, false, "\"username\"");
-		AddAttributeWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Attribute.remoteId, "remoteId", "string?", 300, false, false, true, false, false, false, "\"remoteId\"");
+		AddAttributeWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Attribute.username, "username", "string?", 300, false, false, true, false, false, false, "\"username\"");
+		AddAttributeWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Attribute.remoteId, "remoteId", "string?", 300, false, false, true, false, false, false, "\"remoteId\"");
 		// The PARTNER_ID filter value is limited to 10 characters and may be null.
-		AddAttributeWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Attribute.PARTNER_IDParam, "PARTNER_IDParam", "string?", 10, false, false, true, false, false, false, "\"PARTNER_IDParam\"");
+		AddAttributeWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Attribute.PARTNER_IDParam, "PARTNER_IDParam", "string?", 10, false, false, true, false, false, false, "\"PARTNER_IDParam\"");
 		// id is the key attribute that _pk returns.
-		AddAttributeWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Attribute.id, "id", "long", -1, false, true, true, false, false, false, "\"id\"");
+		AddAttributeWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Attribute.id, "id", "long", -1, false, true, true, false, false, false, "\"id\"");
 		InitAttributeMapFromAttributes();
 
 		// findAll
-		AddOperationWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.findAll, "findAll", "WELRANO_CUSTOMER_CONTACT_pull_pq*", true);
+		AddOperationWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.findAll, "findAll", "WELRANO_CUSTOMER_CONTACT_pull_pq*", true);
 
 		// findSub
-		OperationMetaData CYVANIX_WELRANO_CUSTOMER_CONTACT_pull_pq_findSub = AddOperationWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.findSub, "findSub", "WELRANO_CUSTOMER_CONTACT_pull_pq?", true);
+		OperationMetaData CYVANIX_WELRANO_CUSTOMER_CONTACT_pull_pq_findSub = AddOperationWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.findSub, "findSub", "WELRANO_CUSTOMER_CONTACT_pull_pq?", true);
 		// findSub matches on both username and PARTNER_ID and returns null when no such row
 		// exists.
 		AddParameterForOperation(CYVANIX_WELRANO_CUSTOMER_CONTACT_pull_pq_findSub, "_username", "string?");
 		AddParameterForOperation(CYVANIX_WELRANO_CUSTOMER_CONTACT_pull_pq_findSub, "PARTNER_ID", "string?");
 
 		// isNew
-		AddOperationWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.isNew, "isNew", "boolean", false);
+		AddOperationWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.isNew, "isNew", "boolean", false);
 
 		// isDirty
-		AddOperationWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.isDirty, "isDirty", "boolean", false);
+		AddOperationWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.isDirty, "isDirty", "boolean", false);
 
 		// isDeleted
-		AddOperationWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.isDeleted, "isDeleted", "boolean", false);
+		AddOperationWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.isDeleted, "isDeleted", "boolean", false);
 
 		// refresh
-		AddOperationWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.refresh, "refresh", "void", false);
+		AddOperationWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.refresh, "refresh", "void", false);
 
 		// _pk
-		AddOperationWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation._pk, "_pk", "long?", false);
+		AddOperationWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation._pk, "_pk", "long?", false);
 
 		// save
-		AddOperationWithParams((int) CYVANIX.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.save, "save", "void", false);
+		AddOperationWithParams((int) CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.__Operation.save, "save", "void", false);
 		InitOperationMapFromOperations();
 
 			this.SetName("WELRANO_CUSTOMER_CONTACT_pull_pq");

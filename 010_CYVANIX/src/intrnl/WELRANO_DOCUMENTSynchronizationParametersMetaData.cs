@@ -1,7 +1,6 @@
 namespace CYVANIX.intrnl{
 using Sybase.Collections;
 using Sybase.Persistence;
-using CYVANIX.sdkexec;
 
 /// <summary>
 /// Entity metadata for document sync parameters, stored in its own table and keyed by a string per

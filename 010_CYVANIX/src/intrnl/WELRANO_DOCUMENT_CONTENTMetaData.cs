@@ -1,11 +1,7 @@
 using Sybase.Collections;
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Messaging.Mobile;
-using Sybase.Mobile.Platform;
-using Sybase.Messaging;
 
-using AFx = com.sybase.afx.api;
 
 namespace CYVANIX.intrnl 
 {

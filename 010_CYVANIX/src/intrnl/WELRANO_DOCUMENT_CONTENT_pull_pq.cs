@@ -7,7 +7,6 @@ namespace CYVANIX.intrnl
 	using com.sybase.afx.json;
 	using Sybase.Collections;
 	using Sybase.Persistence;
-	using Sybase.Welrano;
 	using Query = Sybase.Persistence.Query;
 
 	public class WELRANO_DOCUMENT_CONTENT_pull_pq : Sybase.Reflection.IClassWithMetaData

@@ -1,7 +1,6 @@
 namespace CYVANIX.intrnl
 {
     using Sybase.Persistence;
-    using Sybase.Data;
     using Sybase.Reflection;
     /// <summary>
     /// Metadata for the pending-query records used to pull documents for a user and sales

@@ -1,7 +1,6 @@
 namespace CYVANIX.intrnl
 {
     using Sybase.Persistence;
-    using Sybase.Data;
     using Sybase.Reflection;
     /// <summary>
     /// Metadata for the hierarchy synchronization parameters, filtering by PARTNER_ID alone.

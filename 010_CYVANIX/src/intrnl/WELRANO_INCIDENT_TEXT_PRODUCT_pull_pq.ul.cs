@@ -4,7 +4,6 @@ namespace CYVANIX.intrnl {
 	
 	using Sybase.Collections;
 	using Sybase.Persistence;
-	using Sybase.UltraLite;
 	using Sybase.Reflection;
 	
 	/// <summary>

@@ -2,7 +2,6 @@ namespace CYVANIX.intrnl
 {
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Data.UltraLite;
 
 /// <summary>
 /// Metadata for the invoice item sync parameters: business sector, sync type and partner filters.
@@ -25,8 +24,8 @@ public class WELRANO_INVOICE_DOCUMENT_ITEMSynchronizationParametersMetaData : En
 
     // Each nullable filter is followed by a UserDefined boolean that records whether the caller
     // set it; the order is kept in pairs.
-    this.AddAttributeWithParams(0, "BUSINESS_SECTOR_ID", "string?", 2, false, false, true, false, false, false, "\x22BUSINESS_SECTOR_ID\x22");
-    this.AddAttributeWithParams(1, "BUSINESS_SECTOR_IDUserDefined", "boolean", -1, false, false, true, false, false, false, "\x22BUSINESS_SECTOR_IDUserDefined\x22");
+    this.AddAttributeWithParams(0, "BUSINESS_SECTOR_ID", "string?", 2, false, false, true, false, false, false, "\"BUSINESS_SECTOR_ID\"");
+    this.AddAttributeWithParams(1, "BUSINESS_SECTOR_IDUserDefined", "boolean", -1, false, false, true, false, false, false, "\"BUSINESS_SECTOR_IDUserDefined\"");
     this.AddAttributeWithParams(2, "TYPE_SYNC", "string?", 1, false, false, true, false, false, false, "\x22TYPE_SYNC\x22");
     this.AddAttributeWithParams(3, "TYPE_SYNCUserDefined", "boolean", -1, false, false, true, false, false, false, "\x22TYPE_SYNCUserDefined\x22");
     this.AddAttributeWithParams(4, "PARTNER_ID", "string?", 10, false, false, true, false, false, false, "\x22PARTNER_ID\x22");
@@ -46,7 +45,7 @@ public class WELRANO_INVOICE_DOCUMENT_ITEMSynchronizationParametersMetaData : En
     this.InitOperationMapFromOperations();
 
     this.SetName("WELRANO_INVOICE_DOCUMENT_ITEMSynchronizationParameters");
-    this.SetTable("\x22co_cyvanix_1_5_0_0_welrano_invoice_document_itemsp\x22");
+    this.SetTable("\"co_cyvanix_1_5_0_0_welrano_invoice_document_itemsp\"");
     // An empty group name keeps this entity out of every sync group.
     this.SetSynchronizationGroup("");
   }

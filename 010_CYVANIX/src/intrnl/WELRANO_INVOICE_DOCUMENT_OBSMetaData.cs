@@ -2,7 +2,6 @@ namespace CYVANIX.intrnl
 {
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Data.UltraLite;
 
 /// <summary>
 /// Runtime metadata for WELRANO_INVOICE_DOCUMENT_OBS, one observation text per invoice document, held
@@ -25,13 +24,13 @@ public class WELRANO_INVOICE_DOCUMENT_OBSMetaData : EntityMetaData
     this.SetOperationMap(new Sybase.Reflection.OperationMap());
 
     // Attribute indexes run 0..9 with no gaps; surrogateKey takes the last index, 9.
-    this.AddAttributeWithParams(0, "ORDER_ID", "string", 10, false, false, false, false, false, false, "\x22a\x22");
-    this.AddAttributeWithParams(1, "INVOICE_DOCUMENT_ID", "string", 9, false, false, false, false, false, false, "\x22b\x22");
-    this.AddAttributeWithParams(2, "PARTNER_ID", "string", 10, false, false, false, false, false, false, "\x22c\x22");
-    this.AddAttributeWithParams(3, "OBSERVATION", "string", 132, false, false, false, false, false, false, "\x22d\x22");
-    this.AddAttributeWithParams(4, "ORDER_TYPE_DOCUMENT", "string", 4, false, false, false, false, false, false, "\x22e\x22");
+    this.AddAttributeWithParams(0, "ORDER_ID", "string", 10, false, false, false, false, false, false, "\"a\"");
+    this.AddAttributeWithParams(1, "INVOICE_DOCUMENT_ID", "string", 9, false, false, false, false, false, false, "\"b\"");
+    this.AddAttributeWithParams(2, "PARTNER_ID", "string", 10, false, false, false, false, false, false, "\"c\"");
+    this.AddAttributeWithParams(3, "OBSERVATION", "string", 132, false, false, false, false, false, false, "\"d\"");
+    this.AddAttributeWithParams(4, "ORDER_TYPE_DOCUMENT", "string", 4, false, false, false, false, false, false, "\"e\"");
     // TYPE_SYNC is one character wide and is not part of the primary key.
-    this.AddAttributeWithParams(5, "TYPE_SYNC", "string", 1, false, false, false, false, false, false, "\x22f\x22");
+    this.AddAttributeWithParams(5, "TYPE_SYNC", "string", 1, false, false, false, false, false, false, "\"f\"");
     this.AddAttributeWithParams(6, "SALES_ORGANIZATION_ID", "string", 4, false, false, false, false, false, false, "\x22g\x22");
     this.AddAttributeWithParams(7, "DISTRIBUTION_CHANNEL_ID", "string", 2, false, false, false, false, false, false, "\x22h\x22");
     this.AddAttributeWithParams(8, "BUSINESS_SECTOR_ID", "string", 2, false, false, false, false, false, false, "\x22i\x22");
@@ -81,7 +80,7 @@ public class WELRANO_INVOICE_DOCUMENT_OBSMetaData : EntityMetaData
 
     this.SetName("WELRANO_INVOICE_DOCUMENT_OBS");
     // The table name keeps its double quotes so it is used as a quoted identifier.
-    this.SetTable("\x22cyvanix_1_5_0_0_welrano_invoice_document_obs\x22");
+    this.SetTable("\"cyvanix_1_5_0_0_welrano_invoice_document_obs\"");
     this.SetSynchronizationGroup("SyncInvoiceDocument");
   }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using com.sybase.afx.cp;
 using com.sybase.afx.db;
 using com.sybase.afx.json;
 using com.sybase.afx.util;

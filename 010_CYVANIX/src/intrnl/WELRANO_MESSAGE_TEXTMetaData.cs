@@ -2,7 +2,6 @@ namespace CYVANIX.intrnl
 {
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Data.UltraLite;
 
 /// <summary>
 /// Runtime metadata for the WELRANO_MESSAGE_TEXT entity; the sync runtime reads fields, lookups, table
@@ -26,13 +25,13 @@ public class WELRANO_MESSAGE_TEXTMetaData : EntityMetaData
 
     // Attribute indexes run 0..4 in order; the string lengths cap the column sizes, e.g. TEXT
     // holds at most 132 characters.
-    this.AddAttributeWithParams(0, "MESSAGE_ID", "string", 10, false, false, false, false, false, false, "\x22a\x22");
-    this.AddAttributeWithParams(1, "SEQUENCE", "string", 3, false, false, false, false, false, false, "\x22b\x22");
-    this.AddAttributeWithParams(2, "PARTNER_ID", "string", 10, false, false, false, false, false, false, "\x22c\x22");
-    this.AddAttributeWithParams(3, "TEXT", "string", 132, false, false, false, false, false, false, "\x22d\x22");
+    this.AddAttributeWithParams(0, "MESSAGE_ID", "string", 10, false, false, false, false, false, false, "\"a\"");
+    this.AddAttributeWithParams(1, "SEQUENCE", "string", 3, false, false, false, false, false, false, "\"b\"");
+    this.AddAttributeWithParams(2, "PARTNER_ID", "string", 10, false, false, false, false, false, false, "\"c\"");
+    this.AddAttributeWithParams(3, "TEXT", "string", 132, false, false, false, false, false, false, "\"d\"");
     // surrogateKey is the only attribute with the second flag set; it is the long behind the "_pk"
     // operation below.
-    this.AddAttributeWithParams(4, "surrogateKey", "long", -1, false, true, false, false, false, false, "\x22e\x22");
+    this.AddAttributeWithParams(4, "surrogateKey", "long", -1, false, true, false, false, false, false, "\"e\"");
     // Builds the name lookup from the list just filled, so every attribute must be added before
     // this call.
     this.InitAttributeMapFromAttributes();
@@ -63,7 +62,7 @@ public class WELRANO_MESSAGE_TEXTMetaData : EntityMetaData
     this.InitOperationMapFromOperations();
 
     this.SetName("WELRANO_MESSAGE_TEXT");
-    this.SetTable("\x22cyvanix_1_5_0_0_welrano_message_text\x22");
+    this.SetTable("\"cyvanix_1_5_0_0_welrano_message_text\"");
     // Rows of this entity are synchronized together with the rest of the "SyncMessage" group.
     this.SetSynchronizationGroup("SyncMessage");
   }

@@ -17,7 +17,6 @@ using com.sybase.afx.json;
 using com.sybase.afx.db;
 using Sybase.Persistence;
 using com.sybase.afx.util;
-using com.sybase.afx.io;
 using CYVANIX;
 
 namespace CYVANIX.intrnl

@@ -1,7 +1,6 @@
 namespace CYVANIX.intrnl{
 using Sybase.Collections;
 using Sybase.Persistence;
-using CYVANIX.sdkexec;
 
 /// <summary>
 /// Describes a non-entity record with four string fields for operation data, capped at 10, 30, 60

@@ -3,7 +3,6 @@ using System;
 namespace CYVANIX.intrnl {
 using Sybase.Collections;
 using Sybase.Persistence;
-using Sybase.Messaging;
 using com.sybase.afx.json;
 	
 /// <summary>
@@ -82,7 +81,7 @@ public class WELRANO_ORDEROtherOperation_rs {
     public void Finish_rbsReplayInternal(Sybase.Persistence.IOperationReplay _call_tmp)
 	{
         OperationReplay call = (OperationReplay) _call_tmp;
-		JsonObject jsonMethodParameters_rbsReplay = (JsonObject)(Sybase.Collections.SObject) com.sybase.afx.json.JsonReader.Parse(call.Parameters);
+		JsonObject jsonMethodParameters_rbsReplay = (JsonObject) com.sybase.afx.json.JsonReader.Parse(call.Parameters);
         string rbsReplayException = call.Exception;
 
         // The entity comes from the saved parameters, so it reflects the state at the time the

@@ -1,13 +1,7 @@
 namespace CYVANIX.intrnl {
 using Sybase.Collections; 
 using Sybase.Persistence;
-using Sybase.Data;
-using Sybase.DataWindow;
-using Sybase.DataWindow.Control;
-using Sybase.Utils;
-using Sybase.Xml;
 using Sybase.Reflection;
-using Sybase.Rbs.Data;
 
     /// <summary>
     /// Describes the fields of one pricing-condition row for reflection. It reports itself as

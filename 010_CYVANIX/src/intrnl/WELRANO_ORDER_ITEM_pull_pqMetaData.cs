@@ -2,7 +2,6 @@ namespace CYVANIX.intrnl
 {
     using Sybase.Persistence;
     using Sybase.Reflection;
-    using Sybase.DataAccess;
     /// <summary>
     /// Entity metadata for the order-item download query. Its rows hold the parameter values that
     /// were used for a pull, keyed by a generated id.

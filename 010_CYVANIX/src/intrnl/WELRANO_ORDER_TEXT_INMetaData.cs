@@ -1,11 +1,9 @@
-using com.sybase.afx.cp;
 using com.sybase.afx.db;
 using com.sybase.afx.json;
 using com.sybase.afx.util;
 using Sybase.Reflection;
 using Sybase.Persistence;
 using Sybase.Collections;
-using Sybase.Persistence.Relationships;
 
 namespace CYVANIX.intrnl
 {

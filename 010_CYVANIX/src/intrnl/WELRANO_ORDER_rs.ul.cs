@@ -9,7 +9,6 @@ namespace CYVANIX.intrnl {
 	using Sybase.Reflection;
 	using Sybase.Collections;
 	using Sybase.Persistence;
-	using Sybase.UltraLite;
 	
 	/// <summary>
 	/// Replay component for WELRANO_ORDER. It queues a local order change as an OperationReplay and

@@ -1,15 +1,7 @@
 using System;
-using Sybase.Xml;
 using Sybase.Collections;
-using Sybase.DataWindow;
-using Sybase.Data;
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Messaging;
-using Sybase.Messaging.Channels;
-using Sybase.ServerEvent;
-using Sybase.Utilities;
-using com.sybase.mo.rbs;
 using CYVANIX;
 using com.sybase.afx.json;
 

@@ -1,5 +1,4 @@
 using Sybase.Reflection;
-using com.sybase.djc;
 using Sybase.Persistence;
 
 namespace CYVANIX.intrnl

@@ -2,7 +2,6 @@ namespace CYVANIX.intrnl
 {
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Data.UltraLite;
 
 /// <summary>
 /// Runtime metadata for WELRANO_PRICE_GROUP, a small code-to-name lookup held in the
@@ -25,9 +24,9 @@ public class WELRANO_PRICE_GROUPMetaData : EntityMetaData
     this.SetOperationMap(new Sybase.Reflection.OperationMap());
 
     // The two-character PRICE_GROUP_ID is also the whole primary key.
-    this.AddAttributeWithParams(0, "PRICE_GROUP_ID", "string", 2, false, false, false, false, false, false, "\x22a\x22");
-    this.AddAttributeWithParams(1, "NAME", "string", 20, false, false, false, false, false, false, "\x22b\x22");
-    this.AddAttributeWithParams(2, "surrogateKey", "long", -1, false, true, false, false, false, false, "\x22c\x22");
+    this.AddAttributeWithParams(0, "PRICE_GROUP_ID", "string", 2, false, false, false, false, false, false, "\"a\"");
+    this.AddAttributeWithParams(1, "NAME", "string", 20, false, false, false, false, false, false, "\"b\"");
+    this.AddAttributeWithParams(2, "surrogateKey", "long", -1, false, true, false, false, false, false, "\"c\"");
     this.InitAttributeMapFromAttributes();
 
     // Offers only findAll and findByPrimaryKey besides the generic query operations.
@@ -46,7 +45,7 @@ public class WELRANO_PRICE_GROUPMetaData : EntityMetaData
     this.InitOperationMapFromOperations();
 
     this.SetName("WELRANO_PRICE_GROUP");
-    this.SetTable("\x22cyvanix_1_5_0_0_welrano_price_group\x22");
+    this.SetTable("\"cyvanix_1_5_0_0_welrano_price_group\"");
     this.SetSynchronizationGroup("SyncOrganizationData");
   }
 }

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using Sybase.Persistence;
 using Sybase.Collections;
 using Sybase.Reflection;
-using Sybase.Utilities;
-using Sybase.DataWindow;
 using CYVANIX;
 	/// <summary>
 	/// Metadata for the product table, a read-only entity: it registers finders and query

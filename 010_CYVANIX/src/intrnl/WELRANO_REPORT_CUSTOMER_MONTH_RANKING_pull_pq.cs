@@ -1,7 +1,6 @@
 using System;
 using Sybase.Persistence;
 using Sybase.Collections;
-using CYVANIX.sdkexec;
 
 namespace CYVANIX.intrnl{
 
@@ -58,7 +57,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
         Sybase.Reflection.EntityMetaData metaData = META_DATA;
         // Metadata is paired with the database's reflection manager so the returned class handle
         // resolves operations against this package.
-        Sybase.Reflection.IReflectionManager rm = CYVANIX.sdkexec.CYVANIXDB_RM.Instance;
+        Sybase.Reflection.IReflectionManager rm = CYVANIX.CYVANIXDB_RM.Instance;
         return EntityClass.GetInstance(metaData, rm);
     }
 
@@ -298,7 +297,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 	private static WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq _find(long id, string sql, bool findOs, bool findNonPending) {
         // The read connection must be released on every path, which the finally block guarantees
         // even when the query throws.
-        ConnectionWrapper conn = CYVANIX.sdkexec.CYVANIXDB.AcquireDBReadConnection();
+        ConnectionWrapper conn = CYVANIX.CYVANIXDB.AcquireDBReadConnection();
 		System.Data.IDataReader rs = null;
         int restCount = 0;
 		try {
@@ -329,7 +328,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 			// type.
 			throw new Sybase.Persistence.PersistenceException(21012, e.ToString(), e);
 		} finally {
-            CYVANIX.sdkexec.CYVANIXDB.ReleaseDBConnection();
+            CYVANIX.CYVANIXDB.ReleaseDBConnection();
 		}
 	}
 
@@ -462,7 +461,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 	 * it is to be called from Save().
 	 */
 	public void Create() {
-        ConnectionWrapper _conn = CYVANIX.sdkexec.CYVANIXDB.AcquireDBWriteConnection();
+        ConnectionWrapper _conn = CYVANIX.CYVANIXDB.AcquireDBWriteConnection();
 		try {
 			// Key 0 means unassigned; a key is generated just before insert so the row never lands
 			// with id 0.
@@ -482,7 +481,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 		} catch (System.Data.DataException e) {
 		    throw new Sybase.Persistence.PersistenceException(21012, e.ToString(), e);
         } finally {
-            CYVANIX.sdkexec.CYVANIXDB.ReleaseDBConnection();
+            CYVANIX.CYVANIXDB.ReleaseDBConnection();
 		}
 	}
 	#endregion
@@ -494,7 +493,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 	 * saved to the data store by calling the Save() method.
 	 */
 	public void Delete() {
-        ConnectionWrapper _conn = CYVANIX.sdkexec.CYVANIXDB.AcquireDBWriteConnection();
+        ConnectionWrapper _conn = CYVANIX.CYVANIXDB.AcquireDBWriteConnection();
 		try {
 		    using (System.Data.IDbCommand cmd = com.sybase.afx.db.CommandUtil.CreateCommand(_conn, "delete cyvanix_1_5_0_0_welrano_report_customer_month_ranking_pull_pq where \"id\"=?")) {
 				com.sybase.afx.db.CommandUtil.SetLong(_conn.GetConnectionProfile(), cmd, "id", this.Id);
@@ -507,7 +506,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 		} catch (System.Data.DataException e) {
 			throw new Sybase.Persistence.PersistenceException(21012, e.ToString(), e);
         } finally {
-            CYVANIX.sdkexec.CYVANIXDB.ReleaseDBConnection();
+            CYVANIX.CYVANIXDB.ReleaseDBConnection();
 		}
 	}
 	#endregion
@@ -521,7 +520,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 	 * that this object may reference.
 	 */
 	public void Update() {
-        ConnectionWrapper _conn = CYVANIX.sdkexec.CYVANIXDB.AcquireDBWriteConnection();
+        ConnectionWrapper _conn = CYVANIX.CYVANIXDB.AcquireDBWriteConnection();
 		try {
 		    // Rewrites every non-key column; the row is matched by id alone.
 		    using (System.Data.IDbCommand cmd = com.sybase.afx.db.CommandUtil.CreateCommand(_conn, "update cyvanix_1_5_0_0_welrano_report_customer_month_ranking_pull_pq set \"username\"=?,\"remoteId\"=?,\"PARTNER_IDParam\"=? where \"id\"=?")) {
@@ -540,7 +539,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 		} catch (System.Data.DataException e) {
 			throw new Sybase.Persistence.PersistenceException(21012, e.ToString(), e);
         } finally {
-            CYVANIX.sdkexec.CYVANIXDB.ReleaseDBConnection();
+            CYVANIX.CYVANIXDB.ReleaseDBConnection();
 		}
 	}
 	#endregion
@@ -548,7 +547,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 
 	public static ISynchronizationGroup GetSynchronizationGroup() {
 		// All instances of this class sync through the group named unsubscribe.
-		return CYVANIX.sdkexec.CYVANIXDB.GetSynchronizationGroup("unsubscribe");
+		return CYVANIX.CYVANIXDB.GetSynchronizationGroup("unsubscribe");
 	}
 
 	#endregion
@@ -567,7 +566,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
         int restCount = 0;
         ConnectionWrapper conn = null;
 		try {
-            conn = CYVANIX.sdkexec.CYVANIXDB.AcquireDBReadConnection();
+            conn = CYVANIX.CYVANIXDB.AcquireDBReadConnection();
 			string select = " s.\"username\",s.\"remoteId\",s.\"PARTNER_IDParam\",s.\"id\" from \"cyvanix_1_5_0_0_welrano_report_customer_month_ranking_pull_pq\" s";
 			// Paging numbers are concatenated into the text; they are integers, so they cannot
 			// change the statement's shape.
@@ -595,7 +594,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
         } finally {
             // The connection is released only if it was acquired, since acquiring can itself fail
             // inside the try.
-            if(conn != null) CYVANIX.sdkexec.CYVANIXDB.ReleaseDBConnection();
+            if(conn != null) CYVANIX.CYVANIXDB.ReleaseDBConnection();
 		}
 		return _list;
 	}
@@ -618,7 +617,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
         int restCount = 0;
         ConnectionWrapper conn = null;
 		try {
-            conn = CYVANIX.sdkexec.CYVANIXDB.AcquireDBReadConnection();
+            conn = CYVANIX.CYVANIXDB.AcquireDBReadConnection();
 			// The second condition lets a null partner match rows whose partner is null, since a
 			// plain equality never matches null.
 			string select = "select s.\"username\",s.\"remoteId\",s.\"PARTNER_IDParam\",s.\"id\" from \"cyvanix_1_5_0_0_welrano_report_customer_month_ranking_pull_pq\" s where s.\"username\" =? and ( s.\"PARTNER_IDParam\"=? or (s.\"PARTNER_IDParam\" IS NULL AND CAST(? AS varchar(100)) IS NULL))";
@@ -649,7 +648,7 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 		} catch (System.Data.DataException e) {
 			throw new Sybase.Persistence.PersistenceException(21012, e.ToString(), e);
         } finally {
-            if(conn != null) CYVANIX.sdkexec.CYVANIXDB.ReleaseDBConnection();
+            if(conn != null) CYVANIX.CYVANIXDB.ReleaseDBConnection();
 		}
 		return sub;
 	}

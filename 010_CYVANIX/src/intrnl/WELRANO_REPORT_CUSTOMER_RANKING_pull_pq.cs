@@ -3,7 +3,6 @@ namespace CYVANIX.intrnl
     using System;
     using Sybase.Collections;
     using System.Data;
-    using Sybase.Data;
     using Sybase.Persistence;
     using Sybase.Reflection;
     using com.sybase.afx.db;

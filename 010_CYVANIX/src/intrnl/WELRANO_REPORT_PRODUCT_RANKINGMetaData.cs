@@ -2,7 +2,6 @@ namespace CYVANIX.intrnl
 {
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Data.UltraLite;
 
 /// <summary>
 /// Runtime metadata for WELRANO_REPORT_PRODUCT_RANKING, holding purchased and billed quantities and
@@ -24,12 +23,12 @@ public class WELRANO_REPORT_PRODUCT_RANKINGMetaData : EntityMetaData
     this.SetAttributeMap(new Sybase.Reflection.AttributeMap());
     this.SetOperationMap(new Sybase.Reflection.OperationMap());
 
-    this.AddAttributeWithParams(0, "PARTNER_ID", "string", 10, false, false, false, false, false, false, "\x22a\x22");
-    this.AddAttributeWithParams(1, "PRODUCT_ID", "string", 18, false, false, false, false, false, false, "\x22b\x22");
-    this.AddAttributeWithParams(2, "SALES_ORGANIZATION_ID", "string", 4, false, false, false, false, false, false, "\x22c\x22");
-    this.AddAttributeWithParams(3, "DISTRIBUTION_CHANNEL_ID", "string", 2, false, false, false, false, false, false, "\x22d\x22");
-    this.AddAttributeWithParams(4, "BUSINESS_SECTOR_ID", "string", 2, false, false, false, false, false, false, "\x22e\x22");
-    this.AddAttributeWithParams(5, "PRODUCT_NAME", "string", 40, false, false, false, false, false, false, "\x22f\x22");
+    this.AddAttributeWithParams(0, "PARTNER_ID", "string", 10, false, false, false, false, false, false, "\"a\"");
+    this.AddAttributeWithParams(1, "PRODUCT_ID", "string", 18, false, false, false, false, false, false, "\"b\"");
+    this.AddAttributeWithParams(2, "SALES_ORGANIZATION_ID", "string", 4, false, false, false, false, false, false, "\"c\"");
+    this.AddAttributeWithParams(3, "DISTRIBUTION_CHANNEL_ID", "string", 2, false, false, false, false, false, false, "\"d\"");
+    this.AddAttributeWithParams(4, "BUSINESS_SECTOR_ID", "string", 2, false, false, false, false, false, false, "\"e\"");
+    this.AddAttributeWithParams(5, "PRODUCT_NAME", "string", 40, false, false, false, false, false, false, "\"f\"");
     // Decimal fields pass -1 as their length because they have no character size.
     this.AddAttributeWithParams(6, "QUANTITY_PURCHASED", "decimal", -1, false, false, false, false, false, false, "\x22g\x22");
     this.AddAttributeWithParams(7, "QUANTITY_BILLED", "decimal", -1, false, false, false, false, false, false, "\x22h\x22");
@@ -74,7 +73,7 @@ public class WELRANO_REPORT_PRODUCT_RANKINGMetaData : EntityMetaData
     this.InitOperationMapFromOperations();
 
     this.SetName("WELRANO_REPORT_PRODUCT_RANKING");
-    this.SetTable("\x22cyvanix_1_5_0_0_welrano_report_product_ranking\x22");
+    this.SetTable("\"cyvanix_1_5_0_0_welrano_report_product_ranking\"");
     // Rows of this entity are synchronized with the rest of the "SyncRankingProduct" group.
     this.SetSynchronizationGroup("SyncRankingProduct");
   }

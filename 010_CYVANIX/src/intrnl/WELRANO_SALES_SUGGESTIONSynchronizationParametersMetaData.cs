@@ -2,7 +2,6 @@ namespace CYVANIX.intrnl
 {
 using Sybase.Persistence;
 using Sybase.Reflection;
-using Sybase.Data.UltraLite;
 
 /// <summary>
 /// Metadata for the sales suggestion sync parameters; these values filter what the device downloads
@@ -44,7 +43,7 @@ public class WELRANO_SALES_SUGGESTIONSynchronizationParametersMetaData : EntityM
     this.InitOperationMapFromOperations();
 
     this.SetName("WELRANO_SALES_SUGGESTIONSynchronizationParameters");
-    this.SetTable("\x22co_cyvanix_1_5_0_0_welrano_sales_suggestionsp\x22");
+    this.SetTable("\"co_cyvanix_1_5_0_0_welrano_sales_suggestionsp\"");
     // Left as an empty string, so this entity belongs to no sync group.
     this.SetSynchronizationGroup("");
   }

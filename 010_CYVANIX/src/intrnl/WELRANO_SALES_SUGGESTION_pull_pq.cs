@@ -17,7 +17,7 @@ namespace CYVANIX.intrnl {
         public static Sybase.Persistence.EntityClass GetMetaClass() {
             return Sybase.Persistence.EntityClass.GetInstance(
                 WELRANO_SALES_SUGGESTION_pull_pq.META_DATA,
-                CYVANIX.intrnl.CYVANIXDB_RM.Instance
+                CYVANIX.CYVANIXDB_RM.Instance
                 );
         }
         private string __username;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using com.sybase.afx.json;
-using com.sybase.afx.json.serialization;
 using Sybase.Collections;
 using Sybase.Persistence;
 using Sybase.Reflection;

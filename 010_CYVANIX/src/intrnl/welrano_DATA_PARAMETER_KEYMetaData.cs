@@ -1,15 +1,8 @@
 namespace CYVANIX.intrnl {
-using Sybase.DataWindow;
 using Sybase.Collections;
 using Sybase.Reflection;
-using Sybase.Data;
 using Sybase.Persistence;
-using Sybase.Logging;
 using com.sybase.afx.json;
-using com.sybase.afx.exception;
-using Sybase.Persistence.Sup;
-using Sybase.Messaging;
-using Sybase.Threading;
 
 /// <summary>
 /// Metadata for WELRANO_DATA_PARAMETER_KEY, registered under id 18 and synced in the SyncDynamicData

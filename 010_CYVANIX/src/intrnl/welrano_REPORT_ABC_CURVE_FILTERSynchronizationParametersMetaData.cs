@@ -1,15 +1,8 @@
 namespace CYVANIX.intrnl {
-using Sybase.DataWindow;
 using Sybase.Collections;
 using Sybase.Reflection;
-using Sybase.Data;
 using Sybase.Persistence;
-using Sybase.Logging;
 using com.sybase.afx.json;
-using com.sybase.afx.exception;
-using Sybase.Persistence.Sup;
-using Sybase.Messaging;
-using Sybase.Threading;
 
 /// <summary>
 /// Synchronization parameters for the ABC curve filter, stored in their own table with no sync

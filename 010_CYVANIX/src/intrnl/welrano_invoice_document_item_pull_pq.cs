@@ -7,10 +7,7 @@ namespace CYVANIX.intrnl
 	using System.Data;
 	using com.sybase.afx.util;
 	using com.sybase.afx.db;
-	using com.sybase.afx.ams;
 	using com.sybase.afx.json;
-	using com.sybase.afx.sts;
-	using com.sybase.afx.uep;
 	/// <summary>
 	/// Local row holding one user's pull filter values; _isNew, _isDirty and _isDeleted decide what
 	/// Save writes and which _op code the JSON carries.

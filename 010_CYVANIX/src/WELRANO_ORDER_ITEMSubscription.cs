@@ -1,0 +1,91 @@
+namespace CYVANIX
+{
+	/// <summary>
+	///	Use a <code>WELRANO_ORDER_ITEMSubscription</code> to specify configuration for a <code>WELRANO_ORDER_ITEM</code>.
+	/// </summary>
+	public class WELRANO_ORDER_ITEMSubscription
+	{
+		private string __BUSINESS_SECTOR_ID;
+		private bool _userDefinedForBUSINESS_SECTOR_ID = false;
+
+		/// <summary>
+		///Specifies the default value for the parameter when pulling this object.
+		/// </summary>
+		public string BUSINESS_SECTOR_ID
+		{
+			get
+			{
+				if (!_userDefinedForBUSINESS_SECTOR_ID)
+				{
+					global::CYVANIX.intrnl.WELRANO_ORDER_ITEM_pull_pq defaultPullProcedure = new global::CYVANIX.intrnl.WELRANO_ORDER_ITEM_pull_pq();
+					return defaultPullProcedure.BUSINESS_SECTOR_IDParam;
+				}
+				else
+				{
+					return __BUSINESS_SECTOR_ID;
+				}
+			}
+			set
+			{
+				__BUSINESS_SECTOR_ID = value;
+				_userDefinedForBUSINESS_SECTOR_ID = true;
+			}
+		}
+
+		private string __TYPE_SYNC;
+		private bool _userDefinedForTYPE_SYNC = false;
+
+		/// <summary>
+		///Specifies the default value for the parameter when pulling this object.
+		/// </summary>
+		public string TYPE_SYNC
+		{
+			get
+			{
+				if (!_userDefinedForTYPE_SYNC)
+				{
+					global::CYVANIX.intrnl.WELRANO_ORDER_ITEM_pull_pq defaultPullProcedure = new global::CYVANIX.intrnl.WELRANO_ORDER_ITEM_pull_pq();
+					return defaultPullProcedure.TYPE_SYNCParam;
+				}
+				else
+				{
+					return __TYPE_SYNC;
+				}
+			}
+			set
+			{
+				__TYPE_SYNC = value;
+				_userDefinedForTYPE_SYNC = true;
+			}
+		}
+
+		private string __PARTNER_ID;
+		private bool _userDefinedForPARTNER_ID = false;
+
+		/// <summary>
+		///Specifies the default value for the parameter when pulling this object.
+		/// </summary>
+		public string PARTNER_ID
+		{
+			get
+			{
+				if (!_userDefinedForPARTNER_ID)
+				{
+					global::CYVANIX.intrnl.WELRANO_ORDER_ITEM_pull_pq defaultPullProcedure = new global::CYVANIX.intrnl.WELRANO_ORDER_ITEM_pull_pq();
+					return defaultPullProcedure.PARTNER_IDParam;
+				}
+				else
+				{
+					return __PARTNER_ID;
+				}
+			}
+			set
+			{
+				__PARTNER_ID = value;
+				_userDefinedForPARTNER_ID = true;
+			}
+		}
+
+	}
+
+}
