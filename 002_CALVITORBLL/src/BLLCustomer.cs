@@ -179,8 +179,8 @@ namespace CALVITOR.BLL
                 // Only "/" and "." are stripped. Any other separator stays and must match the
                 // stored value exactly.
                 cnpj = cnpj.Replace("/", "").Replace(".", "");
-                var query = SuppQuery<WELRANO_CUSTOMER>((int)TQPersistent.Composite, (int)TQPersistent.Predicate,
-                    new SupQueryParam("CNPJ", cnpj, (int)TQCriteria.Equals));
+                var query = SuppQuery<WELRANO_CUSTOMER>(CompositeTest.AND, EntityFilter.NOT_DELETED,
+                    new SupQueryParam("CNPJ", cnpj, AttributeTest.EQUAL));
                 // Returns true when no customer of the selected sales organization has this CNPJ.
                 var costumers = WELRANO_CUSTOMER.FindWithQuery(query).FindAll(x => x.SALES_ORGANIZATION_ID.Equals(CALVITORApp.SelectedSalesOrganization));
                 return costumers.Count == 0;
@@ -199,7 +199,7 @@ namespace CALVITOR.BLL
                 // Throws if fewer than 10 characters remain after "/" and "." are removed. Only
                 // the first 10 digits are compared, matching any stored CNPJ that shares them.
                 cnpj = cnpj.Replace("/", "").Replace(".", "").Substring(0, 10);
-                var query = SuppQuery<WELRANO_CUSTOMER>((int)TQPersistent.Composite, (int)TQPersistent.Predicate, new SupQueryParam("CNPJ", cnpj, (int)TQCriteria.Matches));
+                var query = SuppQuery<WELRANO_CUSTOMER>(CompositeTest.AND, EntityFilter.NOT_DELETED, new SupQueryParam("CNPJ", cnpj, AttributeTest.STARTS_WITH));
                 // Only temporary customers, or customers whose id is the CNPJ, in the selected
                 // sales organization count as duplicates.
                 var costumers = ConvertClass<List<WELRANO_CUSTOMER>, List<Customer>>(WELRANO_CUSTOMER.FindWithQuery(query)).FindAll(x => ((CALVITORCustomer)x).Sales_Organization_Id.Equals(CALVITORApp.SelectedSalesOrganization)).FindAll(x => x.IsCustomerTemp || x.IsCNPJCustomerId);
@@ -328,20 +328,20 @@ namespace CALVITOR.BLL
                 query.From("WELRANO_CUSTOMER", "C");
 
                 CompositeTest compositeTest = new CompositeTest();
-                compositeTest.SetOperator((int)TQCriteria.And);
-                compositeTest.Add(new AttributeTest("C.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, (int)TQCriteria.Equals));
+                compositeTest.SetOperator(CompositeTest.AND);
+                compositeTest.Add(new AttributeTest("C.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
 
                 // Channel "50" sees only channel-50 customers. Otherwise, unless the partner id,
                 // without its leading zeros, starts with "G" or "C", channel 50 is excluded. "G"
                 // and "C" partners get no channel filter at all.
                 if (CALVITORApp.DistributionChannel.Equals("50"))
                 {
-                    compositeTest.Add(new AttributeTest("C.DISTRIBUTION_CHANNEL_ID", "50", (int)TQCriteria.Equals));
+                    compositeTest.Add(new AttributeTest("C.DISTRIBUTION_CHANNEL_ID", "50", AttributeTest.EQUAL));
                 }
 
                 else if (!CALVITORApp.Settings.PartnerId.TrimStart('0').StartsWith("G") && !CALVITORApp.Settings.PartnerId.TrimStart('0').StartsWith("C"))
                 {
-                    compositeTest.Add(new AttributeTest("C.DISTRIBUTION_CHANNEL_ID", "50", (int)TQCriteria.Differs));
+                    compositeTest.Add(new AttributeTest("C.DISTRIBUTION_CHANNEL_ID", "50", AttributeTest.NOT_EQUAL));
 
                 }
 

@@ -1,9 +1,6 @@
 using System;
 using CALVITOR.Model;
-using CALVITOR.Model.Exceptions;
 using CALVITOR.BLL;
-using CALVITOR.DAL;
-using CALVITOR.CP.PersistenceFramework;
 using System.Collections.Generic;
 using CALVITOR.CP.CrossCutting.Log;
 using System.Linq;

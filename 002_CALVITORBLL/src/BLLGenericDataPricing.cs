@@ -29,10 +29,10 @@ namespace CALVITOR.BLL
             queryDataPricingValue.From("WELRANO_DATA_PRICING", "t");
 
             Sybase.Persistence.CompositeTest testCondition = new Sybase.Persistence.CompositeTest();
-            testCondition.SetOperator(Sybase.Persistence.CompositeTest.CompositeOperatorType.And);
-            testCondition.Add(new Sybase.Persistence.AttributeTest("CONDITION_TYPE", type, Sybase.Persistence.AttributeTest.Operator.EqualTo));
-            testCondition.Add(new Sybase.Persistence.AttributeTest("CONDITION_PRIORITY", priority, Sybase.Persistence.AttributeTest.Operator.EqualTo));
-            testCondition.Add(new Sybase.Persistence.AttributeTest("KEY_VALUE", value, Sybase.Persistence.AttributeTest.Operator.EqualTo));
+            testCondition.SetOperator(Sybase.Persistence.CompositeTest.AND);
+            testCondition.Add(new Sybase.Persistence.AttributeTest("CONDITION_TYPE", type, Sybase.Persistence.AttributeTest.EQUAL));
+            testCondition.Add(new Sybase.Persistence.AttributeTest("CONDITION_PRIORITY", priority, Sybase.Persistence.AttributeTest.EQUAL));
+            testCondition.Add(new Sybase.Persistence.AttributeTest("KEY_VALUE", value, Sybase.Persistence.AttributeTest.EQUAL));
 
             queryDataPricingValue.Where(testCondition);
             return WELRANO_DATA_PRICING.FindWithQuery(queryDataPricingValue);
@@ -45,9 +45,9 @@ namespace CALVITOR.BLL
             queryDataPricingValue.From("WELRANO_DATA_PRICING", "t");
 
             Sybase.Persistence.CompositeTest testCondition = new Sybase.Persistence.CompositeTest();
-            testCondition.SetOperator(Sybase.Persistence.CompositeTest.CompositeOperatorType.And);
-            testCondition.Add(new Sybase.Persistence.AttributeTest("CONDITION_TYPE", type, Sybase.Persistence.AttributeTest.Operator.EqualTo));
-            testCondition.Add(new Sybase.Persistence.AttributeTest("CONDITION_PRIORITY", priority, Sybase.Persistence.AttributeTest.Operator.EqualTo));
+            testCondition.SetOperator(Sybase.Persistence.CompositeTest.AND);
+            testCondition.Add(new Sybase.Persistence.AttributeTest("CONDITION_TYPE", type, Sybase.Persistence.AttributeTest.EQUAL));
+            testCondition.Add(new Sybase.Persistence.AttributeTest("CONDITION_PRIORITY", priority, Sybase.Persistence.AttributeTest.EQUAL));
 
             queryDataPricingValue.Where(testCondition);
             return WELRANO_DATA_PRICING.FindWithQuery(queryDataPricingValue);

@@ -27,7 +27,7 @@ namespace CALVITOR.BLL
             Query query = new Query();
             query.Select("t.*");
             query.From("WELRANO_DATA_PARAMETER_KEY", "t");
-            query.Where(new AttributeTest("CONDITION_TYPE", condType, AttributeTest.Operator.Equals));
+            query.Where(new AttributeTest("CONDITION_TYPE", condType, AttributeTest.EQUAL));
             var sortCriteria = new SortCriteria();
             sortCriteria.Add("CONDITION_PRIORITY", 1);
             sortCriteria.Add("KEY_PRIORITY", 1);
@@ -46,10 +46,10 @@ namespace CALVITOR.BLL
             query.Select("t.*");
             query.From("WELRANO_DATA_PARAMETER", "t");
             var test = new CompositeTest();
-            test.SetOperator(CompositeTest.Operator.And);
-            test.Add(new AttributeTest("CONDITION_TYPE", condType, AttributeTest.Operator.Equals));
-            test.Add(new AttributeTest("CONDITION_PRIORITY", conditionPriority, AttributeTest.Operator.Equals));
-            test.Add(new AttributeTest("KEY_VALUE", concatParams, AttributeTest.Operator.Equals));
+            test.SetOperator(CompositeTest.AND);
+            test.Add(new AttributeTest("CONDITION_TYPE", condType, AttributeTest.EQUAL));
+            test.Add(new AttributeTest("CONDITION_PRIORITY", conditionPriority, AttributeTest.EQUAL));
+            test.Add(new AttributeTest("KEY_VALUE", concatParams, AttributeTest.EQUAL));
             query.Where(test);
             return WELRANO_DATA_PARAMETER.FindWithQuery(query);
         }

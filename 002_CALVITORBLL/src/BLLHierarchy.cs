@@ -5,7 +5,6 @@ using System.Linq;
 using System;
 using CALVITOR.CP.CrossCutting.Log;
 using CALVITOR.CP.Model.Util;
-using CALVITOR.CP.Controls.Util;
 using CALVITOR.Model;
 using CALVITOR.CP.Model;
 
@@ -51,7 +50,7 @@ namespace CALVITOR.BLL
         {
             List<CALVITOR.Model.Hierarchy> result = new List<Model.Hierarchy>();
             List<WELRANO_HIERARCHY> listWelranoHierarchy = WELRANO_HIERARCHY.FindBySALES_ORGANIZATION_ID (salesOrganization);
-            return ConvertClass(listWelranoHierarchy);
+            return ConvertClass<List<WELRANO_HIERARCHY>, List<CALVITOR.Model.Hierarchy>>(listWelranoHierarchy);
         }
 
         /// <summary>

@@ -66,11 +66,11 @@ namespace CALVITOR.BLL
         {
             try
             {
-                var listTempTransport = WELRANO_INVOICE_DOCUMENT_TRANSPORT.FindByINVOICE_DOCUMENT_ID(invoiceDoc.Invoice_Document_Id);
+                List<WELRANO_INVOICE_DOCUMENT_TRANSPORT> listTempTransport = WELRANO_INVOICE_DOCUMENT_TRANSPORT.FindByINVOICE_DOCUMENT_ID(invoiceDoc.Invoice_Document_Id);
                 // Same partner and order-type filter as the notes, applied after loading by
                 // invoice id.
                 listTempTransport = listTempTransport.FindAll(x => { return x.PARTNER_ID == invoiceDoc.Partner_Id && x.ORDER_TYPE_DOCUMENT == invoiceDoc.Order_Type_Document; });
-                return ConvertClass(listTempTransport);
+                return ConvertClass<List<WELRANO_INVOICE_DOCUMENT_TRANSPORT>, List<InvoiceDocumentTransport>>(listTempTransport);
             }
             catch (Exception ex)
             {
@@ -82,11 +82,11 @@ namespace CALVITOR.BLL
         {
             try
             {
-                var listInvoiceDocumentItem = WELRANO_INVOICE_DOCUMENT_ITEM.FindByINVOICE_DOCUMENT_ID(invoiceDoc.Invoice_Document_Id);
+                List<WELRANO_INVOICE_DOCUMENT_ITEM> listInvoiceDocumentItem = WELRANO_INVOICE_DOCUMENT_ITEM.FindByINVOICE_DOCUMENT_ID(invoiceDoc.Invoice_Document_Id);
                 // Items also must belong to the invoice's sales organization, held in FIELD_AUX_2,
                 // and are sorted by item position.
                 listInvoiceDocumentItem = listInvoiceDocumentItem.FindAll(x => { return x.PARTNER_ID == invoiceDoc.Partner_Id && x.ORDER_TYPE_DOCUMENT == invoiceDoc.Order_Type_Document && x.FIELD_AUX_2 == invoiceDoc.Sales_Organization_Id; }).OrderBy( x => x.ITEM_POSITION).ToList();
-                return ConvertClass(listInvoiceDocumentItem);
+                return ConvertClass<List<WELRANO_INVOICE_DOCUMENT_ITEM>, List<InvoiceDocumentItem>>(listInvoiceDocumentItem);
             }
             catch (Exception ex)
             {

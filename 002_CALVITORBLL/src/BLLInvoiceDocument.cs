@@ -6,7 +6,6 @@ using CALVITOR.Model;
 using CALVITOR.CP.CrossCutting.Log;
 using CYVANIX;
 using Sybase.Persistence;
-using CALVITOR.CP.Exceptions;
 
 namespace CALVITOR.BLL
 {
@@ -30,13 +29,13 @@ namespace CALVITOR.BLL
             query.Select("t.*");
             query.From("WELRANO_BILLING_DOCUMENT", "t");
             CompositeTest test = new CompositeTest();
-            test.SetOperator(CompositeTest.Operator.And);
-            test.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.Operator.Equals));
-            test.Add(new AttributeTest("INVOICE_ID", invoice.Invoice_Document_Id, AttributeTest.Operator.Equals));
+            test.SetOperator(CompositeTest.AND);
+            test.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
+            test.Add(new AttributeTest("INVOICE_ID", invoice.Invoice_Document_Id, AttributeTest.EQUAL));
             query.Where(test);
             var WELRANOItems = WELRANO_BILLING_DOCUMENT.FindWithQuery(query);
 
-            return ConvertClass(WELRANOItems);
+            return ConvertClass<List<WELRANO_BILLING_DOCUMENT>, List<BillingDocument>>(WELRANOItems);
         }
     }
   }

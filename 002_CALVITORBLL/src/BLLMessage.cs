@@ -4,7 +4,6 @@ using System.Net.Mail;
 using CALVITOR.Model;
 using CALVITOR.CP.Model;
 using CALVITOR.CP.CrossCutting.Log;
-using CALVITOR.CP.Exceptions;
 using Sybase.Persistence;
 
 namespace CALVITOR.BLL

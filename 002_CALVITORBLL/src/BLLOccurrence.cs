@@ -396,9 +396,9 @@ namespace CALVITOR.BLL
             // Before the back office assigns an Incident_Id, the pieces can only be found by
             // Mobile_Id.
             if (String.IsNullOrEmpty(_ocurrence.Incident_Id))
-                query.Where(new Sybase.Persistence.AttributeTest("s.MOBILE_ID", _ocurrence.Mobile_Id, Sybase.Persistence.Operator.ITEM_EQUAL));
+                query.Where(new Sybase.Persistence.AttributeTest("s.MOBILE_ID", _ocurrence.Mobile_Id, Sybase.Persistence.AttributeTest.EQUAL));
             else
-                query.Where(new Sybase.Persistence.AttributeTest("s.INCIDENT_ID", _ocurrence.Incident_Id, Sybase.Persistence.Operator.ITEM_EQUAL));
+                query.Where(new Sybase.Persistence.AttributeTest("s.INCIDENT_ID", _ocurrence.Incident_Id, Sybase.Persistence.AttributeTest.EQUAL));
 
             List<WELRANO_INCIDENT_TEXT_DESCRIPTION> returnList = WELRANO_INCIDENT_TEXT_DESCRIPTION.FindWithQuery(query);
             if (returnList.Count() > 0)
@@ -440,11 +440,11 @@ namespace CALVITOR.BLL
                 query.From(typeof(WELRANO_INCIDENT).Name.ToUpper(),
                     "o");
                 Sybase.Persistence.CompositeTest criteriaContainer = new Sybase.Persistence.CompositeTest();
-                criteriaContainer.SetOperator(Sybase.Persistence.ExpressionOperator.OR);
+                criteriaContainer.SetOperator(Sybase.Persistence.CompositeTest.OR);
                 deleteList.ForEach(id => criteriaContainer.Add(
-                    new Sybase.Persistence.AttributeTest("o.MOBILE_ID", id, Sybase.Persistence.Operator.ITEM_EQUAL)));
+                    new Sybase.Persistence.AttributeTest("o.MOBILE_ID", id, Sybase.Persistence.AttributeTest.EQUAL)));
 
-                query.EntityFilter = Sybase.Persistence.Filter.ENTITY_ONLY;
+                query.EntityFilter = Sybase.Persistence.EntityFilter.NONE;
                 query.Where(criteriaContainer);
 
                 // Rows with an empty INCIDENT_ID have no key to be matched later, so every one of
@@ -473,14 +473,14 @@ namespace CALVITOR.BLL
                 query.From(typeof(WELRANO_INCIDENT_TEXT_DESCRIPTION).Name.ToUpper(),
                     "o");
                 criteriaContainer = new Sybase.Persistence.CompositeTest();
-                criteriaContainer.SetOperator(Sybase.Persistence.ExpressionOperator.OR);
+                criteriaContainer.SetOperator(Sybase.Persistence.CompositeTest.OR);
                 deleteList.ForEach(id => criteriaContainer.Add(
-                    new Sybase.Persistence.AttributeTest("o.MOBILE_ID", id, Sybase.Persistence.Operator.ITEM_EQUAL)));
+                    new Sybase.Persistence.AttributeTest("o.MOBILE_ID", id, Sybase.Persistence.AttributeTest.EQUAL)));
 
-                query.EntityFilter = Sybase.Persistence.Filter.ENTITY_ONLY;
+                query.EntityFilter = Sybase.Persistence.EntityFilter.NONE;
                 query.Where(criteriaContainer);
 
-                var occurrenceWELRANOTexts = WELRANO_INCIDENT_TEXT_DESCRIPTION.FindWithQuery(query);
+                List<WELRANO_INCIDENT_TEXT_DESCRIPTION> occurrenceWELRANOTexts = WELRANO_INCIDENT_TEXT_DESCRIPTION.FindWithQuery(query);
                 occurrenceWELRANOTexts = occurrenceWELRANOTexts.FindAll(x => string.IsNullOrEmpty(x.INCIDENT_ID));
                 foreach (WELRANO_INCIDENT_TEXT_DESCRIPTION ocTxt in occurrenceWELRANOTexts)
                 {
@@ -506,14 +506,14 @@ namespace CALVITOR.BLL
                 query.From(typeof(WELRANO_INCIDENT_TEXT_PRODUCT).Name.ToUpper(),
                    "o");
                 criteriaContainer = new Sybase.Persistence.CompositeTest();
-                criteriaContainer.SetOperator(Sybase.Persistence.ExpressionOperator.OR);
+                criteriaContainer.SetOperator(Sybase.Persistence.CompositeTest.OR);
                 deleteList.ForEach(id => criteriaContainer.Add(
-                    new Sybase.Persistence.AttributeTest("o.MOBILE_ID", id, Sybase.Persistence.Operator.ITEM_EQUAL)));
+                    new Sybase.Persistence.AttributeTest("o.MOBILE_ID", id, Sybase.Persistence.AttributeTest.EQUAL)));
 
-                query.EntityFilter = Sybase.Persistence.Filter.ENTITY_ONLY;
+                query.EntityFilter = Sybase.Persistence.EntityFilter.NONE;
                 query.Where(criteriaContainer);
 
-                var occurrenceWELRANOProductsWT = WELRANO_INCIDENT_TEXT_PRODUCT.FindWithQuery(query);
+                List<WELRANO_INCIDENT_TEXT_PRODUCT> occurrenceWELRANOProductsWT = WELRANO_INCIDENT_TEXT_PRODUCT.FindWithQuery(query);
                 occurrenceWELRANOProductsWT = occurrenceWELRANOProductsWT.FindAll(x => string.IsNullOrEmpty(x.INCIDENT_ID));
 
                 foreach (WELRANO_INCIDENT_TEXT_PRODUCT prWt in occurrenceWELRANOProductsWT)
@@ -559,14 +559,14 @@ namespace CALVITOR.BLL
                 query.From(typeof(WELRANO_INCIDENT).Name.ToUpper(),
                     "o");
                 Sybase.Persistence.CompositeTest criteriaContainer = new Sybase.Persistence.CompositeTest();
-                criteriaContainer.SetOperator(Sybase.Persistence.ExpressionOperator.AND);
+                criteriaContainer.SetOperator(Sybase.Persistence.CompositeTest.AND);
                 criteriaContainer.Add(
-                    new Sybase.Persistence.AttributeTest("o.MOBILE_ID", 1, Sybase.Persistence.Operator.LIKE));
+                    new Sybase.Persistence.AttributeTest("o.MOBILE_ID", 1, Sybase.Persistence.AttributeTest.LIKE));
 
-                query.EntityFilter = Sybase.Persistence.Filter.ENTITY_ONLY;
+                query.EntityFilter = Sybase.Persistence.EntityFilter.NONE;
                 query.Where(criteriaContainer);
                 query.Having(
-                    new Sybase.Persistence.AttributeTest("Occurrences", 1, Sybase.Persistence.Operator.ITEM_GREATER));
+                    new Sybase.Persistence.AttributeTest("Occurrences", 1, Sybase.Persistence.AttributeTest.GREATER_THAN));
                 query.GroupBy("o.MOBILE_ID");
 
                 var queryResult = CYVANIXDB.ExecuteQuery(query);
@@ -600,13 +600,13 @@ namespace CALVITOR.BLL
                 "s");
 
             Sybase.Persistence.CompositeTest criteriaContainer = new Sybase.Persistence.CompositeTest();
-            criteriaContainer.SetOperator(Sybase.Persistence.ExpressionOperator.OR);
+            criteriaContainer.SetOperator(Sybase.Persistence.CompositeTest.OR);
             criteriaContainer.Add(new Sybase.Persistence.AttributeTest("pendingChange", "U",
-                Sybase.Persistence.Operator.ITEM_EQUAL));
+                Sybase.Persistence.AttributeTest.EQUAL));
             criteriaContainer.Add(new Sybase.Persistence.AttributeTest("pendingChange", "D",
-                Sybase.Persistence.Operator.ITEM_EQUAL));
+                Sybase.Persistence.AttributeTest.EQUAL));
 
-            query.EntityFilter = Sybase.Persistence.Filter.ENTITY_ONLY;
+            query.EntityFilter = Sybase.Persistence.EntityFilter.NONE;
             query.Where(criteriaContainer);
 
             List<WELRANO_INCIDENT> incidentNeedsCancel = WELRANO_INCIDENT.FindWithQuery(query);

@@ -60,6 +60,31 @@ namespace CALVITOR.BLL
             }
         }
 
+        /// <summary>
+        /// The item discount and surcharge of every item of the active order take the percentages
+        /// its DiscountItem and DiscountAdditional hold; with roundBonus they are first rounded to
+        /// two places (banker's rounding).
+        /// </summary>
+        public void UpdateDiscountsInItems(ref Customer customer, bool roundBonus = false)
+        {
+            foreach (OrderItem item in customer.ActiveOrder.OrderItems)
+            {
+                if (item.DiscountItem != null)
+                {
+                    if (roundBonus)
+                        item.DiscountItem.Value = Math.Round(item.DiscountItem.Value, 2, MidpointRounding.ToEven);
+                    item.Discount = item.DiscountItem.Value;
+                }
+
+                if (item.DiscountAdditional != null)
+                {
+                    if (roundBonus)
+                        item.DiscountAdditional.Value = Math.Round(item.DiscountAdditional.Value, 2, MidpointRounding.ToEven);
+                    item.Additional = item.DiscountAdditional.Value;
+                }
+            }
+        }
+
         public override Order FindById(string id)
         {
             try
@@ -311,13 +336,13 @@ namespace CALVITOR.BLL
                 Query query = new Query();
                 query.Select("t.ORDER_ID_REF");
                 query.From("WELRANO_ORDER", "t");
-                query.EntityFilter = Sybase.Persistence.EntityFilter.WelranoNotDelNotNew;
+                query.EntityFilter = (Sybase.Persistence.EntityFilter.NOT_DELETED | Sybase.Persistence.EntityFilter.NOT_CREATED);
 
                 CompositeTest condition = new CompositeTest();
-                condition.SetOperator(Sybase.Persistence.CriteriaChain.And);
-                condition.Add(new AttributeTest("t.CUSTOMER_ID", selectedCustomer.Customer_Id, Sybase.Persistence.Relational.Equal));
-                condition.Add(new AttributeTest("t.ORDER_ID_REF", null, Sybase.Persistence.Relational.IsNull));
-                condition.Add(new AttributeTest("t.ORDER_ID", "", Sybase.Persistence.Relational.Equal));
+                condition.SetOperator(Sybase.Persistence.CompositeTest.AND);
+                condition.Add(new AttributeTest("t.CUSTOMER_ID", selectedCustomer.Customer_Id, AttributeTest.EQUAL));
+                condition.Add(new AttributeTest("t.ORDER_ID_REF", null, AttributeTest.IS_NULL));
+                condition.Add(new AttributeTest("t.ORDER_ID", "", AttributeTest.EQUAL));
                 query.Where(condition);
 
                 QueryResultSet results = CYVANIXDB.ExecuteQuery(query);
@@ -373,8 +398,8 @@ namespace CALVITOR.BLL
             CompositeTest testWhere = new CompositeTest();
             foreach (var item in order.OrderItems)
             {
-                testWhere.SetOperator(Sybase.Persistence.CriteriaChain.Or);
-                testWhere.Add(new AttributeTest("PRODUCT_ID", item.Product_Id, CALVITOR.CP.BLL.DAO.Relational.Equal));
+                testWhere.SetOperator(Sybase.Persistence.CompositeTest.OR);
+                testWhere.Add(new AttributeTest("PRODUCT_ID", item.Product_Id, AttributeTest.EQUAL));
             }
             query.Where(testWhere);
 
@@ -432,29 +457,29 @@ namespace CALVITOR.BLL
 
                 query.Join("WELRANO_ORDER", "o", "i.ORDER_ID", "o.ORDER_ID");
 
-                query.EntityFilter = EntityFilter.WelranoNotDelNotNew;
+                query.EntityFilter = (EntityFilter.NOT_DELETED | EntityFilter.NOT_CREATED);
                 CompositeTest testWhere = new CompositeTest();
 
-                testWhere.SetOperator(CriteriaChain.And);
+                testWhere.SetOperator(CompositeTest.AND);
 
                 // Draft orders and canceled or refused orders are excluded, so they never count as
                 // purchase history.
-                testWhere.Add(new AttributeTest("o.STATUS_SYNC", CALVITOR.Model.Enum.OrderStatus.Temp, CALVITOR.CP.BLL.DAO.Relational.Diferent));
-                testWhere.Add(new AttributeTest("o.STATUS_ORDER", CALVITOR.Model.Enum.OrderStatus.Canceled, CALVITOR.CP.BLL.DAO.Relational.Diferent));
-                testWhere.Add(new AttributeTest("o.STATUS_ORDER", CALVITOR.Model.Enum.OrderStatus.Refused, CALVITOR.CP.BLL.DAO.Relational.Diferent));
+                testWhere.Add(new AttributeTest("o.STATUS_SYNC", CALVITOR.Model.Enum.OrderStatus.Temp, AttributeTest.NOT_EQUAL));
+                testWhere.Add(new AttributeTest("o.STATUS_ORDER", CALVITOR.Model.Enum.OrderStatus.Canceled, AttributeTest.NOT_EQUAL));
+                testWhere.Add(new AttributeTest("o.STATUS_ORDER", CALVITOR.Model.Enum.OrderStatus.Refused, AttributeTest.NOT_EQUAL));
 
-                testWhere.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, CALVITOR.CP.BLL.DAO.Relational.Equal));
+                testWhere.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, AttributeTest.EQUAL));
 
                 Sybase.Collections.ObjectList sibaseObj = new Sybase.Collections.ObjectList();
                 // Only document types the active order allows for suggestions are considered. The
                 // customer must therefore have an ActiveOrder with SuggestionDocTypes and
                 // OrderItems loaded before this call.
                 customer.ActiveOrder.SuggestionDocTypes.ForEach(type => sibaseObj.Add(type.Document_Type_Id));
-                testWhere.Add(new AttributeTest("o.TYPE_DOCUMENT", sibaseObj, Relational.InList)); ;
+                testWhere.Add(new AttributeTest("o.TYPE_DOCUMENT", sibaseObj, AttributeTest.IN)); ;
 
-                testWhere.Add(new AttributeTest("o.CENTER_SUPPLIER_ID", customer.ActiveOrder.Center_Supplier_Id, CALVITOR.CP.BLL.DAO.Relational.Equal));
-                testWhere.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", customer.Sales_Organization_Id, CALVITOR.CP.BLL.DAO.Relational.Equal));
-                testWhere.Add(new AttributeTest("o.DATE_CREATION", month24, Relational.GreaterEqual));
+                testWhere.Add(new AttributeTest("o.CENTER_SUPPLIER_ID", customer.ActiveOrder.Center_Supplier_Id, AttributeTest.EQUAL));
+                testWhere.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", customer.Sales_Organization_Id, AttributeTest.EQUAL));
+                testWhere.Add(new AttributeTest("o.DATE_CREATION", month24, AttributeTest.GREATER_EQUAL));
 
                 query.Where(testWhere);
 
@@ -598,12 +623,12 @@ namespace CALVITOR.BLL
 
 
                 CompositeTest testWhere = new CompositeTest();
-                testWhere.SetOperator(CriteriaChain.And);
-                testWhere.Add(new AttributeTest("o.STATUS_SYNC", OrderStatus.Temp, Relational.Equal));
-                testWhere.Add(new AttributeTest("o.CUSTOMER_ID", customer_Id, Relational.Equal));
-                testWhere.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", this.CALVITORApp.SelectedSalesOrganization, Relational.Equal));
+                testWhere.SetOperator(CompositeTest.AND);
+                testWhere.Add(new AttributeTest("o.STATUS_SYNC", OrderStatus.Temp, AttributeTest.EQUAL));
+                testWhere.Add(new AttributeTest("o.CUSTOMER_ID", customer_Id, AttributeTest.EQUAL));
+                testWhere.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", this.CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
 
-                query.EntityFilter = Sybase.Persistence.EntityFilter.WelranoNotDelNotNew;
+                query.EntityFilter = (Sybase.Persistence.EntityFilter.NOT_DELETED | Sybase.Persistence.EntityFilter.NOT_CREATED);
                 query.Where(testWhere);
 
                 var ordersTmp = WELRANO_ORDER.FindWithQuery(query);
@@ -619,7 +644,7 @@ namespace CALVITOR.BLL
                         {
                             // Items are matched to their draft by MOBILE_ID, because drafts have
                             // no ERP order id yet.
-                            WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>((int)CriteriaChain.And, (int)EntityFilter.WelranoNotDelNotNew, new SupQueryParam("MOBILE_ID", orderTmp.MOBILE_ID, Relational.Equal))).ForEach(x => x.Delete());
+                            WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>((int)CompositeTest.AND, (EntityFilter.NOT_DELETED | EntityFilter.NOT_CREATED), new SupQueryParam("MOBILE_ID", orderTmp.MOBILE_ID, AttributeTest.EQUAL))).ForEach(x => x.Delete());
                             orderTmp.Delete();
                         }
                     }
@@ -672,25 +697,25 @@ namespace CALVITOR.BLL
                 query.Join("WELRANO_PAYMENT_CONDITION", "p", "o.PAYMENT_CONDITION_ID", "p.PAYMENT_CONDITION_ID");
 
 
-                CompositeTest condition = new CompositeTest { Operator = (int)CriteriaChain.And };
+                CompositeTest condition = new CompositeTest { Operator = (int)CompositeTest.AND };
 
-                condition.Add(new AttributeTest("o.ORDER_ID", "", CALVITOR.CP.BLL.DAO.Relational.Diferent));
-                condition.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, CALVITOR.CP.BLL.DAO.Relational.Equal));
-                condition.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", customer.Sales_Organization_Id, CALVITOR.CP.BLL.DAO.Relational.Equal));
+                condition.Add(new AttributeTest("o.ORDER_ID", "", AttributeTest.NOT_EQUAL));
+                condition.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, AttributeTest.EQUAL));
+                condition.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", customer.Sales_Organization_Id, AttributeTest.EQUAL));
 
                 // Only orders whose document type is in ORDER_DOC_TYPE_VEND and whose status is
                 // Released, Financial or Commercial count as bought. Each product is listed once.
                 var documentTypes = new BLLSetup().FindKey("ORDER_DOC_TYPE_VEND");
-                CompositeTest joinDocType = new CompositeTest() { Operator = (int)CriteriaChain.Or };
-                documentTypes.ForEach(x => joinDocType.Add(new AttributeTest("o.TYPE_DOCUMENT", x, Relational.Equal)));
+                CompositeTest joinDocType = new CompositeTest() { Operator = (int)CompositeTest.OR };
+                documentTypes.ForEach(x => joinDocType.Add(new AttributeTest("o.TYPE_DOCUMENT", x, AttributeTest.EQUAL)));
 
-                CompositeTest joinPartners = new CompositeTest() { Operator = (int)CriteriaChain.Or };
+                CompositeTest joinPartners = new CompositeTest() { Operator = (int)CompositeTest.OR };
 
-                joinPartners.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Released, Relational.Equal));
-                joinPartners.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Financial, Relational.Equal));
-                joinPartners.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Commercial, Relational.Equal));
+                joinPartners.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Released, AttributeTest.EQUAL));
+                joinPartners.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Financial, AttributeTest.EQUAL));
+                joinPartners.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Commercial, AttributeTest.EQUAL));
 
-                CompositeTest testOrder = new CompositeTest() { Operator = (int)CriteriaChain.And };
+                CompositeTest testOrder = new CompositeTest() { Operator = (int)CompositeTest.AND };
                 testOrder.Add(condition);
                 testOrder.Add(joinPartners);
                 testOrder.Add(joinDocType);
@@ -1431,7 +1456,7 @@ namespace CALVITOR.BLL
 
 
                 CALVITOR.Model.Partner mainPartner = new BLLPartner(CALVITORApp).FindById(settings.PartnerId);
-                Authorization orderObsAuthorization = new BLLAuthorization(CALVITORApp).FindByAuthCode("AUTH_OBCO_ORDER");
+                var orderObsAuthorization = new BLLAuthorization(CALVITORApp).FindByAuthCode("AUTH_OBCO_ORDER");
 
                 //USAR O REASON NO PEDIDO PARA ENTENDER SE PODE OU NÃO EDITAR, SE ACHAR UM MOBIL ID ATIVO ENTÃO SERÁ SALVO UM REASON DE EDIT
                 if (mainPartner.IsSupervisor() && reason == "ED") supWelranoOtherOp.REASON = "ES";
@@ -1476,11 +1501,11 @@ namespace CALVITOR.BLL
                 query.Join("WELRANO_PAYMENT_CONDITION", "p", "o.PAYMENT_CONDITION_ID", "p.PAYMENT_CONDITION_ID");
 
 
-                CompositeTest condition = new CompositeTest { Operator = (int)CriteriaChain.And };
+                CompositeTest condition = new CompositeTest { Operator = (int)CompositeTest.AND };
 
-                condition.Add(new AttributeTest("o.ORDER_ID", "", CALVITOR.CP.BLL.DAO.Relational.Diferent));
-                condition.Add(new AttributeTest("i.PRODUCT_ID", productID, CALVITOR.CP.BLL.DAO.Relational.Equal));
-                condition.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, CALVITOR.CP.BLL.DAO.Relational.Equal));
+                condition.Add(new AttributeTest("o.ORDER_ID", "", AttributeTest.NOT_EQUAL));
+                condition.Add(new AttributeTest("i.PRODUCT_ID", productID, AttributeTest.EQUAL));
+                condition.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, AttributeTest.EQUAL));
 
                 query.Where(condition);
 
@@ -1509,18 +1534,18 @@ namespace CALVITOR.BLL
 
                 // The second pass fetches every row of those orders, so quantities from several
                 // item rows add up into one entry per order.
-                condition = new CompositeTest { Operator = (int)CriteriaChain.And };
+                condition = new CompositeTest { Operator = (int)CompositeTest.AND };
 
-                condition.Add(new AttributeTest("o.ORDER_ID", "", CALVITOR.CP.BLL.DAO.Relational.Diferent));
-                condition.Add(new AttributeTest("i.PRODUCT_ID", productID, CALVITOR.CP.BLL.DAO.Relational.Equal));
-                condition.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, CALVITOR.CP.BLL.DAO.Relational.Equal));
+                condition.Add(new AttributeTest("o.ORDER_ID", "", AttributeTest.NOT_EQUAL));
+                condition.Add(new AttributeTest("i.PRODUCT_ID", productID, AttributeTest.EQUAL));
+                condition.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, AttributeTest.EQUAL));
 
-                CompositeTest testOrder = new CompositeTest() { Operator = (int)CriteriaChain.And };
+                CompositeTest testOrder = new CompositeTest() { Operator = (int)CompositeTest.AND };
                 testOrder.Add(condition);
 
 
-                CompositeTest joinPartners = new CompositeTest() { Operator = (int)CriteriaChain.Or };
-                orderIds.ForEach(x => joinPartners.Add(new AttributeTest("o.ORDER_ID", x, Relational.Equal)));
+                CompositeTest joinPartners = new CompositeTest() { Operator = (int)CompositeTest.OR };
+                orderIds.ForEach(x => joinPartners.Add(new AttributeTest("o.ORDER_ID", x, AttributeTest.EQUAL)));
 
                 // With no matching orders the id filter is skipped. The query then returns the
                 // base condition again, still limited to 12 rows.

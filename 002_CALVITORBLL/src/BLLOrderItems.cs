@@ -6,7 +6,6 @@ using System.Linq;
 using CALVITOR.CP.BLL;
 using CALVITOR.CP.CrossCutting.Log;
 using CALVITOR.CP.Model;
-using CALVITOR.CP.Model.Enum;
 using CYVANIX;
 
 using CALVITOR.Model;
@@ -16,7 +15,7 @@ namespace CALVITOR.BLL
 {
 
     /// <summary>
-    /// Business logic for sales order line items. Draft items are temp rows (EntityFilter.IS_TEMP)
+    /// Business logic for sales order line items. Draft items are temp rows (EntityFilter.CREATED)
     /// found by the order's MOBILE_ID, PRODUCT_ID and BONUS; a bonus item carries "X" and a regular
     /// item an empty bonus.
     /// </summary>
@@ -37,23 +36,23 @@ namespace CALVITOR.BLL
                 query.Select("i.BONUS");
                 query.From("WELRANO_ORDER", "o");
                 query.Join("WELRANO_ORDER_ITEM", "i", "i.MOBILE_ID", "o.MOBILE_ID");
-                query.EntityFilter = EntityFilter.IS_TEMP;
+                query.EntityFilter = EntityFilter.CREATED;
 
                 CompositeTest comp = new CompositeTest();
-                comp.SetOperator(LogicalOperators.AND);
-                comp.Add(new AttributeTest("o.STATUS_SYNC", OrderStatus.Released, TestOperator.NOT_EQUAL));
-                comp.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Error, TestOperator.NOT_EQUAL));
-                comp.Add(new AttributeTest("o.STATUS_ORDER_DESC", OrderStatus.OrderStatusDesc(OrderStatus.Error), TestOperator.NOT_EQUAL));
-                comp.Add(new AttributeTest("o.ORDER_ID", "", TestOperator.EQUAL));
-                comp.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", customer.Sales_Organization_Id, TestOperator.EQUAL));
+                comp.SetOperator(CompositeTest.AND);
+                comp.Add(new AttributeTest("o.STATUS_SYNC", OrderStatus.Released, AttributeTest.NOT_EQUAL));
+                comp.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Error, AttributeTest.NOT_EQUAL));
+                comp.Add(new AttributeTest("o.STATUS_ORDER_DESC", OrderStatus.OrderStatusDesc(OrderStatus.Error), AttributeTest.NOT_EQUAL));
+                comp.Add(new AttributeTest("o.ORDER_ID", "", AttributeTest.EQUAL));
+                comp.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", customer.Sales_Organization_Id, AttributeTest.EQUAL));
                 // Customers without a Customer_Id are matched by their CNPJ.
                 if (string.IsNullOrEmpty(customer.Customer_Id))
                 {
-                    comp.Add(new AttributeTest("o.CUSTOMER_ID", customer.CNPJ, TestOperator.EQUAL));
+                    comp.Add(new AttributeTest("o.CUSTOMER_ID", customer.CNPJ, AttributeTest.EQUAL));
                 }
                 else
                 {
-                    comp.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, TestOperator.EQUAL));
+                    comp.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, AttributeTest.EQUAL));
                 }
                 query.Where(comp);
 
@@ -110,7 +109,7 @@ namespace CALVITOR.BLL
         {
             try
             {
-                foreach (var i in WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(LogicalOperators.AND, EntityFilter.IS_TEMP, new SupQueryParam("MOBILE_ID", orderItem.Mobile_Id, TestOperator.EQUAL), new SupQueryParam("PRODUCT_ID", orderItem.Product.Product_Id, TestOperator.EQUAL))))
+                foreach (var i in WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(CompositeTest.AND, EntityFilter.CREATED, new SupQueryParam("MOBILE_ID", orderItem.Mobile_Id, AttributeTest.EQUAL), new SupQueryParam("PRODUCT_ID", orderItem.Product.Product_Id, AttributeTest.EQUAL))))
                 {
                     i.Delete();
                 }
@@ -126,7 +125,7 @@ namespace CALVITOR.BLL
         {
             try
             {
-                foreach (var i in WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(LogicalOperators.AND, EntityFilter.IS_TEMP, new SupQueryParam("MOBILE_ID", order.Mobile_Id, TestOperator.EQUAL))))
+                foreach (var i in WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(CompositeTest.AND, EntityFilter.CREATED, new SupQueryParam("MOBILE_ID", order.Mobile_Id, AttributeTest.EQUAL))))
                 {
                     i.Delete();
                 }
@@ -156,10 +155,10 @@ namespace CALVITOR.BLL
                     orderItem.PIS_Aliquot = orderItem.Tax.PIS_BASE;
                 }
 
-                WELRANO_ORDER_ITEM newItem = WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(LogicalOperators.AND, EntityFilter.IS_TEMP,
-                    new SupQueryParam("MOBILE_ID", orderItem.Mobile_Id, TestOperator.EQUAL),
-                    new SupQueryParam("PRODUCT_ID", orderItem.Product_Id, TestOperator.EQUAL),
-                    new SupQueryParam("BONUS", orderItem.Bonus == null ? "" : orderItem.Bonus, TestOperator.EQUAL)
+                WELRANO_ORDER_ITEM newItem = WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(CompositeTest.AND, EntityFilter.CREATED,
+                    new SupQueryParam("MOBILE_ID", orderItem.Mobile_Id, AttributeTest.EQUAL),
+                    new SupQueryParam("PRODUCT_ID", orderItem.Product_Id, AttributeTest.EQUAL),
+                    new SupQueryParam("BONUS", orderItem.Bonus == null ? "" : orderItem.Bonus, AttributeTest.EQUAL)
                     )).FirstOrDefault();
 
                 // Only a new regular item is appended to the in-memory order list; bonus items and
@@ -226,7 +225,7 @@ namespace CALVITOR.BLL
                     return;
                 }
                 
-                foreach (var i in WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(LogicalOperators.AND, EntityFilter.IS_TEMP, new SupQueryParam("MOBILE_ID", customer.ActiveOrder.Mobile_Id, TestOperator.EQUAL))))
+                foreach (var i in WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(CompositeTest.AND, EntityFilter.CREATED, new SupQueryParam("MOBILE_ID", customer.ActiveOrder.Mobile_Id, AttributeTest.EQUAL))))
                 {
                     if (itemsToRemover.Exists(x => x.Product_Id == i.PRODUCT_ID && (x.Bonus ?? "") == (i.BONUS ?? "")))
                     {
@@ -306,10 +305,10 @@ namespace CALVITOR.BLL
         /// </summary>
         public int RetrieveTotalInCart(Order order)
         {
-            SupQueryParam param = !string.IsNullOrEmpty(order.Order_Id) ? new SupQueryParam("ORDER_ID", order.Order_Id, TestOperator.EQUAL)
-                : new SupQueryParam("MOBILE_ID", order.Mobile_Id, TestOperator.EQUAL);
+            SupQueryParam param = !string.IsNullOrEmpty(order.Order_Id) ? new SupQueryParam("ORDER_ID", order.Order_Id, AttributeTest.EQUAL)
+                : new SupQueryParam("MOBILE_ID", order.Mobile_Id, AttributeTest.EQUAL);
 
-            return WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(LogicalOperators.AND, EntityFilter.IS_TEMP, param)).Count;
+            return WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(CompositeTest.AND, EntityFilter.CREATED, param)).Count;
         }
 
         /// <summary>

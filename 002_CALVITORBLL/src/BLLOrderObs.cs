@@ -23,10 +23,10 @@ namespace CALVITOR.BLL
 			{
 				// The order is matched on ORDER_ID when it has one, and otherwise on MOBILE_ID.
 				SupQueryParam orderId = ((CALVITOROrder)order).Order_Id != null && ((CALVITOROrder)order).Order_Id.Length > 0
-									? new SupQueryParam("ORDER_ID", ((CALVITOROrder)order).Order_Id, SupQueryCriteria.Equals)
-									: new SupQueryParam("MOBILE_ID", ((CALVITOROrder)order).Mobile_Id, SupQueryCriteria.Equals);
+									? new SupQueryParam("ORDER_ID", ((CALVITOROrder)order).Order_Id, AttributeTest.EQUAL)
+									: new SupQueryParam("MOBILE_ID", ((CALVITOROrder)order).Mobile_Id, AttributeTest.EQUAL);
 
-				return WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(SupQueryOperator.and, 128, orderId));
+				return WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(CompositeTest.AND, 128, orderId));
 			}
 			catch (Exception ex)
 			{
@@ -40,16 +40,16 @@ namespace CALVITOR.BLL
 			try
 			{
 				SupQueryParam orderId = ((CALVITOROrder)order).Order_Id != null && ((CALVITOROrder)order).Order_Id.Length > 0
-									? new SupQueryParam("ORDER_ID", ((CALVITOROrder)order).Order_Id, SupQueryCriteria.Equals)
-									: new SupQueryParam("MOBILE_ID", ((CALVITOROrder)order).Mobile_Id, SupQueryCriteria.Equals);
+									? new SupQueryParam("ORDER_ID", ((CALVITOROrder)order).Order_Id, AttributeTest.EQUAL)
+									: new SupQueryParam("MOBILE_ID", ((CALVITOROrder)order).Mobile_Id, AttributeTest.EQUAL);
 
 				// Only the first setup value for the key is used as the observation id.
 				var obSetup = new BLLSetup().FindKey(setupKey);
 				string obsId = obSetup.FirstOrDefault();
 					
-				SupQueryParam queryOrderObs_Id = new SupQueryParam("ORDER_OBS_ID", obsId, SupQueryCriteria.Equals);
+				SupQueryParam queryOrderObs_Id = new SupQueryParam("ORDER_OBS_ID", obsId, AttributeTest.EQUAL);
 
-				List<WELRANO_ORDER_OBS> listObs = WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(SupQueryOperator.and, 128, orderId, queryOrderObs_Id));
+				List<WELRANO_ORDER_OBS> listObs = WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(CompositeTest.AND, 128, orderId, queryOrderObs_Id));
 
 				// The chunks are sorted by SEQUENCE_OBS so the concatenated text comes back in the
 				// order it was split.

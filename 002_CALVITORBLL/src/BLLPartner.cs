@@ -94,7 +94,7 @@ namespace CALVITOR.BLL
 
 				// Partners are synchronized after the local saves, so the new partner and its
 				// hierarchy link are already stored.
-				new BLLSynchronization(CALVITORApp).SynchronizeGroup("SyncPartner");
+				new BLLSynchronization(CALVITORApp).SynchronizeGroup("SyncPartner", false);
 			}
 			catch (Exception ex)
 			{
@@ -301,8 +301,8 @@ namespace CALVITOR.BLL
 				q.From("WELRANO_CUSTOMER", "t");
 
 				CompositeTest com = new CompositeTest();
-				com.SetOperator(SupQueryOperator.and);
-				com.Add(new AttributeTest("t.PARTNER_ID", partner_id, SupQueryCriteria.Equals));
+				com.SetOperator(CompositeTest.AND);
+				com.Add(new AttributeTest("t.PARTNER_ID", partner_id, AttributeTest.EQUAL));
 				q.Take = 1;
 				q.Where(com);
 				var list = CYVANIX.CYVANIXDB.ExecuteQuery(q);

@@ -56,10 +56,10 @@ namespace CALVITOR.BLL
                     query.Select("o.*");
                     query.From(typeof(CYVANIX.WELRANO_ORDER).Name.ToUpper(), "o");
                     CompositeTest ct = new CompositeTest();
-                    ct.SetOperator(CompositeExpression.OR);
+                    ct.SetOperator(CompositeTest.OR);
                     // One OR test per id, so the query grows with the number of ids.
-                    mobileIds.ForEach(id => { ct.Add(new AttributeTest("o.MOBILE_ID", id, OperatorType.Equal)); });
-                    query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                    mobileIds.ForEach(id => { ct.Add(new AttributeTest("o.MOBILE_ID", id, AttributeTest.EQUAL)); });
+                    query.EntityFilter = EntityFilter.NONE;
                     query.Where(ct);
                     // An order with no ORDER_ID was never accepted by the server; only those are
                     // deleted, and only for the selected organization.
@@ -85,10 +85,10 @@ namespace CALVITOR.BLL
                     query.Select("o.*");
                     query.From(typeof(CYVANIX.WELRANO_ORDER).Name.ToUpper(), "o");
                     CompositeTest ct = new CompositeTest();
-                    ct.SetOperator(CompositeExpression.AND);
+                    ct.SetOperator(CompositeTest.AND);
                     ct.Add(new AttributeTest("o.STATUS_SYNC", OrderStatus.Released));
                     ct.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization));
-                    query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                    query.EntityFilter = EntityFilter.NONE;
                     query.Where(ct);
                     // Only released orders that still lack a server ORDER_ID and have such a
                     // return are marked as errors.
@@ -130,13 +130,13 @@ namespace CALVITOR.BLL
                 query.From(typeof(CYVANIX.WELRANO_ORDER).Name.ToUpper(), "o");
 
                 CompositeTest ct = new CompositeTest();
-                ct.SetOperator(CompositeExpression.AND);
-                ct.Add(new AttributeTest("o.MOBILE_ID", "", OperatorType.NotEqual));
+                ct.SetOperator(CompositeTest.AND);
+                ct.Add(new AttributeTest("o.MOBILE_ID", "", AttributeTest.NOT_EQUAL));
                 ct.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization));
 
-                query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                query.EntityFilter = EntityFilter.NONE;
                 query.Where(ct);
-                query.Having(new AttributeTest("Occurrences", 1, OperatorType.GreaterEqual));
+                query.Having(new AttributeTest("Occurrences", 1, AttributeTest.GREATER_EQUAL));
                 query.GroupBy("o.MOBILE_ID");
 
                 Sybase.Persistence.QueryResultSet result = CYVANIX.CYVANIXDB.ExecuteQuery(query);
@@ -173,10 +173,10 @@ namespace CALVITOR.BLL
                 query.From(typeof(CYVANIX.WELRANO_ORDER).Name.ToUpper(), "o");
 
                 CompositeTest ct = new CompositeTest();
-                ct.SetOperator(CompositeExpression.AND);
+                ct.SetOperator(CompositeTest.AND);
                 ct.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.WaitingForCustomer));
 
-                query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                query.EntityFilter = EntityFilter.NONE;
                 query.Where(ct);
 
                 List<CYVANIX.WELRANO_ORDER> orders = CYVANIX.WELRANO_ORDER.FindWithQuery(query);
@@ -190,13 +190,13 @@ namespace CALVITOR.BLL
                     query.From(typeof(CYVANIX.WELRANO_CUSTOMER).Name.ToUpper(), "c");
 
                     ct = new CompositeTest();
-                    ct.SetOperator(CompositeExpression.OR);
+                    ct.SetOperator(CompositeTest.OR);
                     foreach (string mobileId in mobileIds)
                     {
                         ct.Add(new AttributeTest("c.CNPJ", mobileId));
                     }
 
-                    query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                    query.EntityFilter = EntityFilter.NONE;
                     query.Where(ct);
 
                     // Keeps customers that have been given a real Customer_Id not contained in
@@ -278,9 +278,9 @@ namespace CALVITOR.BLL
                 query.Select("o.*");
                 query.From(typeof(CYVANIX.WELRANO_CUSTOMER_CONTACT).Name.ToUpper(), "o");
                 CompositeTest ct = new CompositeTest();
-                ct.SetOperator(CompositeExpression.OR);
-                mobileIds.ForEach(id => { ct.Add(new AttributeTest("o.MOBILE_ID", id, OperatorType.Equal)); });
-                query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                ct.SetOperator(CompositeTest.OR);
+                mobileIds.ForEach(id => { ct.Add(new AttributeTest("o.MOBILE_ID", id, AttributeTest.EQUAL)); });
+                query.EntityFilter = EntityFilter.NONE;
                 query.Where(ct);
                 List<CYVANIX.WELRANO_CUSTOMER_CONTACT> contactTemps = CYVANIX.WELRANO_CUSTOMER_CONTACT.FindWithQuery(query).FindAll(x => x.SALES_ORGANIZATION_ID == CALVITORApp.SelectedSalesOrganization && string.IsNullOrEmpty(x.CUSTOMER_CONTACT_ID));
                 foreach (CYVANIX.WELRANO_CUSTOMER_CONTACT contact in contactTemps)
@@ -313,13 +313,13 @@ namespace CALVITOR.BLL
                 query.From(typeof(CYVANIX.WELRANO_CUSTOMER_CONTACT).Name.ToUpper(), "o");
 
                 CompositeTest ct = new CompositeTest();
-                ct.SetOperator(CompositeExpression.AND);
-                ct.Add(new AttributeTest("o.MOBILE_ID", "", OperatorType.NotEqual));
+                ct.SetOperator(CompositeTest.AND);
+                ct.Add(new AttributeTest("o.MOBILE_ID", "", AttributeTest.NOT_EQUAL));
                 ct.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization));
 
-                query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                query.EntityFilter = EntityFilter.NONE;
                 query.Where(ct);
-                query.Having(new AttributeTest("Occurrences", 1, OperatorType.GreaterEqual));
+                query.Having(new AttributeTest("Occurrences", 1, AttributeTest.GREATER_EQUAL));
                 query.GroupBy("o.MOBILE_ID");
 
                 Sybase.Persistence.QueryResultSet result = CYVANIX.CYVANIXDB.ExecuteQuery(query);
@@ -356,9 +356,9 @@ namespace CALVITOR.BLL
                 query.Select("o.*");
                 query.From(typeof(CYVANIX.WELRANO_CUSTOMER).Name.ToUpper(), "o");
                 CompositeTest ct = new CompositeTest();
-                ct.SetOperator(CompositeExpression.OR);
-                mobileIds.ForEach(id => { ct.Add(new AttributeTest("o.MOBILE_ID", id, OperatorType.Equal)); });
-                query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                ct.SetOperator(CompositeTest.OR);
+                mobileIds.ForEach(id => { ct.Add(new AttributeTest("o.MOBILE_ID", id, AttributeTest.EQUAL)); });
+                query.EntityFilter = EntityFilter.NONE;
                 query.Where(ct);
                 List<CYVANIX.WELRANO_CUSTOMER> customerTemps = CYVANIX.WELRANO_CUSTOMER.FindWithQuery(query).FindAll(x => x.SALES_ORGANIZATION_ID == CALVITORApp.SelectedSalesOrganization && string.IsNullOrEmpty(x.CUSTOMER_ID));
                 foreach (CYVANIX.WELRANO_CUSTOMER customer in customerTemps)
@@ -391,13 +391,13 @@ namespace CALVITOR.BLL
                 query.From(typeof(CYVANIX.WELRANO_CUSTOMER).Name.ToUpper(), "o");
 
                 CompositeTest ct = new CompositeTest();
-                ct.SetOperator(CompositeExpression.AND);
-                ct.Add(new AttributeTest("o.MOBILE_ID", "", OperatorType.NotEqual));
+                ct.SetOperator(CompositeTest.AND);
+                ct.Add(new AttributeTest("o.MOBILE_ID", "", AttributeTest.NOT_EQUAL));
                 ct.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization));
 
-                query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                query.EntityFilter = EntityFilter.NONE;
                 query.Where(ct);
-                query.Having(new AttributeTest("Occurrences", 1, OperatorType.GreaterEqual));
+                query.Having(new AttributeTest("Occurrences", 1, AttributeTest.GREATER_EQUAL));
                 query.GroupBy("o.MOBILE_ID");
 
                 Sybase.Persistence.QueryResultSet result = CYVANIX.CYVANIXDB.ExecuteQuery(query);
@@ -436,9 +436,9 @@ namespace CALVITOR.BLL
                 query.Select("o.*");
                 query.From(typeof(CYVANIX.WELRANO_RETURNS).Name.ToUpper(), "o");
                 CompositeTest ct = new CompositeTest();
-                ct.SetOperator(CompositeExpression.OR);
-                mobileIds.ForEach(id => { ct.Add(new AttributeTest("o.MOBILE_ID", id, OperatorType.Equal)); });
-                query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                ct.SetOperator(CompositeTest.OR);
+                mobileIds.ForEach(id => { ct.Add(new AttributeTest("o.MOBILE_ID", id, AttributeTest.EQUAL)); });
+                query.EntityFilter = EntityFilter.NONE;
                 query.Where(ct);
                 // These tests join the OR group, so they widen the query; the list filter below
                 // does the actual restriction.
@@ -480,14 +480,14 @@ namespace CALVITOR.BLL
                 query.From(typeof(CYVANIX.WELRANO_RETURNS).Name.ToUpper(), "o");
 
                 CompositeTest ct = new CompositeTest();
-                ct.SetOperator(CompositeExpression.AND);
-                ct.Add(new AttributeTest("o.MOBILE_ID", "", OperatorType.NotEqual));
-                ct.Add(new AttributeTest("o.RETURN_SEQUENCE", 1, OperatorType.Equal));//1ª etapa da devolução, quando ainda não foi confirmada
+                ct.SetOperator(CompositeTest.AND);
+                ct.Add(new AttributeTest("o.MOBILE_ID", "", AttributeTest.NOT_EQUAL));
+                ct.Add(new AttributeTest("o.RETURN_SEQUENCE", 1, AttributeTest.EQUAL));//1ª etapa da devolução, quando ainda não foi confirmada
                 ct.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization));
 
-                query.EntityFilter = SearchFilter.OnlyFromFirstLoad;
+                query.EntityFilter = EntityFilter.NONE;
                 query.Where(ct);
-                query.Having(new AttributeTest("Occurrences", 1, OperatorType.GreaterEqual));
+                query.Having(new AttributeTest("Occurrences", 1, AttributeTest.GREATER_EQUAL));
                 query.GroupBy("o.MOBILE_ID");
 
                 Sybase.Persistence.QueryResultSet result = CYVANIX.CYVANIXDB.ExecuteQuery(query);

@@ -7,11 +7,9 @@ using System.Linq;
 using CALVITOR.Model.ViewModels;
 using System.IO;
 using CYVANIX;
-using CALVITOR.Model.Log;
 using System.Windows.Controls;
 using CALVITOR.CP.Controls.Helpers;
 using CALVITOR.CP.Controls.Helpers.Converters;
-using CALVITOR.CP.Controls.Constants;
 
 namespace CALVITOR.BLL
 {

@@ -33,17 +33,17 @@ namespace CALVITOR.BLL
                 queryOrder.From(typeof(WELRANO_INVOICE_DOCUMENT).Name, "t");
 
                 var compositeOrder = new CompositeTest();
-                compositeOrder.SetOperator(CompositeTest.And);
-                compositeOrder.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, Test.Equals));
+                compositeOrder.SetOperator(CompositeTest.AND);
+                compositeOrder.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
 
                 // filters
                 if (since != null)
                 {
-                    compositeOrder.Add(new AttributeTest("DATE_EMISSION", (DateTime)since, Test.GreaterThanOrEqualTo));
+                    compositeOrder.Add(new AttributeTest("DATE_EMISSION", (DateTime)since, AttributeTest.GREATER_EQUAL));
                 }
                 if (until != null)
                 {
-                    compositeOrder.Add(new AttributeTest("DATE_EMISSION", (DateTime)until, Test.LessThanOrEqualTo));
+                    compositeOrder.Add(new AttributeTest("DATE_EMISSION", (DateTime)until, AttributeTest.LESS_EQUAL));
                 }
                 // Customer_Id takes precedence; the CNPJ is matched against CUSTOMER_ID only when
                 // no id is set, and with neither, no customer filter applies. A null customer
@@ -52,39 +52,39 @@ namespace CALVITOR.BLL
                 {
                     if (!string.IsNullOrEmpty(customer.CNPJ))
                     {
-                        compositeOrder.Add(new AttributeTest("CUSTOMER_ID", customer.CNPJ, Test.Equals));
+                        compositeOrder.Add(new AttributeTest("CUSTOMER_ID", customer.CNPJ, AttributeTest.EQUAL));
                     }
                 }
                 else
                 {
-                    compositeOrder.Add(new AttributeTest("CUSTOMER_ID", customer.Customer_Id, Test.Equals));
+                    compositeOrder.Add(new AttributeTest("CUSTOMER_ID", customer.Customer_Id, AttributeTest.EQUAL));
                 }
                 if (!string.IsNullOrEmpty(documentType))
                 {
-                    compositeOrder.Add(new AttributeTest("ORDER_TYPE_DOCUMENT", documentType, Test.Equals));
+                    compositeOrder.Add(new AttributeTest("ORDER_TYPE_DOCUMENT", documentType, AttributeTest.EQUAL));
                 }
 
                 var compositeTestRoot = new CompositeTest
                 {
-                    Operator = CompositeTest.And
+                    Operator = CompositeTest.AND
                 };
                 compositeTestRoot.Add(compositeOrder);
 
                 //supevisors and partners
                 var joinPartners = new CompositeTest
                 {
-                    Operator = CompositeTest.Or
+                    Operator = CompositeTest.OR
                 };
 
                 if (!string.IsNullOrEmpty(partnerId))
                 {
-                    joinPartners.Add(new AttributeTest("PARTNER_ID", partnerId, Test.Equals));
+                    joinPartners.Add(new AttributeTest("PARTNER_ID", partnerId, AttributeTest.EQUAL));
 
                     // The false flag differs from the order report, which passes true for the same
                     // lookup.
                     var supervisors = new BLLPartner(CALVITORApp).FindSupervisors(CALVITORApp, partnerId, false);
 
-                    supervisors.ForEach(x => joinPartners.Add(new AttributeTest("PARTNER_ID", ((Partner)x).Partner_Id, Test.Equals)));
+                    supervisors.ForEach(x => joinPartners.Add(new AttributeTest("PARTNER_ID", ((Partner)x).Partner_Id, AttributeTest.EQUAL)));
                 }
 
                 // With no partner given the OR group stays empty and is left out, since adding it

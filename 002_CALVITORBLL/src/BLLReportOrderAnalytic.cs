@@ -34,25 +34,25 @@ namespace CALVITOR.BLL
                 queryOrder.From(typeof(WELRANO_ORDER).Name, "t");
                 // AllRows keeps the query from hiding rows by their entity state, so pending local
                 // orders can appear as well.
-                queryOrder.EntityFilter = (short)EntityFilters.AllRows;                                              
+                queryOrder.EntityFilter = EntityFilter.ALL;                                              
 
                 var compositeOrder = new CompositeTest();
-                compositeOrder.SetOperator(CompositeTest.And);
-                compositeOrder.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, Test.Equals));
+                compositeOrder.SetOperator(CompositeTest.AND);
+                compositeOrder.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
 
                 // filters
                 if (since != null)
                 {
-                    compositeOrder.Add(new AttributeTest("DATE_CREATION", (DateTime)since, Test.GreaterThanOrEqualTo));
+                    compositeOrder.Add(new AttributeTest("DATE_CREATION", (DateTime)since, AttributeTest.GREATER_EQUAL));
                 }
                 if (until != null)
                 {
-                    compositeOrder.Add(new AttributeTest("DATE_CREATION", (DateTime)until, Test.LessThanOrEqualTo));
+                    compositeOrder.Add(new AttributeTest("DATE_CREATION", (DateTime)until, AttributeTest.LESS_EQUAL));
                 }
 
                 if (!string.IsNullOrEmpty(documentType))
                 {
-                    compositeOrder.Add(new AttributeTest("TYPE_DOCUMENT", documentType, Test.Equals));
+                    compositeOrder.Add(new AttributeTest("TYPE_DOCUMENT", documentType, AttributeTest.EQUAL));
                 }
                 // Customer_Id wins over CNPJ; with neither set no customer filter is added, and a
                 // null customer throws.
@@ -60,35 +60,35 @@ namespace CALVITOR.BLL
                 {
                     if (!string.IsNullOrEmpty(customer.CNPJ))
                     {
-                        compositeOrder.Add(new AttributeTest("CUSTOMER_ID", customer.CNPJ, Test.Equals));
+                        compositeOrder.Add(new AttributeTest("CUSTOMER_ID", customer.CNPJ, AttributeTest.EQUAL));
                     }
                 }
                 else
                 {
-                    compositeOrder.Add(new AttributeTest("CUSTOMER_ID", customer.Customer_Id, Test.Equals));
+                    compositeOrder.Add(new AttributeTest("CUSTOMER_ID", customer.Customer_Id, AttributeTest.EQUAL));
                 }
 
                 var compositeTestRoot = new CompositeTest
                 {
-                    Operator = CompositeTest.And
+                    Operator = CompositeTest.AND
                 };
                 compositeTestRoot.Add(compositeOrder);
 
                 //supevisors and partners
                 var joinPartners = new CompositeTest
                 {
-                    Operator = CompositeTest.Or
+                    Operator = CompositeTest.OR
                 };
 
                 // The partner and its supervisors are ORed together, then ANDed with the other
                 // filters; the group is only added when it holds a test.
                 if (!string.IsNullOrEmpty(partnerId))
                 {
-                    joinPartners.Add(new AttributeTest("PARTNER_ID", partnerId, Test.Equals));
+                    joinPartners.Add(new AttributeTest("PARTNER_ID", partnerId, AttributeTest.EQUAL));
 
                     var supervisors = new BLLPartner(CALVITORApp).FindSupervisors(CALVITORApp, partnerId, true);
 
-                    supervisors.ForEach(x => joinPartners.Add(new AttributeTest("PARTNER_ID", ((Partner)x).Partner_Id, Test.Equals)));
+                    supervisors.ForEach(x => joinPartners.Add(new AttributeTest("PARTNER_ID", ((Partner)x).Partner_Id, AttributeTest.EQUAL)));
                 }
 
                 if (joinPartners.Count > 0)
@@ -98,7 +98,7 @@ namespace CALVITOR.BLL
 
                 queryOrder.Where(compositeTestRoot);
 
-                var orders = WELRANO_ORDER.FindWithQuery(queryOrder);
+                List<WELRANO_ORDER> orders = WELRANO_ORDER.FindWithQuery(queryOrder);
 
                 // Temporary orders are dropped after the query, so they never reach the report.
                 orders = orders.FindAll(x => x.STATUS_ORDER != OrderStatus.Temp);

@@ -55,7 +55,7 @@ namespace CALVITOR.BLL
                 // what remains after that cleanup.
                 bllTemps.ClearReturnsTemps();
 
-                var temps = WELRANO_RETURNS.FindBySALES_ORGANIZATION_ID(CALVITORApp.SelectedSalesOrganization);
+                List<WELRANO_RETURNS> temps = WELRANO_RETURNS.FindBySALES_ORGANIZATION_ID(CALVITORApp.SelectedSalesOrganization);
 
                 // 1900-01-01 stands for an absent date, both when the key is missing and when
                 // passed explicitly, and disables that bound.
@@ -108,19 +108,19 @@ namespace CALVITOR.BLL
                     // Codes other than -1, 0, 1 and 2 leave ImageSrc unset.
                     if (t.Message_Code == -1)
                     {
-                        t.ImageSrc = "/Integra;component/Assets/Images/ic_triangle_sync_cinza.png";
+                        t.ImageSrc = "/Ixveren;component/Assets/Images/ic_triangle_sync_cinza.png";
                     }
                     else if (t.Message_Code == 2)
                     {
-                        t.ImageSrc = "/Integra;component/Assets/Images/ic_triangle_sync_verde.png";
+                        t.ImageSrc = "/Ixveren;component/Assets/Images/ic_triangle_sync_verde.png";
                     }
                     else if (t.Message_Code == 0)
                     {
-                        t.ImageSrc = "/Integra;component/Assets/Images/ic_triangle_sync_vermelho.png";
+                        t.ImageSrc = "/Ixveren;component/Assets/Images/ic_triangle_sync_vermelho.png";
                     }
                     else if (t.Message_Code == 1)
                     {
-                        t.ImageSrc = "/Integra;component/Assets/Images/ic_triangle_sync_amarelo.png";
+                        t.ImageSrc = "/Ixveren;component/Assets/Images/ic_triangle_sync_amarelo.png";
                     }
 
                     // Entities not listed in OperationTypes keep an empty Entity_Name.
@@ -157,8 +157,8 @@ namespace CALVITOR.BLL
                 queryOrder.From("WELRANO_RETURNS", "t");
 
                 var compositeTest = new CompositeTest();
-                compositeTest.SetOperator(CompositeTest.And);
-                compositeTest.Add(new AttributeTest("t.MESSAGE_CODE", -1, Test.Equals));
+                compositeTest.SetOperator(CompositeTest.AND);
+                compositeTest.Add(new AttributeTest("t.MESSAGE_CODE", -1, AttributeTest.EQUAL));
                 queryOrder.Where(compositeTest);
 
                 ret = WELRANO_RETURNS.FindWithQuery(queryOrder).GroupBy(x => x.ENTITY).ToList().Select(x => x.First().ENTITY).ToList();

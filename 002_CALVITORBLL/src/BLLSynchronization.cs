@@ -1,7 +1,6 @@
 using System;
 using CALVITOR.Model;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using System.ComponentModel;
 using Sybase.Persistence;
 using CALVITOR.CP.Model;

@@ -9,7 +9,7 @@ namespace CALVITOR.BLL
         /// </summary>
         public static string IsDiffVersion()
         {
-            return BaseBLL.IsDiffVersion();
+            return CALVITOR.CP.BLL.WELRANO.SFABLLVersionVerifier.IsDiffVersion();
         }
     }
 }

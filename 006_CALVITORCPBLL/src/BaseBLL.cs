@@ -3,7 +3,6 @@ using Microsoft.CSharp.RuntimeBinder;
 using CALVITOR.CP.Controls.Helpers;
 using CALVITOR.CP.CrossCutting.Log;
 using CALVITOR.Model;
-using CALVITOR.Model.Response;
 using CYVANIX;
 using Sybase.Persistence;
 using System;
@@ -305,6 +304,16 @@ namespace CALVITOR.CP.BLL
         public bool IsOnDebugMode()
         {
             return File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log.txt"));
+        }
+
+        /// <summary>
+        /// The one place that names the message box, so a method that may show one still runs
+        /// where WPF is absent until the box is really shown.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void ShowMessageBox(string message)
+        {
+            System.Windows.MessageBox.Show(message);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace CALVITOR.CP.BLL
         {
             var ret = new List<Hierarchy>();
 
-            var welranoList = WELRANO_HIERARCHY.FindAll();
+            List<WELRANO_HIERARCHY> welranoList = WELRANO_HIERARCHY.FindAll();
 
             foreach (var h in welranoList.Select(h => h.SALES_ORGANIZATION_ID).Distinct())
             {

@@ -102,7 +102,7 @@ namespace CALVITOR.CP.BLL
         {
             try
             {
-                var welranoList = WELRANO_ORDER.FindByCUSTOMER_ID_INDEX(id);
+                List<WELRANO_ORDER> welranoList = WELRANO_ORDER.FindByCUSTOMER_ID_INDEX(id);
                 welranoList = welranoList.FindAll(x => x.SALES_ORGANIZATION_ID == CALVITORApp.SelectedSalesOrganization);
                 return ConvertClass<List<WELRANO_ORDER>, List<CALVITOR.Model.Order>>(welranoList);
             }
@@ -117,7 +117,7 @@ namespace CALVITOR.CP.BLL
         {
             try
             {
-                var welranoList = WELRANO_ORDER.FindByBUSINESS_SECTOR_ID(id);
+                List<WELRANO_ORDER> welranoList = WELRANO_ORDER.FindByBUSINESS_SECTOR_ID(id);
                 welranoList = welranoList.FindAll(x => x.SALES_ORGANIZATION_ID == CALVITORApp.SelectedSalesOrganization);
                 return ConvertClass<List<WELRANO_ORDER>, List<CALVITOR.Model.Order>>(welranoList);
             }

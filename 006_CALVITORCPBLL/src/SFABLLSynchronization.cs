@@ -74,7 +74,7 @@ namespace CALVITOR.CP.BLL
             {
                 if (IsOnDebugMode())
                 {
-                    MessageBox.Show("SFABLLSynchronization::SynchronizeGroup -> " + exception.ToString());
+                    ShowMessageBox("SFABLLSynchronization::SynchronizeGroup -> " + exception.ToString());
                 }
                 BaseLogger.Instance.Error(exception);
                 // Callers see only the key "synchronize_error"; the real cause is in the log.
@@ -92,7 +92,7 @@ namespace CALVITOR.CP.BLL
             {
                 if (IsOnDebugMode())
                 {
-                    MessageBox.Show(exception.ToString());
+                    ShowMessageBox(exception.ToString());
                 }
                 BaseLogger.Instance.Error(exception);
                 throw new Exception("synchronize_error");
@@ -109,7 +109,7 @@ namespace CALVITOR.CP.BLL
             {
                 if (IsOnDebugMode())
                 {
-                    MessageBox.Show("SFABLLSynchronization::ForceSynchronizeGroup -> " + exception.ToString());
+                    ShowMessageBox("SFABLLSynchronization::ForceSynchronizeGroup -> " + exception.ToString());
                 }
                 BaseLogger.Instance.Error(exception);
                 throw new Exception("synchronize_error");
@@ -126,7 +126,7 @@ namespace CALVITOR.CP.BLL
             {
                 if (IsOnDebugMode())
                 {
-                    MessageBox.Show("SFABLLSynchronization::ForceSynchronizeGroup -> " + exception.ToString());
+                    ShowMessageBox("SFABLLSynchronization::ForceSynchronizeGroup -> " + exception.ToString());
                 }
                 BaseLogger.Instance.Error(exception);
                 throw new Exception("synchronize_error");
@@ -175,7 +175,7 @@ namespace CALVITOR.CP.BLL
             {
                 if (IsOnDebugMode())
                 {
-                    MessageBox.Show("SFABLLSynchronization::CreateDatabase -> " + exception.ToString());
+                    ShowMessageBox("SFABLLSynchronization::CreateDatabase -> " + exception.ToString());
                 }
                 BaseLogger.Instance.Error(exception);
                 throw new Exception("create_database_error");
@@ -204,7 +204,7 @@ namespace CALVITOR.CP.BLL
             {
                 if (IsOnDebugMode())
                 {
-                    MessageBox.Show("SFABLLSynchronization::Register -> " + exception.ToString());
+                    ShowMessageBox("SFABLLSynchronization::Register -> " + exception.ToString());
                 }
                 BaseLogger.Instance.Error(exception);
 
@@ -243,7 +243,7 @@ namespace CALVITOR.CP.BLL
             {
                 if (IsOnDebugMode())
                 {
-                    MessageBox.Show("SFABLLSynchronization::Unregister -> " + exception.ToString());
+                    ShowMessageBox("SFABLLSynchronization::Unregister -> " + exception.ToString());
                 }
                 BaseLogger.Instance.Error(exception);
                 throw new Exception("unregister_app_fail");

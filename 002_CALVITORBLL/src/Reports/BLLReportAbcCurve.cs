@@ -127,7 +127,7 @@ namespace CALVITOR.BLL.Reports
 
                 #region Query
                 Sybase.Persistence.CompositeTest main = new Sybase.Persistence.CompositeTest();
-                main.SetOperator(Sybase.Persistence.LogicOperator.AND);
+                main.SetOperator(Sybase.Persistence.CompositeTest.AND);
 
                 #region Main Filters
 
@@ -136,59 +136,59 @@ namespace CALVITOR.BLL.Reports
                 // DATE_ABC.
                 if (is12Months)
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("PERIOD", dpSince, Sybase.Persistence.TestOperator.GREATER_THAN));
-                    main.Add(new Sybase.Persistence.AttributeTest("PERIOD", dpUntil, Sybase.Persistence.TestOperator.LESS_THAN));
+                    main.Add(new Sybase.Persistence.AttributeTest("PERIOD", dpSince, Sybase.Persistence.AttributeTest.GREATER_THAN));
+                    main.Add(new Sybase.Persistence.AttributeTest("PERIOD", dpUntil, Sybase.Persistence.AttributeTest.LESS_THAN));
                 }
                 else
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("DATE_ABC", dpSince, Sybase.Persistence.TestOperator.GREATER_THAN));
-                    main.Add(new Sybase.Persistence.AttributeTest("DATE_ABC", dpUntil, Sybase.Persistence.TestOperator.LESS_THAN));
+                    main.Add(new Sybase.Persistence.AttributeTest("DATE_ABC", dpSince, Sybase.Persistence.AttributeTest.GREATER_THAN));
+                    main.Add(new Sybase.Persistence.AttributeTest("DATE_ABC", dpUntil, Sybase.Persistence.AttributeTest.LESS_THAN));
                 }
 
                 // Every query is limited to the sales organization currently selected in the
                 // application.
-                main.Add(new Sybase.Persistence.AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, Sybase.Persistence.TestOperator.EQUALS));
+                main.Add(new Sybase.Persistence.AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, Sybase.Persistence.AttributeTest.EQUAL));
 
                 //Família de produto
                 if (!string.IsNullOrEmpty(cbFamily))
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("PRODUCT_FAMILY_ID", cbFamily, Sybase.Persistence.TestOperator.EQUALS));
+                    main.Add(new Sybase.Persistence.AttributeTest("PRODUCT_FAMILY_ID", cbFamily, Sybase.Persistence.AttributeTest.EQUAL));
                 }
 
                 //UF
                 if (!string.IsNullOrEmpty(cbUF))
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("ADDRESS_REGION_UF", cbUF, Sybase.Persistence.TestOperator.EQUALS));
+                    main.Add(new Sybase.Persistence.AttributeTest("ADDRESS_REGION_UF", cbUF, Sybase.Persistence.AttributeTest.EQUAL));
                 }
 
                 //Cidade
                 if (!string.IsNullOrEmpty(cbCity))
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("ADDRESS_CITY", cbCity, Sybase.Persistence.TestOperator.EQUALS));
+                    main.Add(new Sybase.Persistence.AttributeTest("ADDRESS_CITY", cbCity, Sybase.Persistence.AttributeTest.EQUAL));
                 }
 
                 //Grupo de Preço
                 if (!string.IsNullOrEmpty(cbPriceGroup))
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("GROUP_PRICE_ID", cbPriceGroup, Sybase.Persistence.TestOperator.EQUALS));
+                    main.Add(new Sybase.Persistence.AttributeTest("GROUP_PRICE_ID", cbPriceGroup, Sybase.Persistence.AttributeTest.EQUAL));
                 }
 
                 //Cliente
                 if (!string.IsNullOrEmpty(cbCustomer))
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("CUSTOMER_ID", cbCustomer, Sybase.Persistence.TestOperator.EQUALS));
+                    main.Add(new Sybase.Persistence.AttributeTest("CUSTOMER_ID", cbCustomer, Sybase.Persistence.AttributeTest.EQUAL));
                 }
 
                 //Tipo de documento
                 if (!string.IsNullOrEmpty(cbDocumentType))
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("ORDER_TYPE_DOCUMENT", cbDocumentType, Sybase.Persistence.TestOperator.EQUALS));
+                    main.Add(new Sybase.Persistence.AttributeTest("ORDER_TYPE_DOCUMENT", cbDocumentType, Sybase.Persistence.AttributeTest.EQUAL));
                 }
 
                 //Marca
                 if (!string.IsNullOrEmpty(cbMarca))
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("BRAND_ID", cbMarca, Sybase.Persistence.TestOperator.EQUALS));
+                    main.Add(new Sybase.Persistence.AttributeTest("BRAND_ID", cbMarca, Sybase.Persistence.AttributeTest.EQUAL));
                 }
 
                 //SEARCH PRODUCT FILTER
@@ -205,7 +205,7 @@ namespace CALVITOR.BLL.Reports
                         // shows the padded code, not the text the user typed.
                         cbProduct = 0.ToString("D" + (18 - cbProduct.Length).ToString()) + cbProduct;
                     }
-                    main.Add(new Sybase.Persistence.AttributeTest("PRODUCT_ID", cbProduct, Sybase.Persistence.TestOperator.EQUALS));
+                    main.Add(new Sybase.Persistence.AttributeTest("PRODUCT_ID", cbProduct, Sybase.Persistence.AttributeTest.EQUAL));
                 }
 
                 #endregion Main Filters
@@ -215,30 +215,30 @@ namespace CALVITOR.BLL.Reports
                 //Bonificado
                 if (!chkBonif)
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("IS_BONUS", "", Sybase.Persistence.TestOperator.EQUALS));
+                    main.Add(new Sybase.Persistence.AttributeTest("IS_BONUS", "", Sybase.Persistence.AttributeTest.EQUAL));
                 }
 
-                main.Add(new Sybase.Persistence.AttributeTest("TYPE_CURVE", rdbBilled ? "F" : "V", Sybase.Persistence.TestOperator.EQUALS));
+                main.Add(new Sybase.Persistence.AttributeTest("TYPE_CURVE", rdbBilled ? "F" : "V", Sybase.Persistence.AttributeTest.EQUAL));
                 #endregion Booleans Filters
 
                 //REPRESENTATIVE / SUPERVISOR
-                Sybase.Persistence.CompositeTest cpPartner = new Sybase.Persistence.CompositeTest() { Operator = Sybase.Persistence.LogicOperator.AND };
+                Sybase.Persistence.CompositeTest cpPartner = new Sybase.Persistence.CompositeTest() { Operator = Sybase.Persistence.CompositeTest.AND };
                 // The main filter is wrapped in an outer AND group so that the optional partner
                 // group can be added next to it.
                 cpPartner.Add(main);
 
                 Sybase.Persistence.CompositeTest partner = new Sybase.Persistence.CompositeTest();
-                partner.Operator = Sybase.Persistence.LogicOperator.OR;
+                partner.Operator = Sybase.Persistence.CompositeTest.OR;
 
                 // A supervisor choice takes precedence. The representative filter is applied only
                 // when no supervisor is chosen.
                 if (!string.IsNullOrEmpty(cbSupervisor))
                 {
-                    partner.Add(new Sybase.Persistence.AttributeTest("PARTNER_ID", cbSupervisor, Sybase.Persistence.TestOperator.EQUALS));
+                    partner.Add(new Sybase.Persistence.AttributeTest("PARTNER_ID", cbSupervisor, Sybase.Persistence.AttributeTest.EQUAL));
                 }
                 else if (!string.IsNullOrEmpty(cbRepresentative))
                 {
-                    partner.Add(new Sybase.Persistence.AttributeTest("PARTNER_PARENT_ID", cbRepresentative, Sybase.Persistence.TestOperator.EQUALS));
+                    partner.Add(new Sybase.Persistence.AttributeTest("PARTNER_PARENT_ID", cbRepresentative, Sybase.Persistence.AttributeTest.EQUAL));
                 }
                 // An empty OR group is never added, so with no partner choice the query keeps only
                 // the main filters.
@@ -1508,13 +1508,13 @@ namespace CALVITOR.BLL.Reports
                 query.OrderBy("s.FILTER_DESC", 1);
 
                 Sybase.Persistence.CompositeTest cp = new Sybase.Persistence.CompositeTest();
-                cp.Add(new Sybase.Persistence.AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, Sybase.Persistence.TestOperator.EQUALS));
-                cp.Add(new Sybase.Persistence.AttributeTest("FILTER_TAG", tag, Sybase.Persistence.TestOperator.EQUALS));
+                cp.Add(new Sybase.Persistence.AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, Sybase.Persistence.AttributeTest.EQUAL));
+                cp.Add(new Sybase.Persistence.AttributeTest("FILTER_TAG", tag, Sybase.Persistence.AttributeTest.EQUAL));
                 if (param != null)
                 {
-                    cp.Add(new Sybase.Persistence.AttributeTest(param.Item1, param.Item2, Sybase.Persistence.TestOperator.EQUALS));
+                    cp.Add(new Sybase.Persistence.AttributeTest(param.Item1, param.Item2, Sybase.Persistence.AttributeTest.EQUAL));
                 }
-                cp.SetOperator(Sybase.Persistence.LogicOperator.AND);
+                cp.SetOperator(Sybase.Persistence.CompositeTest.AND);
 
                 query.Where(cp);
                 var listWELRANO = CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTER.FindWithQuery(query);

@@ -4,11 +4,8 @@ using System.Linq;
 using CALVITOR.CP.Controls.Helpers.Converters;
 using CALVITOR.CP.Controls.UserControls;
 using CALVITOR.CP.CrossCutting.Log;
-using CALVITOR.CP.JsonDll.Tree;
-using CALVITOR.DAL;
 using CALVITOR.Model;
 using CALVITOR.Model.Enum;
-using CALVITOR.Model.Extensions;
 using CALVITOR.Model.Reports;
 using Tuple = System.Tuple;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CALVITOR.CP.Controls.UserControls;
-using CALVITOR.CP.Model.Reports;
 using CALVITOR.Model;
 using CALVITOR.Model.Enum;
 using CALVITOR.Model.Reports;

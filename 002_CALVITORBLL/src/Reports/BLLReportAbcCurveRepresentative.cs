@@ -4,7 +4,6 @@ using System.Linq;
 using CALVITOR.CP.Controls.Helpers.Converters;
 using CALVITOR.CP.Controls.UserControls;
 using CALVITOR.CP.Model;
-using CALVITOR.CP.Model.Reports;
 using CALVITOR.Model;
 using CALVITOR.Model.Enum;
 using CALVITOR.Model.Reports;

@@ -11,7 +11,6 @@ using CALVITOR.Model.Enum;
 using CALVITOR.CP.BLL;
 using CALVITOR.CP.CrossCutting;
 using CALVITOR.CP.CrossCutting.Log;
-using CALVITOR.CP.CrossCutting.Helpers;
 using CALVITOR.CP.Model.Util;
 using CALVITOR.CP.Controls.UserControls;
 using CALVITOR.CP.Controls.Helpers.Converters;

@@ -58,19 +58,19 @@ namespace CALVITOR.BLL.Reports
                 query.Select("t.*");
                 query.From("WELRANO_REPORT_CUSTOMER_BLOCKED", "t");
                 CompositeTest clause = new CompositeTest();
-                clause.SetOperator(CompositeTest.Operators.AND);
+                clause.SetOperator(CompositeTest.AND);
                 // Sales organization is always applied; the other filters are added only when
                 // their value is non-empty, so an empty or null combo means "all".
-                clause.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.Comparison.EQ));
+                clause.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
 
                 if (!string.IsNullOrEmpty(cbPartner))
-                    clause.Add(new AttributeTest("PARTNER_ID", cbPartner, AttributeTest.Comparison.EQ));
+                    clause.Add(new AttributeTest("PARTNER_ID", cbPartner, AttributeTest.EQUAL));
 
                 if (!string.IsNullOrEmpty(cbUF))
-                    clause.Add(new AttributeTest("ADDRESS_REGION_UF", cbUF, AttributeTest.Comparison.EQ));
+                    clause.Add(new AttributeTest("ADDRESS_REGION_UF", cbUF, AttributeTest.EQUAL));
 
                 if (!string.IsNullOrEmpty(cbCity))
-                    clause.Add(new AttributeTest("ADDRESS_CITY", cbCity, AttributeTest.Comparison.EQ));
+                    clause.Add(new AttributeTest("ADDRESS_CITY", cbCity, AttributeTest.EQUAL));
 
                 query.Where(clause);
                 filtred = WELRANO_REPORT_CUSTOMER_BLOCKED.FindWithQuery(query).ToList();

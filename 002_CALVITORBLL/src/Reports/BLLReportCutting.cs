@@ -60,41 +60,41 @@ namespace CALVITOR.BLL.Reports
                 query.From(typeof(WELRANO_ORDER_ITEM).Name, "t");
 
                 CompositeTest mainClause = new CompositeTest();
-                mainClause.SetOperator(CompositeTest.Operators.AND);
+                mainClause.SetOperator(CompositeTest.AND);
                 // Both bounds are inclusive; if dpUntil carries a midnight time, items cancelled
                 // later that same day fall outside the range.
-                mainClause.Add(new AttributeTest("DATE_CANCELED", dpSince, AttributeTest.Comparison.GTE));
-                mainClause.Add(new AttributeTest("DATE_CANCELED", dpUntil, AttributeTest.Comparison.LTE));
-                mainClause.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.Comparison.EQ));
+                mainClause.Add(new AttributeTest("DATE_CANCELED", dpSince, AttributeTest.GREATER_EQUAL));
+                mainClause.Add(new AttributeTest("DATE_CANCELED", dpUntil, AttributeTest.LESS_EQUAL));
+                mainClause.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
                 
                 if (!string.IsNullOrEmpty(cbCustomer))
-                    mainClause.Add(new AttributeTest("CUSTOMER_ID", cbCustomer, AttributeTest.Comparison.EQ));
+                    mainClause.Add(new AttributeTest("CUSTOMER_ID", cbCustomer, AttributeTest.EQUAL));
 
                 if (!string.IsNullOrEmpty(cbReasonRefusal))
-                    mainClause.Add(new AttributeTest("REASON_REFUSAL_ID", cbReasonRefusal, AttributeTest.Comparison.EQ));
+                    mainClause.Add(new AttributeTest("REASON_REFUSAL_ID", cbReasonRefusal, AttributeTest.EQUAL));
 
                 if (!string.IsNullOrEmpty(cbDocumentType))
-                    mainClause.Add(new AttributeTest("ORDER_TYPE", cbDocumentType, AttributeTest.Comparison.EQ));
+                    mainClause.Add(new AttributeTest("ORDER_TYPE", cbDocumentType, AttributeTest.EQUAL));
 
                 if (!string.IsNullOrEmpty(cbItems))
-                    mainClause.Add(new AttributeTest("PRODUCT_ID", cbItems, AttributeTest.Comparison.EQ));
+                    mainClause.Add(new AttributeTest("PRODUCT_ID", cbItems, AttributeTest.EQUAL));
 
 
 
                 // The rep filter is an OR group, so it is wrapped with the AND clause in an outer
                 // AND; adding it to mainClause directly would give the same result only because
                 // both are AND.
-                CompositeTest final = new CompositeTest { Operator = CompositeTest.Operators.AND };
+                CompositeTest final = new CompositeTest { Operator = CompositeTest.AND };
                 final.Add(mainClause);
 
                 if (!string.IsNullOrEmpty(cbPartner))
                 {
                     // Matches items of the chosen rep or any supervisor returned for it. With rep
                     // 10 and supervisors 20 and 30, the test is PARTNER_ID = 10 OR 20 OR 30.
-                    CompositeTest joinPartners = new CompositeTest {Operator = CompositeTest.Operators.OR};
-                    joinPartners.Add(new AttributeTest("PARTNER_ID", cbPartner, AttributeTest.Comparison.EQ));
+                    CompositeTest joinPartners = new CompositeTest {Operator = CompositeTest.OR};
+                    joinPartners.Add(new AttributeTest("PARTNER_ID", cbPartner, AttributeTest.EQUAL));
                     var partners = new BLLPartner(CALVITORApp).FindSupervisors(CALVITORApp, cbPartner, false);
-                    partners.ForEach(x => { joinPartners.Add(new AttributeTest("PARTNER_ID", x.Partner_Id, AttributeTest.Comparison.EQ)); });
+                    partners.ForEach(x => { joinPartners.Add(new AttributeTest("PARTNER_ID", x.Partner_Id, AttributeTest.EQUAL)); });
                     final.Add(joinPartners);
                 }
 

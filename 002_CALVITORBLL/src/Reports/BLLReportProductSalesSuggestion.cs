@@ -6,7 +6,6 @@ using Sybase.Persistence;
 using CYVANIX;
 using CALVITOR.CP.Model;
 using CALVITOR.CP.Model.Util;
-using CALVITOR.CP.CrossCutting.Aux;
 using CALVITOR.CP.Controls.UserControls;
 using CALVITOR.CP.Controls.Helpers.Converters;
 

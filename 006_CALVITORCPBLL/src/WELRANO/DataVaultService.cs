@@ -32,7 +32,7 @@ namespace CALVITOR.CP.BLL.WELRANO
                 }
                 catch (DataVaultException e)
                 {
-                    MessageBox.Show("Erro ao criar DataVault => " + e);
+                    BaseBLL.ShowMessageBox("Erro ao criar DataVault => " + e);
                     return false;
                 }
             }
@@ -76,7 +76,7 @@ namespace CALVITOR.CP.BLL.WELRANO
             }
             catch (Exception e)
             {
-                MessageBox.Show("Erro ao criar DataVault => " + e);
+                BaseBLL.ShowMessageBox("Erro ao criar DataVault => " + e);
                 throw e;
             }
 

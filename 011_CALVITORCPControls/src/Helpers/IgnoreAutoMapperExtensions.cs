@@ -1,5 +1,6 @@
 using AutoMapper;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
@@ -18,7 +19,7 @@ namespace CALVITOR.CP.Controls.Helpers
         {
             var sourceType = typeof(TSource);
             var destinationType = typeof(TDestination);
-            var existingMaps = new MapperConfiguration(cfg => cfg.CreateMap<TSource, TDestination>()).GetAllTypeMaps().First(x => x.SourceType.Equals(sourceType)
+            var existingMaps = new MapperConfiguration(cfg => { cfg.SkipConstrainedExtensionMethods(); cfg.CreateMap<TSource, TDestination>(); }).GetAllTypeMaps().First(x => x.SourceType.Equals(sourceType)
               && x.DestinationType.Equals(destinationType));
             foreach (var property in existingMaps.GetUnmappedPropertyNames())
             {
@@ -26,6 +27,18 @@ namespace CALVITOR.CP.Controls.Helpers
             }
             return expression;
         }
+        /// <summary>
+        /// AutoMapper 8 tries every generic extension method of System.Linq on a string member (as
+        /// IEnumerable of char); on .NET 10 some of them constrain their type argument, which char
+        /// breaks, and building the maps throws. Those are taken out of the methods it searches.
+        /// Call it first in a configuration.
+        /// </summary>
+        public static void SkipConstrainedExtensionMethods(this IProfileExpression configuration)
+        {
+            var methods = (List<MethodInfo>)typeof(Profile).GetField("_sourceExtensionMethods", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(configuration);
+            methods.RemoveAll(m => m.IsGenericMethodDefinition && m.GetGenericArguments().Any(a => a.GetGenericParameterConstraints().Length > 0 || a.GenericParameterAttributes != GenericParameterAttributes.None));
+        }
+
         /// <summary>
         /// Ignores members named after source properties marked ReadOnly.
         /// </summary>

@@ -274,6 +274,16 @@ namespace Sybase.Reflection
             }
             throw new WrongDataTypeException(37000);
         }
+        /// <summary>
+        /// Instance forms of the strict accessors below, for a value read from a result row:
+        /// row[0].GetString() is DataValue.GetString(row[0]).
+        /// </summary>
+        public string GetString() {
+            return GetString(this);
+        }
+        public decimal GetDecimal() {
+            return GetDecimal(this);
+        }
         public static string GetString(object value) {
             if(value == null) {
                 throw new System.NullReferenceException();
