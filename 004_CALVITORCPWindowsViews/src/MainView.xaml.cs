@@ -3,7 +3,6 @@ using CALVITOR.BLL;
 using CALVITOR.CP.BLL;
 using CALVITOR.CP.Controls;
 using CALVITOR.CP.Model;
-using CALVITOR.CP.Windows.Models;
 using CALVITOR.CP.Windows.Views.Accompaniment;
 using CALVITOR.CP.Windows.Views.Customer;
 using CALVITOR.CP.Windows.Views.Product;

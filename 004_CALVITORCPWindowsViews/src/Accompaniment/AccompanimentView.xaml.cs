@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using CALVITOR.Model;
 using CALVITOR.BLL;
-using CALVITOR.CP.Windows.ViewModels.Util;
 using CALVITOR.CP.Windows.Views.Accompaniment.Returns;
 using CALVITOR.CP.Windows.Views.Accompaniment.OrderAnalytic;
 using CALVITOR.CP.Windows.Views.Accompaniment.Position;
@@ -18,7 +17,7 @@ using CALVITOR.CP.Windows.Views.Accompaniment.Ranking;
 using CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve;
 using CALVITOR.CP.Windows.Views.Accompaniment.Simulator;
 using CALVITOR.CP.Controls.Helpers;
-using CALVITOR.CP.Controls.Helpers.TemplateHelper;
+using static CALVITOR.CP.Controls.Helpers.TemplateHelper;
 using CALVITOR.Model.ViewModels;
 using CALVITOR.CP.CrossCutting.Log;
 using CALVITOR.CP.Model;
@@ -26,6 +25,8 @@ using CALVITOR.CP.Windows.Views.Accompaniment.InvoiceAnalytic;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment
 {
+    using Customer = CALVITOR.Model.Customer;
+
     /// <summary>
     /// Lógica interna para AccompanimentView.xaml
     /// </summary>
@@ -236,7 +237,15 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment
 
                 switch (templateType)
                 {
-                    case CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL:
+                    case CALVITOR.BLL.BLLReportDictionaries.TemplateType.Excel:
+                    case CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_Simulator:
+                    case CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_Invoice_Analytc:
+                    case CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_Order_Analytc:
+                    case CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_Cutting:
+                    case CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_Sales_Billing_Position:
+                    case CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_Complete_Position:
+                    case CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_ABC_period_comp:
+                    case CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_ABC_12_months:
                         newFilePath = HELPER.GenerateExcelReport(fieldsDic, newFilePath + ".xlsx", templatePath + ".xlsx", et);
                         break;
                     case CALVITOR.BLL.BLLReportDictionaries.TemplateType.PDF:

@@ -6,8 +6,6 @@ using System.Windows.Controls;
 using CALVITOR.BLL;
 using CALVITOR.CP.BLL;
 using CALVITOR.CP.Model;
-using CALVITOR.Model.FarmerData;
-using CALVITOR.Model.Finance;
 using CALVITOR.Model;
 using CALVITOR.CP.Windows.Views.Customer;
 

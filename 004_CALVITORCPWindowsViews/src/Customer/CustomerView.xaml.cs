@@ -183,7 +183,7 @@ namespace CALVITOR.CP.Windows.Views.Customer
                 // next load.
                 if (app.AllPartners.Count == 0 || this.reloadAll)
                 {
-                    bool needsResync = new BLLSynchronization(CALVITORApp, false).VerifyNewPartners();
+                    new BLLSynchronization(CALVITORApp, false).VerifyNewPartners();
                 }
 
                 if (app.AllCustomers.Count == 0 || this.reloadAll)

@@ -2,6 +2,7 @@ using CALVITOR.BLL;
 using CALVITOR.CP.BLL;
 using CALVITOR.CP.Controls.Helpers;
 using CALVITOR.CP.Controls.Validations;
+using CALVITOR.CP.Model;
 using CALVITOR.Model;
 using System;
 using System.Collections.Generic;

@@ -12,7 +12,6 @@ using CALVITOR.CP.CrossCutting.Exceptions;
 using CALVITOR.CP.CrossCutting.Log;
 using CALVITOR.CP.Model;
 using CALVITOR.Model;
-using CALVITOR.CP.Windows.Helpers;
 using CALVITOR.CP.Windows.Views.Settings;
 using CALVITOR.CP.Windows.Views.Synchronization;
 
@@ -99,7 +98,7 @@ namespace CALVITOR.CP.Windows.Views.Login
             {
                 var calvitorApp = CALVITORManager.Application();
                 calvitorApp.HomeController = "btnHome";
-                var bllSynchronization = new BLLSynchronization(calvitorApp, isBackgroundSync: false);
+                var bllSynchronization = new BLLSynchronization(calvitorApp, force: false);
                 var repSalesConfigList = BaseBLL.ReadTemp<RepSalesConfig>();
 
                 HockeyClient.Current.UpdateContactInfo("USER: " + calvitorApp.Settings.UserName + "; PARTNER: " + calvitorApp.Settings.PartnerId + "; WINDOWS: " + calvitorApp.Settings.WindowsUserName + ";", bllSynchronization.DeviceID());
@@ -165,7 +164,7 @@ namespace CALVITOR.CP.Windows.Views.Login
 
                         var startURL = new BLLSetup().FindFirstKey(updateVersion);
 
-                        MainWindow.Update(updateVersion, startURL, GetWindow(this));
+                        MainWindow.Update(updateVersion, startURL, Window.GetWindow(this));
                     }
 
                     if (!bllSynchronization.ValidatePWDDIAS())
@@ -258,7 +257,7 @@ namespace CALVITOR.CP.Windows.Views.Login
 
                 CALVITORManager.Application().SelectedSalesOrganization = cboSalesOrg.SelectedValue as string;
 
-                var bllSynchronization = new BLLSynchronization(CALVITORManager.Application(), isBackgroundSync: false);
+                var bllSynchronization = new BLLSynchronization(CALVITORManager.Application(), force: false);
                 string errorField = bllSynchronization.VerifyHierarchy();
 
                 if (!string.IsNullOrEmpty(errorField))
@@ -266,10 +265,10 @@ namespace CALVITOR.CP.Windows.Views.Login
                     App.Loader.StartSplash("SINCRONIZANDO HIERARQUIA ...", this, true);
                     try
                     {
-                        var bllForceSynchronization = new BLLSynchronization(CALVITORManager.Application(), isBackgroundSync: true);
+                        var bllForceSynchronization = new BLLSynchronization(CALVITORManager.Application(), force: true);
                         bllForceSynchronization.ForceSynchronizeGroup("SyncHierarchy");
                         bllForceSynchronization.ForceSynchronizeGroup("SyncPartner");
-                        errorField = new BLLSynchronization(CALVITORManager.Application(), isBackgroundSync: false).VerifyHierarchy();
+                        errorField = new BLLSynchronization(CALVITORManager.Application(), force: false).VerifyHierarchy();
                     }
                     catch { }
                     App.Loader.Complete(true);

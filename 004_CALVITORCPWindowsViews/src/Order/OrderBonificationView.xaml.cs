@@ -14,6 +14,8 @@ using Convert = System.Convert;
 
 namespace CALVITOR.CP.Windows.Views.Order
 {
+    using Customer = CALVITOR.Model.Customer;
+
     public partial class OrderBonificationView : UserControl
     {
         public decimal originalTotalValue;
@@ -49,7 +51,7 @@ namespace CALVITOR.CP.Windows.Views.Order
             // Only order items with a non-empty Bonus are loaded, and each one's Bonus_Value
             // starts from its current Value.
             bonusItems = new ObservableCollection<OrderItem>(new BLLOrderItems(CALVITORManager.Application()).FindByOrder(customer.ActiveOrder).FindAll(x => !string.IsNullOrEmpty(((CALVITOROrderItem)x).Bonus)));
-            bonusItems.ToList().ForEach(x => { ((CALVITOROrderItem)x).Bonus_Value = ((CALVITOROrderItem)x).Value; });
+            bonusItems.ToList().ForEach(x => { x.Bonus_Value = ((CALVITOROrderItem)x).Value; });
             // Captured once at load; later edits adjust it by difference rather than reading the
             // order total again.
             originalTotalValue = customer.ActiveOrder.VM_Products_Total_Value;

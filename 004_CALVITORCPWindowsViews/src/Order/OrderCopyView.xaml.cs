@@ -1,15 +1,12 @@
 using CALVITOR.CP.Controls.Validations;
-using CALVITOR.CP.Windows.Infra;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using CALVITOR.CP.Windows.ViewModel;
 using OC = System.Collections.ObjectModel.ObservableCollection<CALVITOR.Model.OrderItem>;
 using CALVITOR.Model;
-using CALVITOR.CP.Controls.Extensions;
 using static System.String;
 using CALVITOR.BLL;
 using CALVITOR.CP.Model;
@@ -20,6 +17,8 @@ using CALVITOR.CP.CrossCutting.Exceptions;
 
 namespace CALVITOR.CP.Windows.Views.Order
 {
+    using Customer = CALVITOR.Model.Customer;
+
     /// <summary>
     /// Interaction logic for OrderCopyView.xaml
     /// </summary>

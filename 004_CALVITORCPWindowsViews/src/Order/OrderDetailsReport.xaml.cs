@@ -5,7 +5,6 @@ using CALVITOR.CP.Model;
 using CALVITOR.Model;
 using System.Windows;
 using System.Windows.Controls;
-using CALVITOR.Base.CrossCutting.Log;
 
 namespace CALVITOR.CP.Windows.Views.Order
 {

@@ -2,11 +2,10 @@ using Microsoft.Win32;
 using CALVITOR.BLL;
 using CALVITOR.CP.BLL;
 using CALVITOR.CP.Model;
-using CALVITOR.CP.Repository;
 using CALVITOR.CP.Windows;
 using CALVITOR.CP.Controls.Helpers;
 using CALVITOR.CP.Controls.Helpers.Converters;
-using CALVITOR.CP.Controls.Helpers.TemplateHelper;
+using static CALVITOR.CP.Controls.Helpers.TemplateHelper;
 using CALVITOR.CP.CrossCutting;
 using CALVITOR.Model;
 using CALVITOR.Model.Enum;
@@ -20,8 +19,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using CALVITOR.Base.Helpers;
-using CALVITOR.BLL.DynamicMasterData;
-using CALVITOR.CP.Controls.Helpers.StringHelpers;
 
 namespace CALVITOR.CP.Windows.Views.Order
 {

@@ -15,6 +15,9 @@ using System.Windows.Media;
 
 namespace CALVITOR.CP.Windows.Views.Order
 {
+    using Customer = CALVITOR.Model.Customer;
+    using Product = CALVITOR.Model.Product;
+
     /// <summary>
     /// Lógica interna para OrderQuickProduct.xaml
     /// </summary>
@@ -1524,7 +1527,7 @@ namespace CALVITOR.CP.Windows.Views.Order
                     BLLProduct bllProduct = new BLLProduct(CALVITORApp);
                     // May throw with message "order_max_items". That is reported below as the
                     // item-limit message, after items were already saved.
-                    bllProduct.VerifyMaxQuantityAllowedInCart(customer.ActiveOrder);
+                    bllProduct.VerifyMaxQuantityAllowedInCart(customer.ActiveOrder, 0);
 
                     // Marks the order as finished, which tells btnClose_Click not to restore the
                     // snapshot.
@@ -1618,31 +1621,5 @@ namespace CALVITOR.CP.Windows.Views.Order
         private void window_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
         }
-    }
-
-    /// <summary>
-    /// Grid row view. Its display fields are copies refreshed from OrderItem in UpdateChanges. A
-    /// row with a null OrderItem is the empty entry row.
-    /// </summary>
-    public class ProductQk
-    {
-        public bool IsValid { get; set; }
-        public string Name { get; set; }
-        public string Product_Id_Sort { get; set; }
-        public decimal Product_Multiple { get; set; }
-        public decimal Quantity_Purchased { get; set; }
-        public decimal Value { get; set; }
-        public decimal DiscountItem_Value { get; set; }
-        public decimal DiscountAdditional_Value { get; set; }
-        public decimal Value_Total { get; set; }
-        public bool EnableRef { get; set; }
-        public OrderItem OrderItem { get; set; }
-        public Decimal OriginalPrice { get; set; }
-
-        // Armazena o preco do produto antes de sofrer a alteracao pelo usuario
-        // nos casos de quando o usuario altera o preco, ele compara o valor diposto aqui (valor do banco, caso nao tenha sido atualizado)
-        // com o que foi modificado pelo usuario, assim pode calcular corretamente o preco e o percentual de desconto ou acrescimo
-        // ele precisa ser atualizado juntamente com o item caso é alterado o valor de tabela pelo usuario
-        public decimal CurrentValue { get; set; }
     }
 }

@@ -11,11 +11,14 @@ using CALVITOR.CP.Model;
 using CALVITOR.CP.Controls.Helpers;
 using CALVITOR.BLL;
 using CALVITOR.CP.Controls.Resources;
-using CALVITOR.CP.Controls.Helpers.TemplateHelper;
+using static CALVITOR.CP.Controls.Helpers.TemplateHelper;
 using CALVITOR.Model;
 
 namespace CALVITOR.CP.Windows.Views.Order
 {
+    using Customer = CALVITOR.Model.Customer;
+    using Product = CALVITOR.Model.Product;
+
 	/// <summary>
 	/// Interaction logic for OrderSuggestionView.xaml
 	/// </summary>
@@ -305,17 +308,17 @@ namespace CALVITOR.CP.Windows.Views.Order
 			{
 				var tItemLine = new EXCEL_ITENS_LINES();
 
-				tItemLine.AddItem((item.Product.Product_Id_Sort ?? ""), Align: "Center");
-				tItemLine.AddItem((item.Product.Name ?? ""), Align: "Center");
-				tItemLine.AddItem(string.Format("{0}", item.Average24), Align: "Center");
-				tItemLine.AddItem(string.Format("{0}", item.Average12), Align: "Center");
-				tItemLine.AddItem(string.Format("{0}", item.Average6), Align: "Center");
-				tItemLine.AddItem(string.Format("{0}", item.LastOrderQuantity), Align: "Center");
-				tItemLine.AddItem(string.Format("{0}", item.Projection), Align: "Center");
+				tItemLine.AddItem((item.Product.Product_Id_Sort ?? ""), horizontalAlignment: "Center");
+				tItemLine.AddItem((item.Product.Name ?? ""), horizontalAlignment: "Center");
+				tItemLine.AddItem(string.Format("{0}", item.Average24), horizontalAlignment: "Center");
+				tItemLine.AddItem(string.Format("{0}", item.Average12), horizontalAlignment: "Center");
+				tItemLine.AddItem(string.Format("{0}", item.Average6), horizontalAlignment: "Center");
+				tItemLine.AddItem(string.Format("{0}", item.LastOrderQuantity), horizontalAlignment: "Center");
+				tItemLine.AddItem(string.Format("{0}", item.Projection), horizontalAlignment: "Center");
 
-				tItemLine.AddItem((item.LastOrderDate.ToShortDateString() ?? ""), Align: "Center");
+				tItemLine.AddItem((item.LastOrderDate.ToShortDateString() ?? ""), horizontalAlignment: "Center");
 
-				tItemLine.AddItem((string.Format("{0:C}", item.LastOrderPrice) ?? ""), Align: "Center");
+				tItemLine.AddItem((string.Format("{0:C}", item.LastOrderPrice) ?? ""), horizontalAlignment: "Center");
 
 				itens.Add(tItemLine);
 			}

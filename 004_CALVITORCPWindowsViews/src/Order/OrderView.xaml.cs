@@ -25,6 +25,8 @@ using CALVITOR.Model.Enum;
 
 namespace CALVITOR.CP.Windows.Views.Order
 {
+    using Customer = CALVITOR.Model.Customer;
+
     /// <summary>
     /// Lógica interna para OrderView.xaml
     /// </summary>
@@ -169,7 +171,7 @@ namespace CALVITOR.CP.Windows.Views.Order
                 btnSend.Visibility = btnCalculate.Visibility == Visibility.Visible ? Visibility.Collapsed : Visibility.Visible;
                 btnDigRapida.IsEnabled = itensQnt == 0;
 
-                List<string> productAvailabilitys = new BLLOrder(CALVITORApp).VerifyOrderProductAvailability(customer);
+                List<string> productAvailabilitys = new BLLOrder(CALVITORApp).VerifyOrderProductAvailability(customer, false);
 
                 // Availability is refreshed only for items whose Bonus is empty. Bonus items keep
                 // the flag they had before.

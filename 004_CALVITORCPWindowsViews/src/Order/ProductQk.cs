@@ -196,6 +196,10 @@ namespace CALVITOR.CP.Windows.Views.Order
 			}
 		}
 
+		// Armazena o preco do produto antes de sofrer a alteracao pelo usuario
+		// nos casos de quando o usuario altera o preco, ele compara o valor diposto aqui (valor do banco, caso nao tenha sido atualizado)
+		// com o que foi modificado pelo usuario, assim pode calcular corretamente o preco e o percentual de desconto ou acrescimo
+		// ele precisa ser atualizado juntamente com o item caso é alterado o valor de tabela pelo usuario
 		public decimal CurrentValue { get; set; }
 		public byte[] RemoveCart
 		{
@@ -219,7 +223,7 @@ namespace CALVITOR.CP.Windows.Views.Order
 			}
 			set
 			{
-				_IsValid = true;
+				_IsValid = value;
 				NotifyPropertyChanged("IsValid");
 			}
 		}

@@ -12,6 +12,8 @@ using CALVITOR.CP.Windows.Views.Order;
 
 namespace CALVITOR.CP.Windows.Views.Product
 {
+    using Customer = CALVITOR.Model.Customer;
+
     /// <summary>
     /// Interação lógica para ProductCatalogInfoView.xaml
     /// </summary>

@@ -1,9 +1,7 @@
 using CALVITOR.BLL;
-using CALVITOR.CP.Controls.Controllers;
 using CALVITOR.CP.Controls.UserControls;
 using CALVITOR.CP.Controls.Validations;
 using CALVITOR.CP.CrossCutting.Log;
-using CALVITOR.CP.CrossCutting.Resources;
 using CALVITOR.CP.Model;
 using CALVITOR.CP.Windows.Views.Order;
 using CALVITOR.Model;
@@ -18,6 +16,8 @@ using System.Windows.Input;
 
 namespace CALVITOR.CP.Windows.Views.Product
 {
+    using Customer = CALVITOR.Model.Customer;
+
     public partial class  ProductInformationView : UserControl
     {
         public Boolean Sucess = false;

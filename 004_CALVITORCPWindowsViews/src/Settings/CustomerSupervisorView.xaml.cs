@@ -9,6 +9,8 @@ using System.Linq;
 
 namespace CALVITOR.CP.Windows.Views.Settings
 {
+    using Customer = CALVITOR.Model.Customer;
+
     public partial class CustomerSupervisorView : UserControl
     {
         private CALVITORApplication CALVITORApp;

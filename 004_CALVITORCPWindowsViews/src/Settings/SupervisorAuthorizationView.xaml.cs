@@ -9,6 +9,7 @@ using CALVITOR.BLL;
 using CALVITOR.Model;
 using CALVITOR.CP.BLL;
 using CALVITOR.CP.Model;
+using CALVITOR.CP.Controls.Views.PersonalMessageBox;
 
 namespace CALVITOR.CP.Windows.Views.Settings
 {
@@ -112,7 +113,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
         }
         private void btnSend_Click(object sender, RoutedEventArgs e)
         {
-            MessageBoxResult2 result = CALVITORManager.ShowMessageBox2Buttons("CONFIRMAÇÃO", "DESEJA ENVIAR AS AUTORIZAÇÕES?", "SIM", "NÃO", this);
+            MessageBox2Buttons result = CALVITORManager.ShowMessageBox2Buttons("CONFIRMAÇÃO", "DESEJA ENVIAR AS AUTORIZAÇÕES?", "SIM", "NÃO", this);
 
             if (result.btn1Result)
             {

@@ -8,6 +8,7 @@ using CALVITOR.BLL;
 using CALVITOR.Model;
 using CALVITOR.CP.BLL;
 using CALVITOR.CP.Model;
+using CALVITOR.CP.Controls.Views.PersonalMessageBox;
 
 namespace CALVITOR.CP.Windows.Views.Settings
 {
@@ -55,7 +56,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
 
         private void btnNewSupervisor_Click(object sender, RoutedEventArgs e)
         {
-            MessageBoxResult2 result = CALVITORManager.ShowMessageBox2Buttons("CONFIRMAÇÃO", "DESEJA CRIAR O PREPOSTO?", "SIM", "NÃO", this);
+            MessageBox2Buttons result = CALVITORManager.ShowMessageBox2Buttons("CONFIRMAÇÃO", "DESEJA CRIAR O PREPOSTO?", "SIM", "NÃO", this);
 
             // The second button is "NÃO", so declining stops before the registration view opens.
             if (result.btn2Result)

@@ -16,6 +16,8 @@ using CALVITOR.CP.CrossCutting.Log;
 
 namespace CALVITOR.CP.Windows.Views.Synchronization
 {
+    using Customer = CALVITOR.Model.Customer;
+
     public partial class SynchronizationView : UserControl
     {
         /// <summary>

@@ -21,6 +21,9 @@ using S = CALVITOR.CP.Model;
 using System.Windows.Threading;
 namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
 {
+    using Customer = CALVITOR.Model.Customer;
+    using Product = CALVITOR.Model.Product;
+
     public partial class ABC12MonthsView : UserControl
     {
         private bool isLoaded = false;
@@ -571,7 +574,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             // dic is passed by ref, so the rows are added into the same dictionary that
             // BuildReportDictionary filled after the search.
             BLLReportAbcCurve.CreateBuildLines(list, ref dic);
-            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType._12MONTHS_ABCCURVE, dic,
+            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_ABC_12_months, dic,
                 CALVITORManager.Resource("TPL_RPT_ABC_12_MONTHS"), $"{CALVITORManager.Resource("RPT_ABC_12_MONTHS")} {DateTime.Now.ToString("yyyymmddHHmmssfff") }");
         }
         #endregion

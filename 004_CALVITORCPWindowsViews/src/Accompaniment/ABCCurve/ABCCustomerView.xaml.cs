@@ -18,6 +18,8 @@ using CALVITOR.Model;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
 {
+    using Product = CALVITOR.Model.Product;
+
     /// <summary>
     ///     Interaction logic for ABCCustomerView.xaml
     /// </summary>
@@ -369,10 +371,10 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             if (this.ucLoader.Visibility == Visibility.Visible || this.list.Count == 0)
                 return;
 
-            BLLReportAbcCurve.CreateBuildLines(this.list, out this.dic);
+            BLLReportAbcCurve.CreateBuildLines(this.list, ref this.dic);
 
             AccompanimentView.Export(
-                BLL.BLLReportDictionaries.TemplateType.REPORT_ABC_PERIOD_FOR_PERIOD_COMP, this.dic,
+                CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_ABC_period_comp, this.dic,
                 "report_template_abc_period_comp", string.Format("Curva ABC Comparada - Cliente {0}", DateTime.Now.ToString("yyyyMMddHHmmssfff")));
         }
 

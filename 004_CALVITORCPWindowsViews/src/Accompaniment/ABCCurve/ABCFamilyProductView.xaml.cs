@@ -16,6 +16,8 @@ using System.Windows.Threading;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
 {
+    using Customer = CALVITOR.Model.Customer;
+
     /// <summary>
     /// Interaction logic for ABCFamilyProductView.xaml
     /// </summary>
@@ -353,7 +355,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             // result list rather than the current page.
             BLLReportAbcCurve.CreateBuildLines(list, ref dic);
 
-            AccompanimentView.Export(BLLReportDictionaries.TemplateType.ABCFamilyProduct, dic, "report_template_abc_period_comp", string.Format("Curva ABC Comparada - Famílias e Produtos {0}", DateTime.Now.ToString("yyyyMMddHHmmssfff")));
+            AccompanimentView.Export(BLLReportDictionaries.TemplateType.EXCEL_ABC_period_comp, dic, "report_template_abc_period_comp", string.Format("Curva ABC Comparada - Famílias e Produtos {0}", DateTime.Now.ToString("yyyyMMddHHmmssfff")));
         }
 
         private Dictionary<string, object> BuildParam(bool export = false)

@@ -22,6 +22,9 @@ using System.Windows.Threading;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
 {
+    using Customer = CALVITOR.Model.Customer;
+    using Product = CALVITOR.Model.Product;
+
     public partial class ABCGeneralView : UserControl
     {
         public AccompanimentView ParentView { get; set; }
@@ -45,7 +48,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
         public ABCGeneralView()
         {
             InitializeComponent();
-            CALVITORApp = CALVITOR.BLL.CALVITORManager.Application();
+            CALVITORApp = CALVITORManager.Application();
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
@@ -469,7 +472,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             if (ucLoader.Visibility == Visibility.Visible || list.Count == 0)
                 return;
             BLLReportAbcCurve.CreateBuildLines(list, ref dic);
-            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.CURVE_ABC_GENERAL_EXPORT, dic, "report_template_abc_period_comp", "Curva ABC Comparada - Geral " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
+            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_ABC_period_comp, dic, "report_template_abc_period_comp", "Curva ABC Comparada - Geral " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
         }
         #endregion
 

@@ -262,7 +262,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
 
             // Adds the rows to the report dictionary built when the search completed.
             BLLReportAbcCurve.CreateBuildLines(this.list, ref this.dic);
-            AccompanimentView.Export(BLLReportDictionaries.TemplateType.ABC_REPRESENTATIVE, this.dic, "report_template_abc_period_comp", "Curva ABC Comparada - Representante " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
+            AccompanimentView.Export(BLLReportDictionaries.TemplateType.EXCEL_ABC_period_comp, this.dic, "report_template_abc_period_comp", "Curva ABC Comparada - Representante " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
         }
 
         private Dictionary<string, object> BuildParam(bool export = false)

@@ -14,6 +14,8 @@ using CALVITOR.BLL.Reports;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
 {
+    using Customer = CALVITOR.Model.Customer;
+
     /// <summary>
     /// Interaction logic for ABCPriceGroupView.xaml
     /// </summary>
@@ -299,7 +301,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             // dic is passed by ref because CreateBuildLines adds the row lines to the dictionary
             // built in RunWorkerCompleted.
             BLLReportAbcCurve.CreateBuildLines(list, ref dic);
-            AccompanimentView.Export(BLLReportDictionaries.TemplateType.PeriodCompararion, dic, "report_template_abc_period_comp", "Curva ABC Comparada - Ramo de Atividade " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
+            AccompanimentView.Export(BLLReportDictionaries.TemplateType.EXCEL_ABC_period_comp, dic, "report_template_abc_period_comp", "Curva ABC Comparada - Ramo de Atividade " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
         }
 
         private Dictionary<string, object> BuildParam(bool export = false)

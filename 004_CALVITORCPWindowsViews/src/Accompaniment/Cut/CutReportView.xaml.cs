@@ -17,6 +17,9 @@ using CALVITOR.Model;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.Cut
 {
+    using Customer = CALVITOR.Model.Customer;
+    using Product = CALVITOR.Model.Product;
+
     /// <summary>
     /// Interaction logic for CutReportView.xaml
     /// </summary>
@@ -238,7 +241,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Cut
                 return;
 
             var dictionary = BuildReportDictionary();
-            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.ReportCutting, dictionary, "report_template_cutting", "Relatório de Corte " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
+            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_Cutting, dictionary, "report_template_cutting", "Relatório de Corte " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
         }
 
         /// <summary>

@@ -17,6 +17,8 @@ using System.ComponentModel;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.InactiveLocked
 {
+    using Customer = CALVITOR.Model.Customer;
+
     public partial class CustomerInactiveLockedView : UserControl
     {
         #region Properties

@@ -293,7 +293,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.InvoiceAnalytic
                 return;
 
             Dictionary<string, object> dtt = BuildReportDictionary();
-            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.InvoiceAnalytic, dtt,
+            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_Invoice_Analytc, dtt,
                 "report_template_invoice_analytic", $"Notas Fiscais Analíticas {DateTime.Now.ToString("yyyyMMddHHmmssfff")}");
         }
 

@@ -20,6 +20,7 @@ using CALVITOR.CP.Model;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.OrderAnalytic
 {
+    using Customer = CALVITOR.Model.Customer;
     using Order = CALVITOR.Model.Order;
 
     public partial class OrderAnalyticView : UserControl
@@ -620,7 +621,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.OrderAnalytic
             //Campos a serem impressos : Data / Cod. Cli / Cliente / Pedido / Pedido Ger Faturamento, Valor Líquido, Tipo Doc, Status Ordem
 
             Dictionary<string, object> vars = BuildReportDictionary();
-            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.OrderAnalytic, vars, "report_template_order_analytic", $"Pedidos Analíticos {DateTime.Now.ToString("yyyyMMddHHmmssfff")}");
+            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_Order_Analytc, vars, "report_template_order_analytic", $"Pedidos Analíticos {DateTime.Now.ToString("yyyyMMddHHmmssfff")}");
         }
 
         /// <summary>

@@ -15,6 +15,8 @@ using CALVITOR.CP.Controls.UserControls;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.Position
 {
+    using Customer = CALVITOR.Model.Customer;
+
     /// <summary>
     /// Interação lógica para BillingPositionView.xam
     /// </summary>
@@ -313,7 +315,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Position
             // applied to rows loaded under the old filter.
             var dictionary = new BLLReportPosition(CALVITORApp, BuildParam()).BuildReportDictionary(SearchTime, list, Title);
 
-            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.Billing, dictionary, "report_template_billing_sales_position", "Posição de Faturamento " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
+            AccompanimentView.Export(CALVITOR.BLL.BLLReportDictionaries.TemplateType.EXCEL_Sales_Billing_Position, dictionary, "report_template_billing_sales_position", "Posição de Faturamento " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
         }
 
         private void cbMarca_SelectionChanged(object sender, SelectionChangedEventArgs e)

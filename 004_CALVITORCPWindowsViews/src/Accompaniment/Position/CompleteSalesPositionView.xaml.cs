@@ -10,9 +10,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel;
 using CALVITOR.Model;
-using CALVITOR.BLL.BLLReportDictionaries;
+using static CALVITOR.BLL.BLLReportDictionaries;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.Position {
+    using Customer = CALVITOR.Model.Customer;
+
     public partial class CompleteSalesPositionView : UserControl {
         private bool isLoaded = false;
 
@@ -269,7 +271,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Position {
             var reportData = new BLLReportPosition(CALVITORApp, BuildParam()).BuildReportDictionary(SearchTime, list, Title);
             // The millisecond timestamp keeps each exported file name distinct, for example
             // "…20240131093015123".
-            AccompanimentView.Export(TemplateType.Faturamento_Por_Marca, reportData, "report_template_complete_position", "Posição de Vendas Completo " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
+            AccompanimentView.Export(TemplateType.EXCEL_Complete_Position, reportData, "report_template_complete_position", "Posição de Vendas Completo " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
 
         }
 

@@ -12,6 +12,8 @@ using System.Windows.Controls;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.Position
 {
+    using Customer = CALVITOR.Model.Customer;
+
     public partial class SalesPositionView : UserControl
     {
         public AccompanimentView ParentView { get; set; }
@@ -323,7 +325,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Position
 
             // The file name gets a timestamp down to milliseconds, e.g. "Posição de Vendas
             // 20240131154502123", so repeated exports get different names.
-            AccompanimentView.Export(BLLReportDictionaries.TemplateType.BILLING_SALES_POSITION, param,
+            AccompanimentView.Export(BLLReportDictionaries.TemplateType.EXCEL_Sales_Billing_Position, param,
                "report_template_billing_sales_position", "Posição de Vendas " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
         }      
 

@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using CALVITOR.BLL;
 using CALVITOR.CP.CrossCutting.Log;
+using CALVITOR.Model;
 using System.Windows.Navigation;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking

@@ -3,11 +3,13 @@ using System.Diagnostics; using System.Text; using System.Windows; using System.
 using System.Windows.Media.Imaging; using System.Windows.Input; using System.Threading;
 using System.Windows.Media; using System.IO;
 using CALVITOR.CP.Controls.Resources; using CALVITOR.CP.Controls.UserControls;
-using CALVITOR.BLL; using CALVITOR.CP.CrossCutting.Log; using System.Text.RegularExpressions; using CALVITOR.CP.Windows.Utils;
-using CALVITOR.CP.BLL; using CALVITOR.CP.Model; using CALVITOR.Model; using CALVITOR.DAO;
+using CALVITOR.BLL; using CALVITOR.CP.CrossCutting.Log; using System.Text.RegularExpressions;
+using CALVITOR.CP.BLL; using CALVITOR.CP.Model; using CALVITOR.Model;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.Returns
 {
+    using Order = CALVITOR.Model.Order;
+
 	public partial class ReturnsView : UserControl
 	{
 		private bool isLoaded = false;

@@ -1,4 +1,4 @@
-using CALVITOR.DAO; using CALVITOR.Model; using System; using System.Collections;
+using CALVITOR.Model; using System; using System.Collections;
 using System.Collections.Generic; using System.Globalization;
 using System.ComponentModel; using System.Data; using System.Text;
 using System.Threading.Tasks; using System.Windows; using System.Windows.Controls;
@@ -6,10 +6,12 @@ using System.Windows.Input; using System.Windows.Media;
 using System.Windows.Media.Animation; using System.Windows.Navigation;
 using CALVITOR.BLL; using CALVITOR.BLL.Reports; using CALVITOR.CP.BLL; using CALVITOR.CP.CrossCutting.Log;
 using CALVITOR.CP.Controls.UserControls; using CALVITOR.CP.Controls;
-using CALVITOR.CP.Windows.Views.Charts; using CALVITOR.CP.Controls.Resources; using CALVITOR.CP.Model;
+using CALVITOR.CP.Controls.Resources; using CALVITOR.CP.Model;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.SalesSuggestion
 {
+    using Customer = CALVITOR.Model.Customer;
+
 	public partial class SuggestionByMaterialView : UserControl
 	{
 		#region Properties

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Integra.Helpers;
 using CALVITOR.BLL;
 using CALVITOR.CP.Controls.Helpers;
 using CALVITOR.CP.Controls.Helpers.Converters;
@@ -16,17 +15,19 @@ using CALVITOR.CP.CrossCutting.Log;
 using CALVITOR.CP.Model;
 using CALVITOR.Model;
 using CALVITOR.Model.Reports.ViewModels;
-using Order = CALVITOR.Model.Order;
 using OrderType = CALVITOR.Model.OrderType;
 using PriceList = CALVITOR.Model.PriceList;
 using PriceGroup = CALVITOR.Model.PriceGroup;
 
-using Product = CALVITOR.Model.Product;
 
 #endregion
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.Simulator
 {
+    using Customer = CALVITOR.Model.Customer;
+    using Order = CALVITOR.Model.Order;
+    using Product = CALVITOR.Model.Product;
+
     /// <summary>
     ///     Interaction logic for PriceListSimulatorView.xaml
     /// </summary>
@@ -581,9 +582,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Simulator
             }
 
             var dictionary =
-                PriceListSimulatorReportDictionary(BLLReportDictionaries.TemplateType.EXCEL);
+                PriceListSimulatorReportDictionary(BLLReportDictionaries.TemplateType.Excel);
 
-            AccompanimentView.Export(BLLReportDictionaries.TemplateType.EXCEL,
+            AccompanimentView.Export(BLLReportDictionaries.TemplateType.Excel,
                 dictionary, "report_template_simulator", "Simulador de Lista de Preço " + DateTime.Now.ToString("yyyyMMddHHmmssfff"));
         }
 
@@ -623,7 +624,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Simulator
 
                     dictionary.Add("#CUSTOMER#", (this.cbCustomer.SelectedIndex > 0 ? "<tr><td>CLIENTE:</td><td> " + (this.cbCustomer.SelectedItem as Customer).Name_Company_Full + " </td></tr>" : ""));
                 }
-                else if (templateType == BLLReportDictionaries.TemplateType.EXCEL)
+                else if (templateType == BLLReportDictionaries.TemplateType.Excel)
                 {
                     dictionary.Add("#CENTER_SUPPLIER#", (this.cbCenter.SelectedIndex > 0 ? (this.cbCenter.SelectedItem as CenterSupplier).Name : ""));
                     dictionary.Add("#PRICE_LIST#", (this.cbPriceList.SelectedIndex > 0 ? (this.cbPriceList.SelectedItem as CALVITOR.Model.PriceList).Name : ""));
@@ -657,7 +658,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Simulator
                             #endregion
 
                             break;
-                        case BLLReportDictionaries.TemplateType.EXCEL:
+                        case BLLReportDictionaries.TemplateType.Excel:
 
                             #region EXCEL
                             EXCEL_ITENS_LINES excel = new EXCEL_ITENS_LINES();
@@ -680,7 +681,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Simulator
                 {
                     dictionary.Add("#ITENS_LINES#", sbOrders);
                 }
-                else if (templateType == BLLReportDictionaries.TemplateType.EXCEL)
+                else if (templateType == BLLReportDictionaries.TemplateType.Excel)
                 {
                     dictionary.Add("#ITENS_LINES#", listExcelItems);
                 }

@@ -1,7 +1,6 @@
 using log4net;
 using CALVITOR.BLL;
 using CALVITOR.BLL.Reports;
-using CALVITOR.BLL.Sync;
 using CALVITOR.CP.CrossCutting.Log;
 using CALVITOR.CP.Model;
 using CALVITOR.Model;
@@ -12,10 +11,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using CALVITOR.CP.Controls.UserControls;
-using CALVITOR.CP.Windows.ViewModels.Util;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.Test
 {
+    using Customer = CALVITOR.Model.Customer;
+
     /// <summary>
     /// Lógica interna para ReportTest.xaml
     /// </summary>

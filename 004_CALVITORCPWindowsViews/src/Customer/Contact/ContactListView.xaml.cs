@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 
-using CALVITOR.CP.Windows.Controls;
 
 using CALVITOR.Model;
 using CALVITOR.BLL;

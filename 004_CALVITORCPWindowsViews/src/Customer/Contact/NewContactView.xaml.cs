@@ -3,12 +3,12 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
-using CALVITOR.CP.Windows.Controls;
 using CALVITOR.CP.Controls.Helpers;
 using CALVITOR.CP.Controls.Validations;
 
 using CALVITOR.Model;
 using CALVITOR.BLL;
+using CALVITOR.CP.BLL;
 
 namespace CALVITOR.CP.Windows.Views.Customer.Contact
 {

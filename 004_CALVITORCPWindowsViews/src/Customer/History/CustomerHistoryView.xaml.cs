@@ -5,7 +5,6 @@ using CALVITOR.CP.CrossCutting.Log;
 using CALVITOR.CP.Model;
 using CALVITOR.CP.Windows.Views.Accompaniment.OrderAnalytic;
 using CALVITOR.CP.Windows.Views.Order;
-using CALVITOR.CP.Windows.Views.Resources.Message;
 using CALVITOR.Model;
 using System;
 using System.Collections.Generic;

@@ -14,9 +14,7 @@ using CALVITOR.BLL;
 using CALVITOR.Model.ViewModels;
 using System.IO;
 using CALVITOR.CP.CrossCutting.Log;
-using CALVITOR.CP.Windows.Views.Resources.Message;
 using GalaSoft.MvvmLight.Messaging;
-using CALVITOR.CP.BLL.Messaging;
 
 namespace CALVITOR.CP.Windows.Views.Customer.History
 {

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 
 
-using CALVITOR.CP.Windows.Controls;
 
 using CALVITOR.Model.ViewModels;
 using CALVITOR.Model;

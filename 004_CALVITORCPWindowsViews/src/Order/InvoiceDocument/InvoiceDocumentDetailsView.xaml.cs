@@ -1,6 +1,5 @@
 using CALVITOR.BLL;
 using CALVITOR.CP.Model;
-using CALVITOR.CP.Windows.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -11,7 +10,7 @@ using System.Windows.Media;
 using System.IO;
 using CALVITOR.Model;
 using CALVITOR.CP.Controls.Helpers.Converters;
-using CALVITOR.CP.Controls.Helpers.TemplateHelper;
+using static CALVITOR.CP.Controls.Helpers.TemplateHelper;
 using CALVITOR.Base.Helpers;
 
 namespace CALVITOR.CP.Windows.Views.Order.InvoiceDocument
@@ -41,7 +40,7 @@ namespace CALVITOR.CP.Windows.Views.Order.InvoiceDocument
 
         private void Close()
         {
-            GetWindow(this).Close();
+            Window.GetWindow(this).Close();
         }
 
         #endregion Base Functions

@@ -1,6 +1,5 @@
 using CALVITOR.BLL;
 using CALVITOR.CP.Model;
-using CALVITOR.CP.Windows.Helpers;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -33,7 +32,7 @@ namespace CALVITOR.CP.Windows.Views.Order.InvoiceDocument
 
         private void Close()
         {
-            GetWindow(this).Close();
+            Window.GetWindow(this).Close();
         }
 
         #endregion Base Functions

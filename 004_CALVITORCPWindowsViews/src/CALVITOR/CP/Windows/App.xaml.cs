@@ -1,6 +1,5 @@
 using AutoMapper;
 using HockeyApp;
-using HockeyApp.Model;
 using log4net;
 using CALVITOR.Base.CrossCutting.Exceptions;
 using CALVITOR.BLL;
@@ -145,7 +144,7 @@ namespace CALVITOR.CP.Windows
             // keeps its defaults and the language loaded at startup.
             if (settings.Language != null)
             {
-                CALVITORManager.Application().Settings = settings;
+                CALVITORManager.Application().Settings = (Settings)settings;
                 CALVITORManager.ChangeLanguage(settings.Language);
             }
         }
@@ -158,67 +157,73 @@ namespace CALVITOR.CP.Windows
 
         private void ConfigureAutoMapper()
         {
-            Mapper.CreateMap<CYVANIX.WELRANO_BILLING_DOCUMENT, BillingDocument>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_CENTER_SUPPLIER, CenterSupplier>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_CONTACT_DEPARTMENT, ContactDepartment>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_CONTACT_FUNCTION, ContactFunction>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_HIERARCHY, Hierarchy>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_INVOICE_DOCUMENT, InvoiceDocument>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_INVOICE_DOCUMENT_ITEM, InvoiceDocumentItem>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_INVOICE_DOCUMENT_TRANSPORT, InvoiceDocumentTransport>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_INVOICE_DOCUMENT_OBS, InvoiceDocumentObs>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_MESSAGE, Message>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_RETURNS, Returns>().IgnoreAllNonExisting();
-            Mapper.CreateMap<Returns, CYVANIX.WELRANO_RETURNS>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_PAYMENT_CONDITION, PaymentCondition>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_PRICE_GROUP, PriceGroup>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_PRICE_LIST, PriceList>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_PRODUCT, Product>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_PRODUCT_FAMILY, ProductFamily>().IgnoreAllNonExisting();
-            Mapper.CreateMap<ProductFamily, CYVANIX.WELRANO_PRODUCT_FAMILY>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_REASON_REFUSAL, ReasonRefusal>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_REGION_UF, RegionUF>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_SETUP, Setup>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_SALES_TEAM, SalesTeam>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_SALES_REGION, SalesRegion>().IgnoreAllNonExisting();
+            Mapper.Initialize(cfg =>
+            {
+            // As under the static API of old, a pair mapped twice adds to its one map.
+            cfg.Advanced.AllowAdditiveTypeMapCreation = true;
+            cfg.SkipConstrainedExtensionMethods();
+            cfg.CreateMap<CYVANIX.WELRANO_BILLING_DOCUMENT, BillingDocument>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_CENTER_SUPPLIER, CenterSupplier>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_CONTACT_DEPARTMENT, ContactDepartment>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_CONTACT_FUNCTION, ContactFunction>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_HIERARCHY, Hierarchy>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_INVOICE_DOCUMENT, InvoiceDocument>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_INVOICE_DOCUMENT_ITEM, InvoiceDocumentItem>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_INVOICE_DOCUMENT_TRANSPORT, InvoiceDocumentTransport>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_INVOICE_DOCUMENT_OBS, InvoiceDocumentObs>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_MESSAGE, Message>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_RETURNS, Returns>().IgnoreAllNonExisting();
+            cfg.CreateMap<Returns, CYVANIX.WELRANO_RETURNS>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_PAYMENT_CONDITION, PaymentCondition>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_PRICE_GROUP, PriceGroup>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_PRICE_LIST, PriceList>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_PRODUCT, Product>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_PRODUCT_FAMILY, ProductFamily>().IgnoreAllNonExisting();
+            cfg.CreateMap<ProductFamily, CYVANIX.WELRANO_PRODUCT_FAMILY>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_REASON_REFUSAL, ReasonRefusal>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_REGION_UF, RegionUF>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_SETUP, Setup>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_SALES_TEAM, SalesTeam>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_SALES_REGION, SalesRegion>().IgnoreAllNonExisting();
 
-            Mapper.CreateMap<CYVANIX.WELRANO_SALES_OFFICE, SalesOffice>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_SALES_GROUP, SalesGroup>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_SALES_ORGANIZATION, SalesOrganization>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_SALES_OFFICE, SalesOffice>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_SALES_GROUP, SalesGroup>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_SALES_ORGANIZATION, SalesOrganization>().IgnoreAllNonExisting();
 
-            Mapper.CreateMap<CYVANIX.WELRANO_PARTNER_SUGGESTION, PartnerSuggestion>().IgnoreAllNonExisting();
-            Mapper.CreateMap<PartnerSuggestion, CYVANIX.WELRANO_PARTNER_SUGGESTION>().IgnoreAllNonExisting();
-            Mapper.CreateMap<InvoiceDocumentTransport, CYVANIX.WELRANO_INVOICE_DOCUMENT>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_INVOICE_DOCUMENT, InvoiceDocumentTransport>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_PARTNER_SUGGESTION, PartnerSuggestion>().IgnoreAllNonExisting();
+            cfg.CreateMap<PartnerSuggestion, CYVANIX.WELRANO_PARTNER_SUGGESTION>().IgnoreAllNonExisting();
+            cfg.CreateMap<InvoiceDocumentTransport, CYVANIX.WELRANO_INVOICE_DOCUMENT>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_INVOICE_DOCUMENT, InvoiceDocumentTransport>().IgnoreAllNonExisting();
 
-            Mapper.CreateMap<CYVANIX.WELRANO_CUSTOMER, Customer>().IgnoreAllNonExisting();
-            Mapper.CreateMap<Customer, CYVANIX.WELRANO_CUSTOMER>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_CUSTOMER_CONTACT, CustomerContact>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CustomerContact, CYVANIX.WELRANO_CUSTOMER_CONTACT>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_CUSTOMER, Customer>().IgnoreAllNonExisting();
+            cfg.CreateMap<Customer, CYVANIX.WELRANO_CUSTOMER>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_CUSTOMER_CONTACT, CustomerContact>().IgnoreAllNonExisting();
+            cfg.CreateMap<CustomerContact, CYVANIX.WELRANO_CUSTOMER_CONTACT>().IgnoreAllNonExisting();
 
-            Mapper.CreateMap<CYVANIX.WELRANO_ORDER, Order>().IgnoreAllNonExisting();
-            Mapper.CreateMap<Order, CYVANIX.WELRANO_ORDER>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_ORDER_ITEM, OrderItem>().IgnoreAllNonExisting();
-            Mapper.CreateMap<OrderItem, CYVANIX.WELRANO_ORDER_ITEM>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_PARTNER, Partner>().IgnoreAllNonExisting();
-            Mapper.CreateMap<Partner, CYVANIX.WELRANO_PARTNER>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_ORDER, Order>().IgnoreAllNonExisting();
+            cfg.CreateMap<Order, CYVANIX.WELRANO_ORDER>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_ORDER_ITEM, OrderItem>().IgnoreAllNonExisting();
+            cfg.CreateMap<OrderItem, CYVANIX.WELRANO_ORDER_ITEM>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_PARTNER, Partner>().IgnoreAllNonExisting();
+            cfg.CreateMap<Partner, CYVANIX.WELRANO_PARTNER>().IgnoreAllNonExisting();
 
-            Mapper.CreateMap<CYVANIX.WELRANO_REGION_UF, RegionUF>().IgnoreAllNonExisting();
-            Mapper.CreateMap<RegionUF, CYVANIX.WELRANO_REGION_UF>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_INCIDENT, VM_Incident>().IgnoreAllNonExisting();
-            Mapper.CreateMap<VM_Incident, CYVANIX.WELRANO_INCIDENT>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_INCIDENT_TEXT_DESCRIPTION, CALVITORIncidentTextDescription>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CALVITORIncidentTextDescription, CYVANIX.WELRANO_INCIDENT_TEXT_DESCRIPTION>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_INCIDENT_TEXT_PRODUCT, CALVITORIncidentTextProduct>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CALVITORIncidentTextProduct, CYVANIX.WELRANO_INCIDENT_TEXT_PRODUCT>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_MESSAGE_TEXT, MessageText>().IgnoreAllNonExisting();
-            Mapper.CreateMap<MessageText, CYVANIX.WELRANO_MESSAGE_TEXT>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTER, ReportAbcCurveFilter>().IgnoreAllNonExisting();
-            Mapper.CreateMap<ReportAbcCurveFilter, CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTER>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_REGION_UF, RegionUF>().IgnoreAllNonExisting();
+            cfg.CreateMap<RegionUF, CYVANIX.WELRANO_REGION_UF>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_INCIDENT, VM_Incident>().IgnoreAllNonExisting();
+            cfg.CreateMap<VM_Incident, CYVANIX.WELRANO_INCIDENT>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_INCIDENT_TEXT_DESCRIPTION, CALVITORIncidentTextDescription>().IgnoreAllNonExisting();
+            cfg.CreateMap<CALVITORIncidentTextDescription, CYVANIX.WELRANO_INCIDENT_TEXT_DESCRIPTION>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_INCIDENT_TEXT_PRODUCT, CALVITORIncidentTextProduct>().IgnoreAllNonExisting();
+            cfg.CreateMap<CALVITORIncidentTextProduct, CYVANIX.WELRANO_INCIDENT_TEXT_PRODUCT>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_MESSAGE_TEXT, MessageText>().IgnoreAllNonExisting();
+            cfg.CreateMap<MessageText, CYVANIX.WELRANO_MESSAGE_TEXT>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTER, ReportAbcCurveFilter>().IgnoreAllNonExisting();
+            cfg.CreateMap<ReportAbcCurveFilter, CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTER>().IgnoreAllNonExisting();
 
             // Some pairs here repeat pairs above, such as Returns and WELRANO_RETURNS. Under the
             // static Mapper API, CreateMap for the same pair runs again on the same map.
-            MapViewModels();
+            MapViewModels(cfg);
+            });
 
             // Throws at startup if any registered map leaves a destination member unmapped that
             // IgnoreAllNonExisting does not cover. A broken map therefore fails here instead of at
@@ -230,31 +235,31 @@ namespace CALVITOR.CP.Windows
         /// Registers maps between stored records, report models and view models. It is public
         /// static and called from ConfigureAutoMapper before the configuration is validated.
         /// </summary>
-        public static void MapViewModels()
+        public static void MapViewModels(IMapperConfigurationExpression cfg)
         {
-            Mapper.CreateMap<Returns, CYVANIX.WELRANO_RETURNS>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_RETURNS, Returns>().IgnoreAllNonExisting();
+            cfg.CreateMap<Returns, CYVANIX.WELRANO_RETURNS>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_RETURNS, Returns>().IgnoreAllNonExisting();
 
-            Mapper.CreateMap<CYVANIX.WELRANO_REPORT_CUSTOMER_RANKING, VM_ReportCustomerRanking>().IgnoreAllNonExisting();
-            Mapper.CreateMap<VM_ReportCustomerRanking, CYVANIX.WELRANO_REPORT_CUSTOMER_RANKING>().IgnoreAllNonExisting();
-            Mapper.CreateMap<ReportCustomerRanking, VM_ReportCustomerRanking>().IgnoreAllNonExisting();
-            Mapper.CreateMap<VM_ReportCustomerRanking, ReportCustomerRanking>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_REPORT_CUSTOMER_RANKING, VM_ReportCustomerRanking>().IgnoreAllNonExisting();
+            cfg.CreateMap<VM_ReportCustomerRanking, CYVANIX.WELRANO_REPORT_CUSTOMER_RANKING>().IgnoreAllNonExisting();
+            cfg.CreateMap<ReportCustomerRanking, VM_ReportCustomerRanking>().IgnoreAllNonExisting();
+            cfg.CreateMap<VM_ReportCustomerRanking, ReportCustomerRanking>().IgnoreAllNonExisting();
 
-            Mapper.CreateMap<CYVANIX.WELRANO_REPORT_PRODUCT_RANKING, VM_ReportProductsRanking>().IgnoreAllNonExisting();
-            Mapper.CreateMap<VM_ReportProductsRanking, CYVANIX.WELRANO_REPORT_PRODUCT_RANKING>().IgnoreAllNonExisting();
-            Mapper.CreateMap<ReportProductsRanking, VM_ReportProductsRanking>().IgnoreAllNonExisting();
-            Mapper.CreateMap<VM_ReportProductsRanking, ReportProductsRanking>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_REPORT_PRODUCT_RANKING, VM_ReportProductsRanking>().IgnoreAllNonExisting();
+            cfg.CreateMap<VM_ReportProductsRanking, CYVANIX.WELRANO_REPORT_PRODUCT_RANKING>().IgnoreAllNonExisting();
+            cfg.CreateMap<ReportProductsRanking, VM_ReportProductsRanking>().IgnoreAllNonExisting();
+            cfg.CreateMap<VM_ReportProductsRanking, ReportProductsRanking>().IgnoreAllNonExisting();
 
-            Mapper.CreateMap<PartnerSuggestion_VM_SalesSuggestionView, CYVANIX.WELRANO_PARTNER_SUGGESTION>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_PARTNER_SUGGESTION, PartnerSuggestion_VM_SalesSuggestionView>().IgnoreAllNonExisting();
-            Mapper.CreateMap<PartnerSuggestion_VM_SalesSuggestionView, PartnerSuggestion>().IgnoreAllNonExisting();
-            Mapper.CreateMap<PartnerSuggestion, PartnerSuggestion_VM_SalesSuggestionView>().IgnoreAllNonExisting();
-            Mapper.CreateMap<VM_OrderAnalyticReport, CYVANIX.WELRANO_ORDER>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_ORDER, VM_OrderAnalyticReport>().IgnoreAllNonExisting();
+            cfg.CreateMap<PartnerSuggestion_VM_SalesSuggestionView, CYVANIX.WELRANO_PARTNER_SUGGESTION>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_PARTNER_SUGGESTION, PartnerSuggestion_VM_SalesSuggestionView>().IgnoreAllNonExisting();
+            cfg.CreateMap<PartnerSuggestion_VM_SalesSuggestionView, PartnerSuggestion>().IgnoreAllNonExisting();
+            cfg.CreateMap<PartnerSuggestion, PartnerSuggestion_VM_SalesSuggestionView>().IgnoreAllNonExisting();
+            cfg.CreateMap<VM_OrderAnalyticReport, CYVANIX.WELRANO_ORDER>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_ORDER, VM_OrderAnalyticReport>().IgnoreAllNonExisting();
 
 
-            Mapper.CreateMap<ReportCustomerBlocked, CYVANIX.WELRANO_REPORT_CUSTOMER_BLOCKED>().IgnoreAllNonExisting();
-            Mapper.CreateMap<CYVANIX.WELRANO_REPORT_CUSTOMER_BLOCKED, ReportCustomerBlocked>().IgnoreAllNonExisting();
+            cfg.CreateMap<ReportCustomerBlocked, CYVANIX.WELRANO_REPORT_CUSTOMER_BLOCKED>().IgnoreAllNonExisting();
+            cfg.CreateMap<CYVANIX.WELRANO_REPORT_CUSTOMER_BLOCKED, ReportCustomerBlocked>().IgnoreAllNonExisting();
         }
     }
 }

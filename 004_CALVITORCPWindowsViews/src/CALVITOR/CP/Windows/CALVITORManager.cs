@@ -11,7 +11,6 @@ using System.Windows.Media.Imaging;
 using System.Windows.Resources;
 using System.Collections.ObjectModel;
 using CALVITOR.CP.BLL;
-using CALVITOR.CP.Controls.Filters;
 using CALVITOR.CP.Controls.Helpers;
 using CALVITOR.CP.Controls.Helpers.ModalWindow;
 using CALVITOR.CP.Controls.Helpers.TempMessage;
@@ -92,10 +91,10 @@ namespace CALVITOR.CP.Windows
 
                 // If any of the four keys is missing or holds an unparsable color, the exception
                 // is logged and the remaining resources keep their earlier values.
-                System.Windows.Application.Current.Resources["DefaultColor"] = NewColorByString(settingDictionary[CALVITORManager.RetrieveEnumDescription(ApplicationSetup.BackgroundColorStart) + salesOrg].First());
-                System.Windows.Application.Current.Resources["DefaultHighLightListItem"] = NewColorByString(settingDictionary[CALVITORManager.RetrieveEnumDescription(ApplicationSetup.BackgroundColorEnd) + salesOrg].First());
-                System.Windows.Application.Current.Resources["DefaultForeground"] = NewColorByString(settingDictionary[CALVITORManager.RetrieveEnumDescription(ApplicationSetup.ForegroundColorStart) + salesOrg].First());
-                System.Windows.Application.Current.Resources["DefaultHighLightForeground"] = NewColorByString(settingDictionary[CALVITORManager.RetrieveEnumDescription(ApplicationSetup.ForegroundColorEnd) + salesOrg].First());
+                System.Windows.Application.Current.Resources["DefaultColor"] = NewColorByString(settingDictionary[CALVITORManager.RetrieveEnumDescription(ApplicationSetup.CLR_MAIN) + salesOrg].First());
+                System.Windows.Application.Current.Resources["DefaultHighLightListItem"] = NewColorByString(settingDictionary[CALVITORManager.RetrieveEnumDescription(ApplicationSetup.CLR_MAIN_LIGHT) + salesOrg].First());
+                System.Windows.Application.Current.Resources["DefaultForeground"] = NewColorByString(settingDictionary[CALVITORManager.RetrieveEnumDescription(ApplicationSetup.CLR_FONT) + salesOrg].First());
+                System.Windows.Application.Current.Resources["DefaultHighLightForeground"] = NewColorByString(settingDictionary[CALVITORManager.RetrieveEnumDescription(ApplicationSetup.CLR_CONTRAST) + salesOrg].First());
             }
             catch (Exception ex)
             {
@@ -255,7 +254,7 @@ namespace CALVITOR.CP.Windows
             if (IsBackTextButtonDefault)
                 txtBackButton = string.IsNullOrEmpty(txtBackButton) ? Resource("back") : txtBackButton;
 
-            window.Show(new BorderWindow(contentControl, showCloseButton, txtBackButton), Window.GetWindow(sender));
+            window.Show(new BorderWindow(contentControl, showCloseButton, txtBackButton, contentControl.FontSize), Window.GetWindow(sender));
         }
 
         /// <summary>

@@ -2,7 +2,7 @@ namespace CALVITOR.CP.Windows.Persistence
 {
     using GalaSoft.MvvmLight;
     using GalaSoft.MvvmLight.Ioc;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using CALVITOR.CP.Model;
     using CALVITOR.Model;
 

@@ -231,6 +231,9 @@ namespace com.sybase.sup.client.sellario
             // URI.
             if (baseDir.StartsWith("file:\\") || baseDir.StartsWith("FILE:\\"))
                 baseDir = baseDir.Substring("file:\\".Length);
+            // A code base without the Windows form ("file:/opt/app") gives the program's folder.
+            else if (baseDir.StartsWith("file:"))
+                baseDir = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
             return baseDir;//Bin Directory
         }
 
