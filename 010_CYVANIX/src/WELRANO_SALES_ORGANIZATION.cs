@@ -371,7 +371,7 @@ public class WELRANO_SALES_ORGANIZATION :  IBusinessObject, IClassWithMetaData
             Sybase.Mobile.Util.APITrace.APITrace.Log(
                 "Begin WELRANO_SALES_ORGANIZATION CYVANIX.WELRANO_SALES_ORGANIZATION -- find(long id) with parameters [" + id + "]");
         }
-        WELRANO_SALES_ORGANIZATION result = _find(id, "select \"SALES_ORGANIZATION_ID\",\"NAME\",\"surrogateKey\" from cyvanix_1_5_0_0_welrano_sales_organization where \"surrogateKey\"=?", false, false);
+        WELRANO_SALES_ORGANIZATION result = _find(id, "select \"a\",\"b\",\"c\" from cyvanix_1_5_0_0_welrano_sales_organization where \"c\"=?", false, false);
         if (Sybase.Mobile.Util.APITrace.APITrace.IsEnabled)
         {
             Sybase.Mobile.Util.APITrace.APITrace.Log(
@@ -592,7 +592,7 @@ public class WELRANO_SALES_ORGANIZATION :  IBusinessObject, IClassWithMetaData
         {
             cw = CYVANIXDB.AcquireDBReadConnection();
             
-            String sql = " x.\"SALES_ORGANIZATION_ID\",x.\"NAME\",x.\"surrogateKey\" FROM \"cyvanix_1_5_0_0_welrano_sales_organization\" x";                        
+            String sql = " x.\"a\",x.\"b\",x.\"c\" FROM \"cyvanix_1_5_0_0_welrano_sales_organization\" x";                        
             // take and skip are ints concatenated straight into the SQL text, so they cannot carry
             // any other text into the query.
             sql = "select top "+take+" start at "+ skip+" " + sql;
@@ -656,7 +656,7 @@ public class WELRANO_SALES_ORGANIZATION :  IBusinessObject, IClassWithMetaData
         try
         {
             cw = CYVANIXDB.AcquireDBReadConnection();
-            String sql = "SELECT x.\"SALES_ORGANIZATION_ID\",x.\"NAME\",x.\"surrogateKey\" FROM \"cyvanix_1_5_0_0_welrano_sales_organization\" x WHERE x.\"SALES_ORGANIZATION_ID\" = ?";
+            String sql = "SELECT x.\"a\",x.\"b\",x.\"c\" FROM \"cyvanix_1_5_0_0_welrano_sales_organization\" x WHERE x.\"a\" = ?";
             
             using (IDbCommand cmd = com.sybase.afx.db.CommandUtil.CreateCommand(cw, sql))
             {

@@ -51,6 +51,20 @@ namespace CALVITOR.Model
         /// </summary>
         public String FindResource(String resourceString)
         {
+            // The dictionary is read in its own method, so where WPF is missing the failure to load
+            // it also gives an empty string, as a null Resource does.
+            try
+            {
+                return FindResourceInDictionary(resourceString);
+            }
+            catch
+            {
+                return "";
+            }
+        }
+
+        private String FindResourceInDictionary(String resourceString)
+        {
             // Any failure, including a null Resource, yields an empty string instead of an
             // exception, so callers cannot tell a missing key from an error.
             try

@@ -10,7 +10,10 @@ namespace iAnywhere.Data.UltraLite
     /// <summary>
     /// A plain stand-in for the sync server. A sync of the publications in SyncParms:
     /// <list type="bullet">
-    /// <item>authenticates any user name (none: the sync fails with -1497, authentication failed);</item>
+    /// <item>authenticates the user: a user name met for the first time is added with its password
+    /// (kept as a hash in the file, as the server's id counter is), as a server that adds unknown
+    /// users does; no user name, or another password for a known one, fails the sync with -1497,
+    /// authentication failed;</item>
     /// <item>takes the upload, the rows changed since the last upload in the publications' uploaded
     /// tables, and accepts it (they no longer count in CountUploadRows);</item>
     /// <item>unless UploadOnly, downloads what a first sync must bring: in a key generator table of
@@ -55,6 +58,20 @@ namespace iAnywhere.Data.UltraLite
                 result.AuthValue = AuthInvalid;
                 progress.Report(ULSyncProgressState.STATE_ERROR, null);
                 throw new ULException(ULException.SQLE_MOBILINK_AUTHENTICATION_FAILED, "Synchronization failed: no user name to authenticate.");
+            }
+
+            string userKey = "ulstub_user:" + parms.UserName;
+            string password = Convert.ToBase64String(System.Security.Cryptography.SHA256.HashData(System.Text.Encoding.UTF8.GetBytes(parms.Password ?? "")));
+            string known = ULSyncState.GetDatabaseProperty(conn, userKey);
+            if (known != null && known != password)
+            {
+                result.AuthValue = AuthInvalid;
+                progress.Report(ULSyncProgressState.STATE_ERROR, null);
+                throw new ULException(ULException.SQLE_MOBILINK_AUTHENTICATION_FAILED, "Synchronization failed: invalid password for user " + parms.UserName + ".");
+            }
+            if (known == null)
+            {
+                ULSyncState.SetDatabaseProperty(conn, userKey, password);
             }
 
             conn.ExecuteSqlite("savepoint ulstub_sync");

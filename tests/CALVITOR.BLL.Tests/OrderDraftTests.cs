@@ -22,6 +22,7 @@ namespace CALVITOR.BLL.Tests
             if (CYVANIXDB.DatabaseExists())
                 CYVANIXDB.DeleteDatabase();
             CYVANIXDB.CreateDatabase();
+            Mapper.Reset();
             Mapper.Initialize(cfg =>
             {
                 cfg.CreateMap<Order, WELRANO_ORDER>().IgnoreAllNonExisting();

@@ -5,7 +5,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Runtime.InteropServices;
-using Microsoft.Win32;
+using Win32Host;
+using static Win32Host.Kernel32;
 
 namespace Sybase.Persistence {
 	/// <summary>
@@ -226,14 +227,6 @@ namespace Sybase.Persistence {
 		public const int DEF_PP_RETRY_LIMIT = 0;
 
 
-        [DllImport("kernel32.dll")]
-        private static extern IntPtr CreateMutex(IntPtr lpMutexAttributes, bool bInitialOwner, string lpName);
-        [DllImport("kernel32.dll")]
-        private static extern bool ReleaseMutex(IntPtr hMutex);
-        [DllImport("kernel32.dll")]
-        private static extern bool CloseHandle(IntPtr hObject);
-        [DllImport("kernel32.dll")]
-        private static extern uint WaitForSingleObject(IntPtr hHandle, uint dwMilliseconds);
         private const uint INFINITE = 0xFFFFFFFF;
         private const string DATAVAULT_NAMED_MUTEX = "Sybase.Persistence.DataVault.Mutex";
         

@@ -6,7 +6,7 @@ namespace com.sybase.sup.client.sellario
 	using System.IO;
 	using System.Threading;
 	
-	using Microsoft.Win32;
+	using Win32Host;
 	using com.sybase.afx.db;
 	using com.sybase.afx.util;
 	using com.sybase.afx.json;
