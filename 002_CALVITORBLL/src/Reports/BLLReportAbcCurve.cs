@@ -131,18 +131,17 @@ namespace CALVITOR.BLL.Reports
 
                 #region Main Filters
 
-                // Both bounds are strict, so rows dated exactly on dpSince or dpUntil are left
-                // out. The 12-month mode filters on PERIOD and the period comparison filters on
-                // DATE_ABC.
+                // Both bounds are inclusive, so rows dated on dpSince or dpUntil count. The 12-month
+                // mode filters on PERIOD and the period comparison filters on DATE_ABC.
                 if (is12Months)
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("PERIOD", dpSince, Sybase.Persistence.AttributeTest.GREATER_THAN));
-                    main.Add(new Sybase.Persistence.AttributeTest("PERIOD", dpUntil, Sybase.Persistence.AttributeTest.LESS_THAN));
+                    main.Add(new Sybase.Persistence.AttributeTest("PERIOD", dpSince, Sybase.Persistence.AttributeTest.GREATER_EQUAL));
+                    main.Add(new Sybase.Persistence.AttributeTest("PERIOD", dpUntil, Sybase.Persistence.AttributeTest.LESS_EQUAL));
                 }
                 else
                 {
-                    main.Add(new Sybase.Persistence.AttributeTest("DATE_ABC", dpSince, Sybase.Persistence.AttributeTest.GREATER_THAN));
-                    main.Add(new Sybase.Persistence.AttributeTest("DATE_ABC", dpUntil, Sybase.Persistence.AttributeTest.LESS_THAN));
+                    main.Add(new Sybase.Persistence.AttributeTest("DATE_ABC", dpSince, Sybase.Persistence.AttributeTest.GREATER_EQUAL));
+                    main.Add(new Sybase.Persistence.AttributeTest("DATE_ABC", dpUntil, Sybase.Persistence.AttributeTest.LESS_EQUAL));
                 }
 
                 // Every query is limited to the sales organization currently selected in the
@@ -587,8 +586,8 @@ namespace CALVITOR.BLL.Reports
                     return columns;
                 }
 
-                // rdbShowData is a ';'-separated set of FINANCEIRO, QTD and PM. Each flag adds its
-                // own column for every month.
+                // rdbShowData is a ';'-separated set of FIN, QTD and PM (the tags of the screen's
+                // check boxes). Each flag adds its own column for every month.
                 var dataShow = rdbShowData.Split(';').ToList();
                 dataShow.ForEach(x => x = x.Replace(";", ""));
                 #region 12 months
@@ -618,7 +617,7 @@ namespace CALVITOR.BLL.Reports
                     totalResume += valueSum;
                     totalQtdResume += qtdSum;
 
-                    if (dataShow.Contains("FINANCEIRO"))
+                    if (dataShow.Contains("FIN"))
                     {
                         columns.Add(valueSum.ToString("c"));
                     }
@@ -647,7 +646,7 @@ namespace CALVITOR.BLL.Reports
 
                 // The sort key is the financial total. If only QTD is shown it is the quantity
                 // total. If only PM is shown it is still the financial total.
-                if (dataShow.Contains("FINANCEIRO"))
+                if (dataShow.Contains("FIN"))
                 {
                     ValueOrderByP1 = ValueOrderByP1 + totalResume;
                 }
@@ -663,7 +662,7 @@ namespace CALVITOR.BLL.Reports
                 // The totals and averages are added in the fixed order financial total, quantity
                 // total, financial average, quantity average. The export headers use this same
                 // order. PM gets no total columns.
-                if (dataShow.Contains("FINANCEIRO"))
+                if (dataShow.Contains("FIN"))
                 {
                     columns.Add(totalResume.ToString("c"));
                 }
@@ -673,7 +672,7 @@ namespace CALVITOR.BLL.Reports
                     columns.Add(AjustQuantityString(totalQtdResume));
                 }
 
-                if (dataShow.Contains("FINANCEIRO"))
+                if (dataShow.Contains("FIN"))
                 {
                     // The average divides by all months in the range, including months with no
                     // sales. For example, 300 over 3 months, with data in one month only, gives
@@ -984,7 +983,7 @@ namespace CALVITOR.BLL.Reports
                     var dataShow = rdbShowData.Split(';').ToList();
                     dataShow.ForEach(x => x = x.Replace(";", ""));
 
-                    if (dataShow.Contains("FINANCEIRO"))
+                    if (dataShow.Contains("FIN"))
                     {
                         fieldsDic["#FINANC#"] = "X";
                     }
@@ -1023,7 +1022,7 @@ namespace CALVITOR.BLL.Reports
                     {
                         var oDate = startTime.AddMonths(index);
                         var monthDesc = oDate.ToString("MMMM").ToUpper() + " " + oDate.ToString("yyyy");
-                        if (dataShow.Contains("FINANCEIRO"))
+                        if (dataShow.Contains("FIN"))
                         {
                             listMonth.Add($"{monthDesc} (R$)\nFINANCEIRO");
                         }
@@ -1057,7 +1056,7 @@ namespace CALVITOR.BLL.Reports
 
                     // The total headers come right after the last month header, in the same order
                     // BuildRow adds the total values.
-                    if (dataShow.Contains("FINANCEIRO"))
+                    if (dataShow.Contains("FIN"))
                     {
                         count++;
                         fieldsDic[$"#COLLUMN_{listMonth.Count + count}#"] = "TOTAL (R$)\nFIN";
@@ -1067,7 +1066,7 @@ namespace CALVITOR.BLL.Reports
                         count++;
                         fieldsDic[$"#COLLUMN_{listMonth.Count + count}#"] = "TOTAL (R$)\nQTD";
                     }
-                    if (dataShow.Contains("FINANCEIRO"))
+                    if (dataShow.Contains("FIN"))
                     {
                         count++;
                         fieldsDic[$"#COLLUMN_{listMonth.Count + count}#"] = "TOTAL MÉDIA (R$)\nFIN";
