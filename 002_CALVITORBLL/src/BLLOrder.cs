@@ -324,8 +324,8 @@ namespace CALVITOR.BLL
         }
 
         /// <summary>
-        /// Returns ORDER_ID_REF for this customer's orders that have an empty order id and a null
-        /// reference. The ids are therefore null for every row this filter lets through.
+        /// Returns ORDER_ID_REF for this customer's orders that have an empty order id and a
+        /// reference: the orders whose change waits for approval.
         /// </summary>
         public List<String> FindAllWaittingAprovalTemp(CALVITOR.Model.Customer selectedCustomer)
         {
@@ -341,7 +341,7 @@ namespace CALVITOR.BLL
                 CompositeTest condition = new CompositeTest();
                 condition.SetOperator(Sybase.Persistence.CompositeTest.AND);
                 condition.Add(new AttributeTest("t.CUSTOMER_ID", selectedCustomer.Customer_Id, AttributeTest.EQUAL));
-                condition.Add(new AttributeTest("t.ORDER_ID_REF", null, AttributeTest.IS_NULL));
+                condition.Add(new AttributeTest("t.ORDER_ID_REF", null, AttributeTest.NOT_NULL));
                 condition.Add(new AttributeTest("t.ORDER_ID", "", AttributeTest.EQUAL));
                 query.Where(condition);
 
