@@ -9,7 +9,7 @@ namespace CALVITOR.CP.Controls.Helpers.Converters
     /// '9' and 'A' are placeholders. Every other non-space character of the parameter is a mask
     /// symbol.
     /// </summary>
-    public class NumberFormatter : IValueConverter
+    public class NumberFormatter : NumberMask, IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
@@ -53,7 +53,14 @@ namespace CALVITOR.CP.Controls.Helpers.Converters
         {
             return RemoveMask(value.ToString(), parameter.ToString());
         }
+    }
 
+    /// <summary>
+    /// The masks of NumberFormatter, without WPF: NumberFormatter.RebuildMask is compiled as
+    /// NumberMask.RebuildMask, so the business layer formats its texts where WPF is absent.
+    /// </summary>
+    public class NumberMask
+    {
         /// <summary>
         /// "rebuild the masked string"
         /// Mask = (99) 9999-9999
@@ -112,7 +119,7 @@ namespace CALVITOR.CP.Controls.Helpers.Converters
             return _Mask;
         }
 
-        private static string RemoveMask(string text, string Mask)
+        protected static string RemoveMask(string text, string Mask)
         {
             var maskSymbols = MaskSymbols(Mask);
 

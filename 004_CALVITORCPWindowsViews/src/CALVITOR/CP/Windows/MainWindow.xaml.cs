@@ -87,9 +87,8 @@ namespace CALVITOR.CP.Windows
         }
 
         /// <summary>
-        /// Downloads the new version's zip from url into the Download folder beside the program and
-        /// hands over to Update.exe (args: the zip, the program's exe), which copies the files over
-        /// the program's folder and starts it again; the program ends here.
+        /// Downloads the new version's zip and hands over to Update.exe (ApplicationUpdater.Start);
+        /// the program ends here.
         /// </summary>
         /// <param name="version">The update asked for (ApplicationUpdate key); names the zip.</param>
         /// <param name="url">Where the zip is downloaded from.</param>
@@ -98,9 +97,29 @@ namespace CALVITOR.CP.Windows
         {
             App.Loader.StartSplash("BAIXANDO A NOVA VERSÃO ...", owner, true);
 
+            ApplicationUpdater.Start(version, url, App.AppPath);
+
+            // Ends at once, so the files are free to be replaced and the next start finds no
+            // running instance.
+            Environment.Exit(0);
+        }
+    }
+
+    /// <summary>
+    /// The download and hand-over of MainWindow.Update, in a class of their own that names no WPF type.
+    /// </summary>
+    public static class ApplicationUpdater
+    {
+        /// <summary>
+        /// Downloads the zip from url into the Download folder of appPath (the program's folder) and
+        /// starts Update.exe from there (args: the zip, the program's exe), which copies the files
+        /// over the program's folder and starts it again.
+        /// </summary>
+        public static Process Start(string version, string url, string appPath)
+        {
             // Update.exe takes the zip's folder for the download folder, its parent for the
             // program's folder, and the extract folder from the zip path without ".ZIP".
-            string downloadPath = Path.Combine(App.AppPath, "Download");
+            string downloadPath = Path.Combine(appPath, "Download");
             Directory.CreateDirectory(downloadPath);
             string zipPath = Path.Combine(downloadPath, version.ToUpper() + ".ZIP");
 
@@ -109,11 +128,7 @@ namespace CALVITOR.CP.Windows
                 client.DownloadFile(url, zipPath);
             }
 
-            Process.Start(Path.Combine(App.AppPath, "Update.exe"), new[] { zipPath, Environment.ProcessPath });
-
-            // Ends at once, so the files are free to be replaced and the next start finds no
-            // running instance.
-            Environment.Exit(0);
+            return Process.Start(Path.Combine(appPath, "Update.exe"), new[] { zipPath, Environment.ProcessPath });
         }
     }
 }
