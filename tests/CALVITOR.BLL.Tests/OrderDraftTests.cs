@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using AutoMapper;
 using CALVITOR.CP.Controls.Helpers;
+using CALVITOR.BLL.Tests.DataLayer;
 using CALVITOR.Model;
 using com.sybase.afx.db;
 using CYVANIX;
@@ -30,23 +31,9 @@ namespace CALVITOR.BLL.Tests
             });
             // The id range a first sync hands to the device's key generator.
             new KeyGenerator { RemoteId = "TEST", BatchId = 1, FirstId = 1, NextId = 1, LastId = 1000000 }.Create();
-            string[] setup = { "SYNC_EDIT_DESC", "EDITADA", "SYNC_WAIT", "97", "SYNC_WAIT_DESC", "AGUARDANDO", "SYNC_WAITCUST_DESC", "AGUARDANDO CLIENTE",
-                "SYNC_WAITCUST_COLOR", "#FF0" };
-            ConnectionWrapper conn = CYVANIXDB.AcquireDBWriteConnection();
-            try
-            {
-                for (int i = 0; i < setup.Length; i += 2)
-                    using (IDbCommand command = CommandUtil.CreateCommand(conn, "insert into \"cyvanix_1_5_0_0_welrano_setup\" (\"a\", \"b\", \"c\") values (?, ?, ?)"))
-                    {
-                        foreach (string value in new[] { setup[i], setup[i + 1], i.ToString() })
-                            CommandUtil.SetString(conn.GetConnectionProfile(), command, "p", value);
-                        command.ExecuteNonQuery();
-                    }
-            }
-            finally
-            {
-                CYVANIXDB.ReleaseDBConnection();
-            }
+            foreach (string[] setup in new[] { "SYNC_EDIT_DESC", "EDITADA", "SYNC_WAIT", "97", "SYNC_WAIT_DESC", "AGUARDANDO", "SYNC_WAITCUST_DESC", "AGUARDANDO CLIENTE",
+                "SYNC_WAITCUST_COLOR", "#FF0" }.Chunk(2))
+                DataLayerFixture.Write<WELRANO_SETUP>(new { TYPE = setup[0], VALUE = setup[1] });
         }
     }
 

@@ -85,7 +85,7 @@ namespace CALVITOR.BLL.Tests.DataLayer
             Write<WELRANO_HIERARCHY>(new { PARTNER_ID = Partner, SALES_ORGANIZATION_ID = SalesOrg, DIVISION = "01", PARTNER_PARENT_ID = Partner, PARTNER_CHILDREN_ID = "", SYNC_DESCENDENT = "X" });
             Write<WELRANO_HIERARCHY>(new { PARTNER_ID = Partner, SALES_ORGANIZATION_ID = SalesOrg, DIVISION = "01", PARTNER_PARENT_ID = Partner, PARTNER_CHILDREN_ID = Child, SYNC_DESCENDENT = "X" });
             Write<WELRANO_SALES_ORGANIZATION>(new { SALES_ORGANIZATION_ID = SalesOrg, NAME = "CALVITOR BRASIL" });
-            foreach (var setup in new[] { "MOB_SEPARATOR", "|", "MOB_EMPTY", "*", "PWDDIAS_001", "7" }.Chunk(2))
+            foreach (var setup in new[] { "MOB_SEPARATOR", ";", "MOB_EMPTY", "*", "PWDDIAS_001", "7" }.Chunk(2))
                 Write<WELRANO_SETUP>(new { TYPE = setup[0], VALUE = setup[1] });
         }
 

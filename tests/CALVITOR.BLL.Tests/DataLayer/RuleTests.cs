@@ -25,7 +25,7 @@ namespace CALVITOR.BLL.Tests.DataLayer
                 keyRow(new { CONDITION_TYPE = type, CONDITION_PRIORITY = "01", KEY_PRIORITY = "01", KEY_TABLE = "WELRANO_CUSTOMER", KEY_FIELD = "SALES_ORGANIZATION_ID" });
                 keyRow(new { CONDITION_TYPE = type, CONDITION_PRIORITY = "01", KEY_PRIORITY = "02", KEY_TABLE = "WELRANO_CUSTOMER", KEY_FIELD = "ADDRESS_REGION_UF" });
                 keyRow(new { CONDITION_TYPE = type, CONDITION_PRIORITY = "02", KEY_PRIORITY = "01", KEY_TABLE = "WELRANO_CUSTOMER", KEY_FIELD = "SALES_ORGANIZATION_ID" });
-                foreach (var (priority, key, value) in new[] { ("01", "1000|SP", 1m), ("02", "1000", 2m), ("01", "2000|*", 3m) })
+                foreach (var (priority, key, value) in new[] { ("01", "1000;SP", 1m), ("02", "1000", 2m), ("01", "2000;*", 3m) })
                 {
                     if (type == "ZPAR")
                         Write<WELRANO_DATA_PARAMETER>(new { CONDITION_TYPE = type, CONDITION_PRIORITY = priority, KEY_VALUE = key, PARAMETER_VALUE = "P" + value });
