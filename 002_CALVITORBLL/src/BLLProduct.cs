@@ -230,7 +230,7 @@ namespace CALVITOR.BLL
                     document_id.Replace("/", "-").Replace(@"\", "-"));
             string filename = prefix + string.Format("{0}.{1}", doc_version, imgType);
 
-            string pathTemp = Assembly.GetEntryAssembly().Location.Replace("Integra.exe", "");
+            string pathTemp = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
             string directory = Path.Combine(pathTemp, "Resources", "Temp");
             if (!Directory.Exists(directory))
             {

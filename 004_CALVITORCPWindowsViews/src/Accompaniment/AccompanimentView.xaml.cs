@@ -256,7 +256,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment
                 }
                 // The result is opened with the shell's default handler for its extension. With an
                 // unhandled template type, the extensionless temp path is passed as it is.
-                System.Diagnostics.Process.Start(newFilePath);
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(newFilePath) { UseShellExecute = true });
             }
         }
 

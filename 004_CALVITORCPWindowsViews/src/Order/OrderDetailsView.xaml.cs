@@ -287,7 +287,7 @@ namespace CALVITOR.CP.Windows.Views.Order
                 }
                 else
                 {
-                    Process.Start(tempFileNameFullPath);
+                    Process.Start(new ProcessStartInfo(tempFileNameFullPath) { UseShellExecute = true });
                 }
 
             }

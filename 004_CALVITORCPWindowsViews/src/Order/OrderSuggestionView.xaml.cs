@@ -281,7 +281,7 @@ namespace CALVITOR.CP.Windows.Views.Order
 				report.GenerateExcel(tags, path, templatePathFromPath, excel_template);
 
 				// Opens the file with the shell's default handler for .xlsx.
-				System.Diagnostics.Process.Start(path);
+				System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(path) { UseShellExecute = true });
 			}
 			catch (Exception ex)
 			{

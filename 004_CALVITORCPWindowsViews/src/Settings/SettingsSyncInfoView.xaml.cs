@@ -66,9 +66,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
             List<SynchronizationGroup> list = new BLLSynchronization(CALVITORApp).GetAllSyncrhonizationGroups();
 
             var repSalesConfig = BaseBLL.ReadTemp<RepSalesConfig>();
-            // The folder is taken from the entry assembly path with the exe name cut off, so
-            // renaming the executable leaves the full path in place and the Temp lookup fails.
-            var dir = Assembly.GetEntryAssembly().Location.Replace("Ixveren.exe", "");
+            var dir = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
             var docsPath = Path.Combine(dir, "Resources", "Temp");
 
             // Documents are offered through the sync group list only while SyncDocuments is set

@@ -376,7 +376,7 @@ namespace CALVITOR.CP.Windows.Views.Synchronization
                 }
 
                 // Opens the file with the program associated with .txt.
-                Process.Start(destinationPath);
+                Process.Start(new ProcessStartInfo(destinationPath) { UseShellExecute = true });
             }
             else
             {

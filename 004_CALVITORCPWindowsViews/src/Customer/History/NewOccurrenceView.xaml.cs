@@ -199,7 +199,7 @@ namespace CALVITOR.CP.Windows.Views.Customer.History
             selectedPhotoIndex = lvPhotos.SelectedIndex;
             string image_path = lvPhotos.SelectedValue.ToString();
 
-            System.Diagnostics.Process.Start(image_path);
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(image_path) { UseShellExecute = true });
             lvPhotos.SelectedIndex = selectedPhotoIndex;
 
         }

@@ -99,7 +99,7 @@ namespace CALVITOR.CP.Windows.Views.Order.InvoiceDocument
                 }
                 else
                 {
-                    Process.Start(filePath);
+                    Process.Start(new ProcessStartInfo(filePath) { UseShellExecute = true });
                 }
             }
             else
