@@ -128,9 +128,9 @@ namespace CALVITOR.BLL.Reports
         {
             try
             {
-                // Returns an empty list, so BuildReport yields no rows regardless of the loaded
-                // data.
-                return new List<DyncMultiLevelRow>();
+                List<DyncMultiLevelRow> list = new List<DyncMultiLevelRow>();
+                BuildRowFromGraph(new BLLHierarchy(CALVITORApp).BuildGraph(null), ref list);
+                return list;
             }
             catch (Exception ex)
             {
@@ -201,9 +201,7 @@ namespace CALVITOR.BLL.Reports
 
                 list.Add(column1);
 
-                // The sum is computed but its result is not added to the row; only column1 is
-                // returned.
-                report.Sum(x => x.SALES_SUGGESTION);
+                list.Add(report.Sum(x => x.SALES_SUGGESTION).ToString());
 
                 return list;
             }

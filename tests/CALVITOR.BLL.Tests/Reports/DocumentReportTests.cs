@@ -63,6 +63,7 @@ namespace CALVITOR.BLL.Tests.Reports
                 Write<WELRANO_REGION_UF>(new { UF = uf, UF_DESC = name });
 
             Write<WELRANO_REPORT_PRODUCT_SALES_SUGGESTION>(new { PARTNER_ID = Partner, SALES_ORGANIZATION_ID = SalesOrg, PRODUCT_ID = "P1", PERIOD = Day, SALES_SUGGESTION = 10m, SALES_COMPLETED = 4m });
+            Write<WELRANO_REPORT_PRODUCT_SALES_SUGGESTION>(new { PARTNER_ID = Child, SALES_ORGANIZATION_ID = SalesOrg, PRODUCT_ID = "P2", PERIOD = Day, SALES_SUGGESTION = 7m });
         }
     }
 
@@ -163,14 +164,15 @@ namespace CALVITOR.BLL.Tests.Reports
             Assert.Equal(new[] { "FALTA DE ESTOQUE" }, new BLLReasonRefusal(ReportRows.Rep()).FindAll().Select(x => x.Name));
         }
 
-        // SuggestionByMaterialView: the report reads the organization's suggestion rows but builds no
-        // lines from them (Build returns an empty list).
+        // SuggestionByMaterialView: a row per partner of the representative's hierarchy, each with the
+        // sum of its own and its children's suggestions.
         [Fact]
-        public void SuggestionByMaterialBuildsNoLines()
+        public void SuggestionByMaterialSumsEachPartnersSuggestions()
         {
             var param = new Dictionary<string, object> { { "dpSince", Day.AddDays(-1) }, { "dpUntil", Day } };
 
-            Assert.Empty(new BLLReportProductSalesSuggestion(ReportRows.Rep(), param).BuildReport());
+            Assert.Equal(new[] { "0|12345 - REPRESENTANTE|17", "1|67890 - OUTRO REPRESENTANTE|7", "1|PR00000001 - PREPOSTO|0" },
+                ReportRows.Lines(new BLLReportProductSalesSuggestion(ReportRows.Rep(), param).BuildReport()));
         }
 
         // CustomerInactiveLockedView: the organization's blocked customers by name, narrowed by

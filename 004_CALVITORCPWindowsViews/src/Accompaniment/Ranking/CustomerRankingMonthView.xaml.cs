@@ -46,6 +46,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking
 
                 /* prepara o combobox */
                 cbTopToShow.ItemsSource = new BLLReportCustomerRanking(CALVITORApp).BuildTopCombo();
+                cbTopToShow.SelectedIndex = 0;
 
                 /* Carrega primeiramente o grafico do mês atual, todos */
                 wbChart.Navigate(new BLLReportCustomerRanking(CALVITORApp).BarChart(App.AppTemplatesExportationPath));
@@ -84,7 +85,6 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking
                 ucLoader.Visibility = Visibility.Visible;
 
                 IDictionary<string, object> argument = new Dictionary<string, object>();
-                // Throws if nothing is selected in the combo.
                 argument.Add("Top", cbTopToShow.SelectedValue.ToString());
 
                 backgroundWorker = new BackgroundWorker

@@ -42,6 +42,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking {
                 // Filling ItemsSource can raise SelectionChanged, which isLoading still suppresses
                 // here.
                 cbTopToShow.ItemsSource = new BLLReportProductsRanking(CALVITORApp).BuildTopCombo();
+                cbTopToShow.SelectedIndex = 0;
                 wbChart.Navigate(new BLLReportProductsRanking(CALVITORApp).BarChart(App.AppTemplatesExportationPath));
             }
             catch (Exception ex) {
@@ -71,8 +72,6 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking {
             {
                 ucLoader.Visibility = System.Windows.Visibility.Visible;
                 var criteria = new Dictionary<string, object>();
-                // Needs a selected value. A null SelectedValue throws here before any worker
-                // starts.
                 criteria.Add("Top", cbTopToShow.SelectedValue.ToString());
                 backgroundWorker = new BackgroundWorker
                 {
