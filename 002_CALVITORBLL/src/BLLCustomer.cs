@@ -176,9 +176,8 @@ namespace CALVITOR.BLL
         {
             try
             {
-                // Only "/" and "." are stripped. Any other separator stays and must match the
-                // stored value exactly.
-                cnpj = cnpj.Replace("/", "").Replace(".", "");
+                // The mask's "/", "." and "-" are stripped, so a masked CNPJ matches the stored digits.
+                cnpj = cnpj.Replace("/", "").Replace(".", "").Replace("-", "");
                 var query = SuppQuery<WELRANO_CUSTOMER>(CompositeTest.AND, EntityFilter.NOT_DELETED,
                     new SupQueryParam("CNPJ", cnpj, AttributeTest.EQUAL));
                 // Returns true when no customer of the selected sales organization has this CNPJ.

@@ -60,7 +60,7 @@ namespace CALVITOR.CP.Windows.Views.Customer
             // The button bar is collapsed while a history section fills the presenter; a
             // DataContext change shows it again.
             spButtons.Visibility = Visibility.Collapsed;
-            // The Tag set in XAML (Bank, Finance, Sales) picks the history section.
+            // The Tag set in XAML (ORDERS, BILLINGDOCS, OCCURRENCES) picks the history section.
             var tag = (button as Button).Tag.ToString();
             ccCustomerDetails.Content = new CustomerHistoryView(tag, this);
         }

@@ -187,9 +187,8 @@ namespace CALVITOR.CP.Windows.Views.Customer
                 customer.Partner_Recompense_Factor = new BLLCustomer(CALVITORApp).RetriveRecompenseFactor(customer.Partner);
                 customer.Business_Sector_Id = (new BLLSetup() as SFABLLSetup).FindKey("CUSTOMER_BUSS_SECTOR").FirstOrDefault();
                 customer.Distribution_Channel_Id = (new BLLSetup() as SFABLLSetup).FindKey("CUSTOMER_DIST_CHAN").FirstOrDefault();
-                // Strips the mask, e.g. "12.345.678/0001-90" becomes "12345678000190"; a hyphen is
-                // kept.
-                customer.CNPJ = customer.CNPJ.Replace("/", "").Replace(".", "");
+                // Strips the mask, e.g. "12.345.678/0001-90" becomes "12345678000190".
+                customer.CNPJ = customer.CNPJ.Replace("/", "").Replace(".", "").Replace("-", "");
                 // Customer_Id is always cleared before submission, also for an existing customer.
                 customer.Customer_Id = "";
                 customer.Phone = customer.Phone.Replace(" ", "");

@@ -74,5 +74,12 @@ namespace CALVITOR.BLL.Tests.CustomerJobs
             var bll = new BLLCustomer(CustomerRows.LoggedIn());
             Assert.Equal(new[] { valid, free, noProspect }, new[] { ValidateCNPJ.IsCNPJ(cnpj), bll.VerifyCNPJIsOK(cnpj), bll.VerifyCNPJ10First(cnpj) });
         }
+
+        // The form checks the CNPJ as its mask shows it: ALFA's is taken.
+        [Fact]
+        public void AMaskedCnpjOfACustomerIsRefused()
+        {
+            Assert.False(new BLLCustomer(CustomerRows.LoggedIn()).VerifyCNPJIsOK("11.222.333/0001-81"));
+        }
     }
 }
