@@ -1449,9 +1449,12 @@ namespace CALVITOR.CP.Windows.Views.Order
                         // Remove do cliente
                         customer.ActiveOrder.OrderItems.Remove(item);
 
-                        // Deleta pelo BLL para manter o banco consistente
+                        // Deleta pelo BLL para manter o banco consistente. Only sale rows are
+                        // deleted, matched on product and bonus: bonus lines keep their rows and
+                        // are put back from the snapshot below.
                         BLLOrderItems bllOrderItems = new BLLOrderItems(CALVITORApp);
-                        bllOrderItems.Delete(item);
+                        if (item.Bonus != "X")
+                            bllOrderItems.Delete(customer, new List<OrderItem> { item });
                     }
 
                     // Insere todos novamente

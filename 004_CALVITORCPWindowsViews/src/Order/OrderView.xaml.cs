@@ -1423,7 +1423,7 @@ namespace CALVITOR.CP.Windows.Views.Order
             if (cbPriceList.Visibility == Visibility.Visible && customer.ActiveOrder.PriceList == null)
                 fieldsFiled = false;
 
-            if (customer.ActiveOrder.Type_Order.Equals("ZCOF") && string.IsNullOrEmpty(customer.ActiveOrder.Customer_Receiver_Id))
+            if (customer.ActiveOrder.Type_Document == "ZCOF" && string.IsNullOrEmpty(customer.ActiveOrder.Customer_Receiver_Id))
             {
                 CALVITORManager.ShowMessageBox1Button("", "NECESSÁRIO INFORMAR O RECEBEDOR DA MERCADORIA EM INFORMAÇÕES.", "OK", this);
                 return false;
