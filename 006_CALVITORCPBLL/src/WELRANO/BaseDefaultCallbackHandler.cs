@@ -205,17 +205,17 @@ namespace CALVITOR.CP.BLL.WELRANO
             base.OnSuspendSubscriptionSuccess();
         }
 
-        public void OnSynchronizeFailure(Sybase.Collections.GenericList<CYVANIX.intrnl.SynchronizationGroup> arg0)
+        public override void OnSynchronizeFailure(Sybase.Collections.GenericList<ISynchronizationGroup> arg0)
         {
-            foreach (CYVANIX.intrnl.SynchronizationGroup group in arg0)
+            foreach (ISynchronizationGroup group in arg0)
             {
                 
             }
         }
 
-        public void OnSynchronizeSuccess(Sybase.Collections.GenericList<CYVANIX.intrnl.SynchronizationGroup> arg0)
+        public override void OnSynchronizeSuccess(Sybase.Collections.GenericList<ISynchronizationGroup> arg0)
         {
-            foreach (CYVANIX.intrnl.SynchronizationGroup group in arg0)
+            foreach (ISynchronizationGroup group in arg0)
             {
                 if (group.Name.Equals("SyncHierarchy"))
                 {

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using CALVITOR.CP.BLL;
+using CALVITOR.CP.Windows;
 using CALVITOR.Model;
 using CYVANIX;
 using CYVANIX_2;
@@ -49,6 +51,24 @@ namespace CALVITOR.BLL.Tests.DataLayer
             Assert.True(login.ValidatePWDDIAS());
             Assert.Equal(new Dictionary<string, string> { { DataLayerFixture.SalesOrg, "CALVITOR BRASIL" } }, new BLLSetup().RetrieveUserSalesOrganizations());
             Assert.Equal("", login.VerifyHierarchy());
+        }
+
+        // LoginView's SyncMessage synchronization: where the setup allows only a newer version, the
+        // callback handler stores the key IsDiffVersion gives in ApplicationUpdate (which LoginView
+        // reads to update the program); where it allows the running version, the key stays empty.
+        [Theory]
+        [InlineData(1, "CALVITOR_VERSION_MSG1")]
+        [InlineData(0, "")]
+        public void TheSyncMessageSynchronizationStoresTheUpdateOfADisallowedVersion(int newer, string update)
+        {
+            BLLSynchronization login = DataLayerFixture.Start(DataLayerFixture.App());
+            CALVITORManager.AddKey("ApplicationUpdate", "");
+            Version v = Assembly.GetEntryAssembly().GetName().Version;
+            DataLayerFixture.Write<WELRANO_SETUP>(new { TYPE = "CALVITOR_VERSION_WIN_MULT", VALUE = (v.Major + newer) + "." + v.Minor + "." + v.Build + "." + v.Revision });
+
+            Assert.True(login.ForceSynchronizeGroup("SyncMessage"));
+
+            Assert.Equal(update, CALVITORManager.FindKey("ApplicationUpdate"));
         }
 
         // A user without a partner user row for the partner is refused, and no settings are saved.

@@ -107,6 +107,17 @@ namespace Sybase.Persistence
             {
               _resumed = true;
             }
+            // A sync's end (on the spot: FINISHING / ASYNC_REPLAY_UPLOADED or ERROR; queued: SUCCESS /
+            // SUCCESS_ASYNC or FAILURE) is reported with its groups.
+            if (context.Status == SynchronizationStatus.FINISHING || context.Status == SynchronizationStatus.ASYNC_REPLAY_UPLOADED
+                || context.Status == SynchronizationStatus.SUCCESS || context.Status == SynchronizationStatus.SUCCESS_ASYNC)
+            {
+              OnSynchronizeSuccess(groups);
+            }
+            else if (context.Status == SynchronizationStatus.ERROR || context.Status == SynchronizationStatus.FAILURE)
+            {
+              OnSynchronizeFailure(groups);
+            }
             // The default handler lets every sync go ahead whatever its status.
             return SynchronizationAction.CONTINUE;
         }
