@@ -1444,18 +1444,17 @@ namespace CALVITOR.CP.Windows.Views.Order
                     App.Loader.StartSplash("ADICIONANDO ITENS AO CARRINHO...", this, true);
 
                     // Recupera os itens
-                    foreach (var item in customer.ActiveOrder.OrderItems.ToList())
+                    var items = customer.ActiveOrder.OrderItems.ToList();
+                    foreach (var item in items)
                     {
                         // Remove do cliente
                         customer.ActiveOrder.OrderItems.Remove(item);
-
-                        // Deleta pelo BLL para manter o banco consistente. Only sale rows are
-                        // deleted, matched on product and bonus: bonus lines keep their rows and
-                        // are put back from the snapshot below.
-                        BLLOrderItems bllOrderItems = new BLLOrderItems(CALVITORApp);
-                        if (item.Bonus != "X")
-                            bllOrderItems.Delete(customer, new List<OrderItem> { item });
                     }
+
+                    // Deleta pelo BLL para manter o banco consistente. Only sale rows are deleted,
+                    // matched on product and bonus: bonus lines keep their rows and are put back
+                    // from the snapshot below.
+                    new BLLOrderItems(CALVITORApp).Delete(customer, items.Where(x => x.Bonus != "X").ToList());
 
                     // Insere todos novamente
                     foreach (var product in data.Where(x => x.IsValid).ToList())
