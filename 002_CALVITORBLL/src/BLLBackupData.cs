@@ -226,7 +226,7 @@ namespace CALVITOR.BLL
                 retorno += "\tRAZÃO SOCIAL: " + customer.NAME_COMPANY + " \r\n";
                 retorno += "\tCNPJ: " + CALVITOR.CP.Controls.Helpers.Converters.NumberFormatter.RebuildMask(customer.CNPJ, "99.999.999/9999-99") + " \r\n";
                 // "X" in IS_CONTRACT prints SIM. Any other value prints NÃO.
-                retorno += "\tCONTRATO: " + (customer.IS_CONTRACT.Equals("X") ? "SIM" : "NÃO") + " \r\n";
+                retorno += "\tCONTRATO: " + ("X".Equals(customer.IS_CONTRACT) ? "SIM" : "NÃO") + " \r\n";
                 retorno += "\tCENTRO: " + ((center != null) ? center.NAME : customer.CENTER_SUPPLIER_ID) + " \r\n";
                 retorno += "\tRAMO DE ATIVIDADE: " + ((priceGroup != null) ? priceGroup.PRICE_GROUP_ID : customer.GROUP_PRICE_ID) + " \r\n";
                 retorno += "\tNOME DA REDE: " + customer.NAME_BRAND + " \r\n";
@@ -247,14 +247,14 @@ namespace CALVITOR.BLL
                 retorno += "\tESTADO: " + customer.ADDRESS_REGION_UF + " \r\n";
                 // A partner ID beginning with "PR" prints PREPOSTO. Otherwise REPRESENTANTE is
                 // printed, but only when the settings PartnerId itself does not start with "PR".
-                // The partner lookup result is dereferenced directly here.
-                if (partner.PARTNER_ID.StartsWith("PR"))
+                // When the partner lookup finds nothing, the raw PARTNER_ID is printed instead.
+                if (partner != null && partner.PARTNER_ID.StartsWith("PR"))
                 {
                     retorno += "\tPREPOSTO: " + partner.NAME + " \r\n";
                 }
                 else if (!((CALVITOR.CP.Model.CALVITORSettings)CALVITORApp.Settings).PartnerId.StartsWith("PR"))
                 {
-                    retorno += "\tREPRESENTANTE: " + partner.NAME + " \r\n";
+                    retorno += "\tREPRESENTANTE: " + ((partner != null) ? partner.NAME : customer.PARTNER_ID) + " \r\n";
                 }
 
                 retorno += "\r\n\r\n";
@@ -380,16 +380,16 @@ namespace CALVITOR.BLL
                 if (order.SHIPPING_TYPE.Equals("ZFRV"))
                 {
                     freight = listFreights.Find(x => x.Type.Equals("ORDER_SHIPPING_VAL"));
-                    retorno += "\tFRETE: " + freight.Name + " - " + order.SHIPPING_VALUE.ToString("C") + " \r\n";
+                    retorno += "\tFRETE: " + ((freight != null) ? freight.Name : order.SHIPPING) + " - " + order.SHIPPING_VALUE.ToString("C") + " \r\n";
                 }
                 else if (order.SHIPPING_TYPE.Equals("ZFRP"))
                 {
                     freight = listFreights.Find(x => x.Type.Equals("ORDER_SHIPPING_PERC"));
-                    retorno += "\tFRETE: " + freight.Name + " - " + order.SHIPPING_VALUE.ToString("N2") + "% \r\n";
+                    retorno += "\tFRETE: " + ((freight != null) ? freight.Name : order.SHIPPING) + " - " + order.SHIPPING_VALUE.ToString("N2") + "% \r\n";
                 }
                 else
                 {
-                    retorno += "\tFRETE: " + freight.Name + " \r\n";
+                    retorno += "\tFRETE: " + ((freight != null) ? freight.Name : order.SHIPPING) + " \r\n";
                 }
 
                 // DATE_ESTIMATE_BILLING is read with .Value, so a released order is expected to
@@ -447,15 +447,15 @@ namespace CALVITOR.BLL
                 {
                     string id = CALVITOR.CP.Controls.Helpers.Converters.IdConverter.ConvertId(item.PRODUCT_ID);
                     // Pads each cell to a fixed width: id to 20, quantity to 10, add-on to 7,
-                    // discount to 6. A value longer than its width makes the padding count
-                    // negative, and new string throws.
+                    // discount to 6. For id, quantity and add-on, a value longer than its width
+                    // makes the padding count negative, and new string throws.
                     id += new string(' ', i - id.Length);
                     string qty = item.QUANTITY_PURCHASED.ToString("N0");
                     qty += new string(' ', 10 - qty.Length);
                     string ad = item.ADDITIONAL.ToString("N2") + "%";
                     ad += new string(' ', 7 - ad.Length);
                     string ds = item.DISCOUNT.ToString("N2") + "%";
-                    ds += new string(' ', 6 - ds.Length);
+                    ds = ds.PadRight(6);
 
                     retorno += string.Format(iFormat, id, qty, ad, ds);
                 }
