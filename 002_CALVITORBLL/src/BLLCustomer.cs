@@ -440,18 +440,19 @@ namespace CALVITOR.BLL
                     customers.Add(customerAdd);
                 }
 
-                // Rows sharing a CNPJ collapse into one entry. Rows with a Mobile_Id are dropped,
-                // the first row without one is kept, and every row without one adds its Partner_Id
-                // to that entry's Partners_Id. For example, three rows with the same CNPJ,
+                // Rows sharing a non-empty CNPJ collapse into one entry. Rows with a Mobile_Id are
+                // dropped when the group has a row without one, the first remaining row is kept,
+                // and every remaining row adds its Partner_Id to that entry's Partners_Id. For
+                // example, three rows with the same CNPJ,
                 // partners A and B and one with a Mobile_Id, leave one customer with Partners_Id
                 // [A, B].
-                foreach (var group in customers.GroupBy(x => ((CALVITORCustomer)x).CNPJ, (key, g) => new { CNPJ = key, Customers = g.ToList() }).ToList().FindAll(x => x.Customers.Count > 1))
+                foreach (var group in customers.GroupBy(x => ((CALVITORCustomer)x).CNPJ, (key, g) => new { CNPJ = key, Customers = g.ToList() }).ToList().FindAll(x => x.Customers.Count > 1 && !string.IsNullOrEmpty(x.CNPJ)))
                 {
                     var customerPartnersId = new List<string>();
                     bool find = false;
                     foreach (Customer customer in group.Customers)
                     {
-                        if (!string.IsNullOrEmpty(((CALVITORCustomer)customer).Mobile_Id))
+                        if (!string.IsNullOrEmpty(((CALVITORCustomer)customer).Mobile_Id) && group.Customers.Any(x => string.IsNullOrEmpty(((CALVITORCustomer)x).Mobile_Id)))
                         {
                             customers.Remove(customer);
                         }
@@ -572,7 +573,7 @@ namespace CALVITOR.BLL
             {
                 if (((CALVITORCustomer)customer).Contact_Id == ((CALVITORCustomerContact)contact).Customer_Contact_Id)
                 {
-                    ChangePrimaryContact(((CALVITORCustomer)customer).Customer_Id, ((CALVITORCustomerContact)contact).Customer_Contact_Id);
+                    ChangePrimaryContact(((CALVITORCustomer)customer).Customer_Id, null);
                 }
                 new BLLContact(CALVITORApp).Delete(contact);
             }
@@ -587,6 +588,7 @@ namespace CALVITOR.BLL
 
         public void submitPrepostoForCustomer(List<Customer> modifiedCustomers)
         {
+            LocalTransaction tx = null;
             try
             {
                 var partners = new BLLPartner(CALVITORApp).FindAll();
@@ -651,7 +653,7 @@ namespace CALVITOR.BLL
                 // the local saves below does not withdraw it.
                 submitMBOs(mbos, extraList, mobileId_, partnerTypes, other);
 
-                LocalTransaction tx = BeginTransaction();
+                tx = BeginTransaction();
 
                 // The lists partnersId and mobilesId were filled in the same order as
                 // modifiedCustomers, so index i matches across them.
@@ -672,9 +674,14 @@ namespace CALVITOR.BLL
                 new BLLReturns(CALVITORApp).Save(mobileId_, "OPERAT_PREP_CUST", mobileId_, "CLIENTES E PREPOSTOS");
 
                 CompleteTransaction(tx);
+                tx = null;
             }
             catch (Exception ex)
             {
+                if (tx != null)
+                {
+                    tx.Rollback();
+                }
                 BaseLogger.Instance.Error(ex);
                 throw ex;
             }
