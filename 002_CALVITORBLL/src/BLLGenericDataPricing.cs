@@ -173,7 +173,7 @@ namespace CALVITOR.BLL
                             // maximum discount, then reserves it with the empty marker instead of
                             // an order value. The stored row holds the limit in that slot, so the
                             // loop below compares it to the discount rather than matching it.
-                            maxDescIndex = concatParam.Split(';').Length;
+                            maxDescIndex = concatParam.Length > 0 ? concatParam.Split(';').Length : 0;
                             concatParam += concatParam.Length > 0 ? separator : "";
                             concatParam += empty;
                         }
@@ -182,7 +182,7 @@ namespace CALVITOR.BLL
                             // This records the position of the payment-term segment before it is
                             // appended, so the later loop compares it as an upper bound rather
                             // than for equality.
-                            mediumTermIndex = concatParam.Split(';').Length;
+                            mediumTermIndex = concatParam.Length > 0 ? concatParam.Split(';').Length : 0;
                             BuildDynamicParam(ref concatParam, keyTableField, data, exceptionCases, empty, separator, null);
                         }
                         else
@@ -254,14 +254,14 @@ namespace CALVITOR.BLL
                                         if (!decimal.TryParse(keyFields[index], out dsc))
                                             continue;
 
-                                        // The decimal point is swapped for a comma before
-                                        // Convert.ToDecimal, so the result depends on the current
-                                        // culture's decimal separator.
-                                        if (keyFields[index].Contains("."))
-                                            keyFields[index] = keyFields[index].Replace(".", ",");
+                                        // A decimal comma is swapped for a point before
+                                        // Convert.ToDecimal, which reads the value with the
+                                        // invariant culture.
+                                        if (keyFields[index].Contains(","))
+                                            keyFields[index] = keyFields[index].Replace(",", ".");
 
                                         //key value com o valor máximo de desconto que esta no BANCO DE DADOS
-                                        decimal valueM_DESC_MAX = System.Convert.ToDecimal(keyFields[index]);
+                                        decimal valueM_DESC_MAX = System.Convert.ToDecimal(keyFields[index], System.Globalization.CultureInfo.InvariantCulture);
 
                                         CALVITORApp.DebugMessage.Add("\tdiscount:" + discount + "\tdesc_max:" + valueM_DESC_MAX);
 
