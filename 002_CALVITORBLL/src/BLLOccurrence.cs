@@ -487,17 +487,6 @@ namespace CALVITOR.BLL
                     ocTxt.Delete();
                 }
 
-                // Grouping runs on the rows already filtered to an empty INCIDENT_ID above.
-                occurrenceWELRANOTexts = occurrenceWELRANOTexts.GroupBy(x => x.MOBILE_ID).Select(x =>
-                    x.Count() == 1 ? null : x.OrderBy(w => w.SurrogateKey).FirstOrDefault()).ToList();
-                foreach (WELRANO_INCIDENT_TEXT_DESCRIPTION ocTxt in occurrenceWELRANOTexts)
-                {
-                    if (ocTxt != null)
-                    {
-                        ocTxt.Delete();
-                    }
-                }
-
 
                 //------------------------------------------------------------CLEAR OCCURRENCE PRODUCTS--------------------------------------------------------------
 
@@ -519,16 +508,6 @@ namespace CALVITOR.BLL
                 foreach (WELRANO_INCIDENT_TEXT_PRODUCT prWt in occurrenceWELRANOProductsWT)
                 {
                     prWt.Delete();
-                }
-
-                occurrenceWELRANOProductsWT = occurrenceWELRANOProductsWT.GroupBy(x => x.MOBILE_ID).Select(x =>
-                    x.Count() == 1 ? null : x.OrderBy(w => w.SurrogateKey).FirstOrDefault()).ToList();
-                foreach (WELRANO_INCIDENT_TEXT_PRODUCT prWt in occurrenceWELRANOProductsWT)
-                {
-                    if (prWt != null)
-                    {
-                        prWt.Delete();
-                    }
                 }
             }
             catch (Exception ex)
