@@ -27,7 +27,7 @@ namespace CALVITOR.BLL
                 inTables.Add(tableInWithIndex(auxInt, tabType, "CREATED_BY", ((CALVITORSettings)CALVITORApp.Settings).PartnerId));
                 foreach (PropertyInfo prop in welrano.GetType().GetProperties())
                 {
-                    if (!prop.CanWrite || PropertiesException.Contains(prop.Name)) break;
+                    if (!prop.CanWrite || PropertiesException.Contains(prop.Name)) continue;
                     Object value = prop.GetValue(welrano, null);
 
                     WELRANO_OPERATION_TABLE_IN tableIn = tableInWithIndex(auxInt, tabType, prop.Name, value);
@@ -113,9 +113,9 @@ namespace CALVITOR.BLL
                     opValue = opValue.Replace("[", "").Replace("]", "");
 
                 // Boolean values become "X" for true and an empty string for false.
-                if (opValue.ToLower().Contains("true"))
+                if (opValue.ToLower() == "true")
                     opValue = "X";
-                else if (opValue.ToLower().Contains("false"))
+                else if (opValue.ToLower() == "false")
                     opValue = "";
 
                 // Dates are sent as yyyy-MM-dd, replacing the culture-dependent ToString text,
