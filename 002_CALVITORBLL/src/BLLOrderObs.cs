@@ -53,7 +53,7 @@ namespace CALVITOR.BLL
 
 				// The chunks are sorted by SEQUENCE_OBS so the concatenated text comes back in the
 				// order it was split.
-				listObs = listObs.OrderBy(x=> x.SEQUENCE_OBS).ToList();
+				listObs = listObs.OrderBy(x=> int.Parse(x.SEQUENCE_OBS)).ToList();
 				
 				return listObs;
 			}
@@ -92,7 +92,7 @@ namespace CALVITOR.BLL
 
 		/// <summary>
 		/// The text is stored in chunks of 528 characters, numbered from 0. For example, 1100
-		/// characters make chunks 0, 1 and 2. Nothing links a chunk to its order except PARTNER_ID
+		/// characters make chunks 0, 1 and 2. A chunk is linked to its order by ORDER_ID, PARTNER_ID
 		/// and MOBILE_ID.
 		/// </summary>
 		public void SaveObsById(string obsId, CALVITOR.Model.Order order, string text)
@@ -105,7 +105,7 @@ namespace CALVITOR.BLL
 					var newObs = new WELRANO_ORDER_OBS()
 						{
 							ORDER_OBS_ID = obsId,
-							ORDER_ID = "",
+							ORDER_ID = ((CALVITOROrder)order).Order_Id ?? "",
 							PARTNER_ID = ((CALVITOROrder)order).Partner_Id,
 							MOBILE_ID = ((CALVITOROrder)order).Mobile_Id,
 							SEQUENCE_OBS = sequence.ToString(),
