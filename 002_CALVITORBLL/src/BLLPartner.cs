@@ -363,9 +363,9 @@ namespace CALVITOR.BLL
 		{
 			try
 			{
-				// Any user name containing "SUPADMIN", ignoring case, is accepted without a
+				// A user name equal to "SUPADMIN", ignoring case, is accepted without a
 				// lookup.
-				if (((CALVITORSettings)CALVITORApp.Settings).UserName.ToUpper().Contains("supAdmin".ToUpper()))
+				if (((CALVITORSettings)CALVITORApp.Settings).UserName.ToUpper().Equals("supAdmin".ToUpper()))
 					return true;
 
 				// The key is the upper-cased user name together with the configured partner id.
