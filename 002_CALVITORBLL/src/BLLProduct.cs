@@ -100,10 +100,10 @@ namespace CALVITOR.BLL
 
                 FindProductFamilys(ref products);
 
-                // Products with no matching family get a null ProductFamily, and this sort would
-                // then throw a NullReferenceException. The ordering is family name first, then
+                // Products with no matching family get a null ProductFamily and sort with a null
+                // family name. The ordering is family name first, then
                 // Product_Id_Sort.
-                products = products.OrderBy(x => x.ProductFamily.Name).ThenBy(x => x.Product_Id_Sort).ToList();
+                products = products.OrderBy(x => x.ProductFamily == null ? null : x.ProductFamily.Name).ThenBy(x => x.Product_Id_Sort).ToList();
 
                 // Callers that pass onlyNecessary get supplier, price and family, but no mix
                 // flags, purchase flags or images.
@@ -182,7 +182,7 @@ namespace CALVITOR.BLL
             List<CALVITOR.Model.Product> products = base.FindAll(order).GroupBy(x => x.Product_Id).Select(x => x.First()).ToList();
             this.FindProductFamilys(ref products);
 
-            products = products.OrderBy(x => x.ProductFamily.Name).ThenBy(x => x.Product_Id_Sort).ToList();
+            products = products.OrderBy(x => x.ProductFamily == null ? null : x.ProductFamily.Name).ThenBy(x => x.Product_Id_Sort).ToList();
 
             if (onlyAvailable)
             {
