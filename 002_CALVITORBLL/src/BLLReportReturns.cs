@@ -68,9 +68,8 @@ namespace CALVITOR.BLL
                 var dpUntil = param.ContainsKey("dpUntilP1") ? (DateTime)param["dpUntilP1"] : new DateTime(1900, 1, 1);
                 if (dpUntil != new DateTime(1900, 1, 1))
                 {
-                    // The until bound compares against midnight of that day, so returns later on
-                    // the same day are excluded unless DATE_RETURN has no time part.
-                    temps = temps.FindAll(x => x.DATE_RETURN <= dpUntil.Date);
+                    // The until bound covers the whole of that day, up to the following midnight.
+                    temps = temps.FindAll(x => x.DATE_RETURN < dpUntil.Date.AddDays(1));
                 }
 
                 var operationType = param.ContainsKey("cbOperationType") ? (string)param["cbOperationType"] : "";
