@@ -60,9 +60,8 @@ namespace CALVITOR.BLL
                 foreach (var entry in dict)
                 {
                     var val = entry.Value;
-                    // The match uses Contains, so a key can also hit a stored code that only
-                    // includes it.
-                    var welrano = prevAuths.Find(x => x.AUTH_OBJECT_CODE.Contains(entry.Key));
+                    // The match requires the stored code to equal the key exactly.
+                    var welrano = prevAuths.Find(x => x.AUTH_OBJECT_CODE == entry.Key);
 
                     if (welrano == null && val == true)
                     {
@@ -190,7 +189,7 @@ namespace CALVITOR.BLL
             }
 
             ObjectList oList = new ObjectList();
-            oList.Add(notInsertIds);
+            foreach (string id in notInsertIds) oList.Add(id);
 
             var queryAutNotInsert = new Query();
             queryAutNotInsert.Select("t.*");
