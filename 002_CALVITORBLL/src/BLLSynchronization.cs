@@ -146,7 +146,7 @@ namespace CALVITOR.BLL
             }
             catch (Exception e)
             {
-                t.Commit();
+                t.Rollback();
                 throw e;
             }
         }
@@ -281,6 +281,26 @@ namespace CALVITOR.BLL
             }
         }
 
+        private void AddBusinessSectorItems(List<string> partners, List<string> businessSectors)
+        {
+            foreach (string partner in partners)
+            {
+                foreach (var typeSync in new List<string>() { "A", "B" })
+                {
+                    foreach (var item in businessSectors)
+                    {
+                        WELRANO_ORDER_ITEM.AddSubscription(new WELRANO_ORDER_ITEMSubscription { PARTNER_ID = partner, TYPE_SYNC = typeSync, BUSINESS_SECTOR_ID = item });
+                        WELRANO_INVOICE_DOCUMENT_ITEM.AddSubscription(new WELRANO_INVOICE_DOCUMENT_ITEMSubscription() { PARTNER_ID = partner, TYPE_SYNC = typeSync, BUSINESS_SECTOR_ID = item });
+                        var abc = new CYVANIX_2.WELRANO_REPORT_ABC_CURVESubscription();
+                        abc.PARTNER_ID = partner;
+                        abc.TYPE_SYNC = typeSync;
+                        abc.FIELD_AUX_2 = item;
+                        CYVANIX_2.WELRANO_REPORT_ABC_CURVE.AddSubscription(abc);
+                    }
+                }
+            }
+        }
+
         public void DeleteFile(string group)
         {
             CALVITOR.CP.BLL.WELRANO.BaseDefaultCallbackHandler.DeleteFile(group);
@@ -365,6 +385,7 @@ namespace CALVITOR.BLL
 
                 AddGroup1(newPartners);
                 AddGroup2(newPartners, newBusinessSectors);
+                AddBusinessSectorItems(allChields.FindAll(x => !newPartners.Contains(x)), newBusinessSectors);
                 CompleteTransaction(t);
 
                 // The databases are subscribed only after the transaction completes, so the server
