@@ -316,11 +316,11 @@ namespace CALVITOR.BLL
                     }
                     string oldRegion = "";
                     // For the ISIC lookup, the supplier region is set to the customer's region,
-                    // which at this point holds the tax domicile. The match is on the exact type
-                    // Order. If no member matches, nothing is changed and oldRegion stays empty.
+                    // which at this point holds the tax domicile. The match is on the first member
+                    // that is an Order. If no member matches, nothing is changed and oldRegion stays empty.
                     foreach (KeyValuePair<string, object> variable in (dataCopy as ExpandoObject).ToList()) 
                     {
-                        if (variable.Value.GetType() == typeof(Order))
+                        if (variable.Value is Order)
                         {
                             Order orderISIC = variable.Value as Order;
                             oldRegion = ((CALVITORCenterSupplier)orderISIC.CenterSupplier).Region_UF;
@@ -341,7 +341,7 @@ namespace CALVITOR.BLL
                     // the IPI, ST, PIS and COFINS lookups, which expect the real supplier region.
                     foreach (KeyValuePair<string, object> variable in (dataCopy as ExpandoObject).ToList()) 
                     {
-                        if (variable.Value.GetType() == typeof(Order))
+                        if (variable.Value is Order)
                         {
                             ((CALVITORCenterSupplier)(variable.Value as Order).CenterSupplier).Region_UF = oldRegion;
                             break;
