@@ -49,8 +49,8 @@ namespace CALVITOR.BLL.Reports
                 GC.WaitForPendingFinalizers();
                 //Build the final result
                 ret = BuildByLevel(total);
-                // With hierarchy grouping, the top rows get no expand button and no children.
-                if (chkGroupHie)
+                // Without hierarchy grouping, the top rows get no expand button and no children.
+                if (!chkGroupHie)
                 {
                     //It has no more Levels
                     ret.ForEach(x =>

@@ -103,11 +103,13 @@ namespace CALVITOR.BLL.Tests.Reports
             Assert.Equal(new[] { ReportRows.Supervisor }, bll.LoadSupervisors(DataLayerFixture.Partner).Select(x => x.Partner_Id));
         }
 
-        // Customers, or (grouping by hierarchy) their parent groups without expansion, by P1 value.
+        // Customers, or (grouping by hierarchy) their parent groups with their customers below, by P1 value.
         [Theory]
         [InlineData(false, "0|C2 - BETA|R$ 300,00|20|R$ 15,00|R$ 0,00|0|R$ 0,00|-100,00%|-100,00%|-100,00%", "0|C1 - ALFA|R$ 100,00|10|R$ 10,00|R$ 150,00|10|R$ 15,00|50,00%|0,00%|50,00%",
             "0|C3 - GAMA|R$ 0,00|0|R$ 0,00|R$ 50,00|5|R$ 10,00|100,00%|100,00%|100,00%", Total)]
-        [InlineData(true, "0|G1 - GRUPO G1|R$ 400,00|30|R$ 13,33|R$ 150,00|10|R$ 15,00|-62,50%|-66,67%|12,53%", "0|G2 - GRUPO G2|R$ 0,00|0|R$ 0,00|R$ 50,00|5|R$ 10,00|100,00%|100,00%|100,00%", Total)]
+        [InlineData(true, "0|G1 - GRUPO G1|R$ 400,00|30|R$ 13,33|R$ 150,00|10|R$ 15,00|-62,50%|-66,67%|12,53%", "1|C2 - BETA|R$ 300,00|20|R$ 15,00|R$ 0,00|0|R$ 0,00|-100,00%|-100,00%|-100,00%",
+            "1|C1 - ALFA|R$ 100,00|10|R$ 10,00|R$ 150,00|10|R$ 15,00|50,00%|0,00%|50,00%", "0|G2 - GRUPO G2|R$ 0,00|0|R$ 0,00|R$ 50,00|5|R$ 10,00|100,00%|100,00%|100,00%",
+            "1|C3 - GAMA|R$ 0,00|0|R$ 0,00|R$ 50,00|5|R$ 10,00|100,00%|100,00%|100,00%", Total)]
         public void CustomerCurveComparesThePeriodsPerCustomer(bool groupHierarchy, params string[] expected)
         {
             Assert.Equal(expected, Lines(new BLLReportAbcCurveCustomer(ReportRows.Rep(), Param(("chkGroupHie", groupHierarchy))).BuildReportABCCustomer()));
