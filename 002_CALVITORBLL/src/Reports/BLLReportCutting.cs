@@ -148,8 +148,8 @@ namespace CALVITOR.BLL.Reports
                 item.ReasonRefusal = refusal ?? new ReasonRefusal {Reason_Refusal_Id = item.Reason_Refusal_Id, Name = item.Reason_Refusal_Id};
 
                 // Only the exact value "X" becomes "SIM"; anything else, including empty, becomes
-                // "NÃO". A null value throws here.
-                item.Item_First_Time = (item.Item_First_Time.Equals("X") ? "SIM" : "NÃO");
+                // "NÃO". A null value also becomes "NÃO".
+                item.Item_First_Time = (string.Equals(item.Item_First_Time, "X") ? "SIM" : "NÃO");
 
                 return item;
             }
