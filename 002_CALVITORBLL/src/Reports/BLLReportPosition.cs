@@ -912,7 +912,7 @@ namespace CALVITOR.BLL.Reports
             {
 
                 var partner = new BLLPartner(this.CALVITORApp).FindById(row.Aux_2);
-                if (partner.IsSupervisor())
+                if (partner != null && partner.IsSupervisor())
                     return false;
                 if (row.InnerData != null)
 
