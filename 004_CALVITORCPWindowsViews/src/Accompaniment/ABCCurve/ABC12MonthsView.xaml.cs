@@ -349,8 +349,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             catch (Exception ex)
             {
                 Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-                // On any failure the run is flagged as cancelled. RunWorkerCompleted then only
-                // hides the loader and keeps the previous table without showing an error.
+                // On any failure the run is flagged as cancelled. RunWorkerCompleted then hides
+                // the loader, clears the table and shows an error message.
                 e.Cancel = true;
             }
         }
@@ -364,6 +364,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 if (e.Cancelled)
                 {
                     ucLoader.Visibility = Visibility.Hidden;
+                    dync.RebuildTable(this.gridReport, list);
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO CARREGAR O RELATÓRIO.", this);
                 }
                 else
                 {
