@@ -238,9 +238,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             }
             catch (Exception ex)
             {
-                Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-                // Marking the work cancelled makes RunWorkerCompleted see Cancelled and only hide
-                // the loader, without reading e.Result.
+                BaseLogger.Instance.Error(ex);
+                // Marking the work cancelled makes RunWorkerCompleted see Cancelled, hide the
+                // loader and show an error, without reading e.Result.
                 e.Cancel = true;
             }
         }
@@ -256,6 +256,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 if (e.Cancelled)
                 {
                     this.ucLoader.Visibility = Visibility.Collapsed;
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO CARREGAR O RELATÓRIO.", this);
                     return;
                 }
 
@@ -496,10 +497,12 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             if (this.changeTimer != null)
                 this.changeTimer.Stop();
 
-            var page = Convert.ToInt32(this.txtCurrentPage.Text.ToString());
+            int page;
+            if (!int.TryParse(this.txtCurrentPage.Text.ToString(), out page))
+                return;
 
             // Numbers above MaxPage are ignored and the current table is kept. Text that is not a
-            // number makes Convert.ToInt32 throw here.
+            // number is ignored the same way.
             if (page > MaxPage)
                 return;
 
