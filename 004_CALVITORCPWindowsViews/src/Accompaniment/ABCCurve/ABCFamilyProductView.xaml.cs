@@ -487,10 +487,12 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 changeTimer.Stop();
             }
 
-            int nPage = System.Convert.ToInt32(txtCurrentPage.Text.ToString());
+            int nPage;
+            if (!int.TryParse(txtCurrentPage.Text, out nPage))
+                return;
 
             // Page numbers above MaxPage are ignored and leave the grid showing the previous page;
-            // a non-numeric entry makes Convert.ToInt32 throw instead.
+            // an empty or non-numeric entry is ignored the same way.
             if (nPage > this.MaxPage)
                 return;
 
