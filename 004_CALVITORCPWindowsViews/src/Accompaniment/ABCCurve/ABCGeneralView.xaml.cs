@@ -373,11 +373,13 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
         {
             try
             {
-                // DoWork sets Cancel on any exception, so a failed query only hides the loader.
-                // The previous grid stays, while list has already been emptied by LoadData.
+                // DoWork sets Cancel on any exception, so a failed query hides the loader, shows a
+                // message and clears the grid, since list has already been emptied by LoadData.
                 if (e.Cancelled)
                 {
                     ucLoader.Visibility = Visibility.Hidden;
+                    dync.RebuildTable(gridReport, list);
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO GERAR O RELATÓRIO.", this);
                     return;
                 }
 
@@ -628,12 +630,16 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 changeTimer.Stop();
             }
 
-            // Convert.ToInt32 throws on a non-numeric or empty text. A value at or below zero
+            // A non-numeric or empty text is ignored. A value at or below zero
             // gives a negative Skip, which Skip treats as zero, so the first page is shown.
-            int i = Convert.ToInt32(txtCurrentPage.Text.ToString());
-            // A page past the last one is ignored and the current grid stays. The range check runs
-            // against MaxPage from the last completed search.
-            if (i > MaxPage)
+            int i;
+            if (!int.TryParse(txtCurrentPage.Text, out i))
+            {
+                return;
+            }
+            // A page past the last one is ignored and the current grid stays, unless the last
+            // search returned no rows. The range check runs against MaxPage from the last completed search.
+            if (i > MaxPage && MaxPage > 0)
             {
                 return;
             }
