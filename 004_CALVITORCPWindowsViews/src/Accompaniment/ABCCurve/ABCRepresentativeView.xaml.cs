@@ -390,7 +390,11 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 this.changeTimer.Stop();
             }
 
-            int CurrentPage = Convert.ToInt32(this.txtCurrentPage.Text.ToString());
+            int CurrentPage;
+            if (!int.TryParse(this.txtCurrentPage.Text, out CurrentPage))
+            {
+                return;
+            }
 
             // Pages past the end are ignored and the current table stays; page 0 or below gives a
             // negative Skip, which LINQ treats as zero, so the first page is shown.
