@@ -382,13 +382,13 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
 
         /// <summary>
         /// Pages are 1-based: page 3 with PageSize 20 skips 40 rows and takes rows 41 to 60. A page
-        /// above MaxPage is ignored. Text that is not a number throws from Convert.ToInt32 here,
-        /// and nothing in this method catches it.
+        /// above MaxPage is ignored. Text that is not a number is ignored as well.
         /// </summary>
         private void ChangePage()
         {
             if (changeTimer != null) changeTimer.Stop();
-            var page = Convert.ToInt32(txtCurrentPage.Text.ToString());
+            int page;
+            if (!int.TryParse(txtCurrentPage.Text, out page)) return;
             if (page > this.MaxPage) return;
             
             var rows = list.Skip((page - 1) * PageSize).Take(PageSize).ToList();
