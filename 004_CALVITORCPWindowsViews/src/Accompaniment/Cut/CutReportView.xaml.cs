@@ -160,10 +160,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Cut
             catch (Exception ex)
             {
                 Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-                // Setting Cancel marks the run as cancelled, so the completed handler takes its
-                // Cancelled branch, only hides the loader and keeps the previous grid, totals and
-                // export data.
-                e.Cancel = true;
+                // Rethrown so the completed handler receives it in e.Error, clears the previous
+                // grid, totals and export data and tells the user.
+                throw;
             }
         }
 
@@ -179,6 +178,15 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Cut
                 if (e.Cancelled)
                 {
                     ucLoader.Visibility = Visibility.Collapsed;
+                }
+                else if (e.Error != null)
+                {
+                    BaseLogger.Instance.Error(e.Error);
+                    list = new List<OrderItem>();
+                    txtResume.Text = "";
+                    dgReport.ItemsSource = null;
+                    ucLoader.Visibility = Visibility.Collapsed;
+                    MessageBox.Show("Erro ao gerar o relatório.", Title ?? "", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
                 else
                 {
