@@ -313,6 +313,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.InactiveLocked
                 // The list reloads only when the edit dialog reports a successful save.
                 if (newCustomer.Sucess)
                 {
+                    list = (List<ReportCustomerBlocked>)new BLLReportCustomerBlocked(CALVITORApp, new Dictionary<string, object> { { "cbUF", null }, { "cbCity", null }, { "cbPartner", null } }).BuildReport();
                     LoadData();
                 }
             }
