@@ -243,6 +243,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.InvoiceAnalytic
             try
             {
                 var item = (dgReport.SelectedItem as InvoiceDocument);
+                if (item == null)
+                    return;
                 var order = new BLLOrder(CALVITORApp).FindById(item.Order_Id);
                 var invoice = new BLLInvoiceDocumentItem(CALVITORApp).LoadInfo(item, order);
 
