@@ -173,9 +173,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Position
             catch (Exception exc)
             {
                 Console.WriteLine("backgroundWorker_DoWork ERROR : " + exc.ToString());
-                // Any failure is turned into a cancellation, so the completed handler only hides
-                // the loader and keeps the previous table and list.
-                e.Cancel = true;
+                // Any failure is passed on to the completed handler, which clears the table and
+                // list and tells the user.
+                throw;
             }
         }
 
@@ -191,6 +191,16 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Position
                 if (e.Cancelled)
                 {
                     this.ucLoader.Visibility = Visibility.Collapsed;
+                    return;
+                }
+
+                if (e.Error != null)
+                {
+                    BaseLogger.Instance.Error(e.Error);
+                    list = new List<DyncMultiLevelRow>();
+                    dync.RebuildTable(gridReport, list);
+                    this.ucLoader.Visibility = Visibility.Collapsed;
+                    MessageBox.Show("Erro ao carregar o relatório.");
                     return;
                 }
 
