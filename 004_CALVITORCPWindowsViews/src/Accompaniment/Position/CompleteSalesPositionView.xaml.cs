@@ -140,9 +140,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Position {
                 e.Result = rows;
             } catch (Exception ex) {
                 Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-                // Any failure is reported as a cancellation, so the completed handler only hides
-                // the loader and the previous table and list stay as they were.
-                e.Cancel = true;
+                // Any failure is passed on to the completed handler through e.Error, which hides
+                // the loader and shows the error while the previous table and list stay as they were.
+                throw;
             }
         }
 
@@ -151,7 +151,11 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Position {
         
         public void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
             try {
-                if (e.Cancelled) {
+                if (e.Error != null) {
+                    ucLoader.Visibility = System.Windows.Visibility.Collapsed;
+                    BaseLogger.Instance.Error(e.Error);
+                    MessageBox.Show("Erro ao carregar o relatório: " + e.Error.Message);
+                } else if (e.Cancelled) {
                     // 中断されたとき
                     ucLoader.Visibility = System.Windows.Visibility.Collapsed;
                 } else {
