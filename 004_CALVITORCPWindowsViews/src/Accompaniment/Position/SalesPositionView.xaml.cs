@@ -166,16 +166,19 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Position
 
             try
             {
-                // DoWork sets Cancel when building the report throws. This hides the loader and
-                // keeps the previous rows and table.
+                // DoWork sets Cancel when building the report throws. This hides the loader, clears
+                // the previous rows and table, and tells the user the search failed.
                 if (e.Cancelled)
                 {
+                    list = new List<DyncMultiLevelRow>();
+                    dync.RebuildTable(gridReport, list);
                     ucLoader.Visibility = Visibility.Collapsed;
+                    CALVITORManager.ShowTempMessage(false, "Não foi possível gerar o relatório.", this);
                     return;
                 }
                 
-                // SearchTime and list change only after a search that was not cancelled, so export
-                // always pairs rows with the time they were loaded.
+                // SearchTime changes only after a search that was not cancelled, and a failed search
+                // leaves list empty, so export always pairs rows with the time they were loaded.
                 SearchTime = DateTime.Now;
                 list = e.Result as List<DyncMultiLevelRow>;
                 dync.RebuildTable(gridReport, list);
