@@ -25,6 +25,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking
               
         
         private BackgroundWorker backgroundWorker = new BackgroundWorker();
+        private string workerErrorText;
         
 
         public CustomerRankingMonthView() 
@@ -122,8 +123,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking
             catch (Exception ex)
             {
                 Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-                // The error text travels in Result so debug mode can show it.
-                e.Result = "backgroundWorker_DoWork ERROR : " + ex.ToString();
+                // The error text is kept in workerErrorText so debug mode can show it.
+                workerErrorText = "backgroundWorker_DoWork ERROR : " + ex.ToString();
                 e.Cancel = true;
             }
         }
@@ -143,7 +144,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking
                 if (e.Cancelled)
                 {
                     if (CALVITORManager.IsOnDebugMode())
-                        MessageBox.Show(e.Result.ToString());   
+                        MessageBox.Show(workerErrorText);   
                 }
                 else
                 {
