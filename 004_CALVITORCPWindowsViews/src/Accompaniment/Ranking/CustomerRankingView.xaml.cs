@@ -48,6 +48,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking {
         private List<CALVITOR.Model.ViewModels.VM_ReportCustomerRanking> list = new List<CALVITOR.Model.ViewModels.VM_ReportCustomerRanking>();
         private BackgroundWorker backgroundWorker = new BackgroundWorker();
         private BackgroundWorker individualBackgroundWorker = new BackgroundWorker();
+        private string individualWorkerError;
         private CALVITORApplication CALVITORApp;
 
         public CustomerRankingView() {
@@ -284,9 +285,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking {
             }
             catch (Exception ex) {
                 Console.WriteLine("individualBackgroundWorker_DoWork ERROR : " + ex.ToString());
-                // Puts the error text in Result so the completed handler can show it in debug
-                // mode.
-                e.Result = "individualBackgroundWorker_DoWork ERROR : " + ex.ToString();
+                // Keeps the error text in individualWorkerError so the completed handler can show
+                // it in debug mode.
+                individualWorkerError = "individualBackgroundWorker_DoWork ERROR : " + ex.ToString();
                 e.Cancel = true;
             }
         }
@@ -296,10 +297,12 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking {
 
         void individualBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
             try {
+                if (sender != individualBackgroundWorker)
+                    return;
                 ucLoaderPage.Visibility = System.Windows.Visibility.Hidden;
                 if (e.Cancelled) {
                     if (CALVITORManager.IsOnDebugMode())
-                        MessageBox.Show(e.Result.ToString());
+                        MessageBox.Show(individualWorkerError);
                     return;
                 }
                 string js = e.Result.ToString();
