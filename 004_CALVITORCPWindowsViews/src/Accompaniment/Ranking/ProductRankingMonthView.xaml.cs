@@ -25,6 +25,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking {
         private bool isLoading = true;
         private BackgroundWorker backgroundWorker = new BackgroundWorker();
         private CALVITORApplication CALVITORApp;
+        private string workerErrorText;
 
         public ProductRankingMonthView() {
             InitializeComponent();
@@ -101,9 +102,10 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking {
             catch (Exception ex)
             {
                 Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-                // Puts the error text in Result so the completed handler can show it when debug
+                // Keeps the error text so the completed handler can show it when debug
                 // mode is on.
                 e.Result = "backgroundWorker_DoWork ERROR : " + ex.ToString();
+                workerErrorText = "backgroundWorker_DoWork ERROR : " + ex.ToString();
                 e.Cancel = true;
             }
         }
@@ -120,7 +122,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking {
                 if (e.Cancelled)
                 {
                     if (CALVITORManager.IsOnDebugMode())
-                        MessageBox.Show(e.Result.ToString());
+                        MessageBox.Show(workerErrorText);
                     return;
                 }
                 string js = e.Result.ToString();
