@@ -141,9 +141,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.SalesSuggestion
 			}
 			catch (Exception ex) {
 				Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-				// A failed build is shown as a cancelled run, which only hides the loader and
-				// leaves the previous table.
-				e.Cancel = true;
+				// A failed build is passed on to the completed handler, which reports it to the
+				// user.
+				throw;
 			}
 		}
 
@@ -155,6 +155,13 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.SalesSuggestion
 			try {
 				if (e.Cancelled) {
 					this.ucLoader.Visibility = Visibility.Hidden;
+					return;
+				}
+
+				if (e.Error != null) {
+					this.ucLoader.Visibility = Visibility.Hidden;
+					BaseLogger.Instance.Error(e.Error);
+					MessageBox.Show("Não foi possível carregar o relatório. Os dados exibidos não estão atualizados.");
 					return;
 				}
 
