@@ -490,10 +490,10 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Simulator
             }
             catch (Exception ex)
             {
-                // Any failure in the worker is reported as a cancellation, so the completion
-                // handler returns silently and the grid keeps its previous rows; the loader is
-                // still hidden by the finally block there.
-                e.Cancel = true;
+                // Any failure in the worker is logged and passed on to the completion handler
+                // through e.Error; the loader is still hidden by the finally block there.
+                BaseLogger.Instance.Error(ex);
+                throw;
             }
         }
 
@@ -506,8 +506,17 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Simulator
         {
             try
             {
-                // Cancelled results carry no Result dictionary, so this check must come before
-                // reading e.Result.
+                // Failed and cancelled results carry no Result dictionary, so these checks must
+                // come before reading e.Result.
+                if (e.Error != null)
+                {
+                    if (IsLoaded)
+                    {
+                        CALVITORManager.ShowMessageBox1Button("", "ERRO AO PESQUISAR OS PRODUTOS", "OK", this);
+                    }
+                    return;
+                }
+
                 if (e.Cancelled)
                 {
                     return;
