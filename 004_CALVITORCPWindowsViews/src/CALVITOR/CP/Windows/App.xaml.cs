@@ -33,6 +33,7 @@ namespace CALVITOR.CP.Windows
         public static string AppTemplatesExportationPath = Path.Combine(App.AppPath, "Resources", "HTML");
         public static string AppTempPath = Path.Combine(App.AppPath, "Resources", "Temp");
         public static LoaderModal Loader = new LoaderModal();
+        private static System.Threading.Mutex instanceMutex;
 
         /// <summary>
         /// Loaded when the class initialises, before any startup handler runs. pt-BR strings are
@@ -59,6 +60,7 @@ namespace CALVITOR.CP.Windows
             // for its whole life. If createNew is false, another instance already owns it, so this
             // one exits before touching settings or temp files.
             var m = new System.Threading.Mutex(true, "CALVITOR.Dalbevo.Windows.Mutex", out createNew);
+            instanceMutex = m;
             if (!createNew)
             {
                 Environment.Exit(1);
