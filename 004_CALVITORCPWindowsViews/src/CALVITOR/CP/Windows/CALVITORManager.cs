@@ -402,7 +402,7 @@ namespace CALVITOR.CP.Windows
             if (string.IsNullOrEmpty(message) || !IsOnDebugMode()) return;
 
             using (var writer = File.AppendText(System.IO.Path.Combine(App.AppPath, "log.txt")))
-                writer.WriteLineAsync("[" + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss:fffffff") + "] " + message);
+                writer.WriteLine("[" + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss:fffffff") + "] " + message);
         }
 
         public static bool IsOnDebugMode()
