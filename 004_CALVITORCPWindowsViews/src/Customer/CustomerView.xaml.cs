@@ -117,7 +117,7 @@ namespace CALVITOR.CP.Windows.Views.Customer
             CALVITORApp.SelectedCustomer = null;
 
             this.reloadAll = true;
-            lvCustomers.Items.Clear();
+            lvCustomers.ItemsSource = null;
             lvCustomers.SelectedItem = null;
 
             LoadPartnersAndCustomers();
@@ -247,7 +247,14 @@ namespace CALVITOR.CP.Windows.Views.Customer
                 }
                 else
                 {
-                    lvCustomers.ItemsSource = customers.FindAll(x => ((CALVITORCustomer)x).Partner_Id.Equals(SelectedPartner));
+                    List<string> allChields = new BLLHierarchy(CALVITORManager.Application())
+                     .FindAllChieldsByPartner(SelectedPartner).Where(x => !((CALVITORHierarchy)x)
+                          .Partner_Children_Id.Equals("") && ((CALVITORHierarchy)x)
+                                 .Partner_Children_Id.StartsWith("PR"))
+                                      .GroupBy(x => ((CALVITORHierarchy)x).Partner_Children_Id)
+                                               .Select(x => ((CALVITORHierarchy)x.First()).Partner_Children_Id).ToList();
+                    allChields.Add(SelectedPartner);
+                    lvCustomers.ItemsSource = customers.FindAll(x => allChields.Contains(((CALVITORCustomer)x).Partner_Id));
                     txtSearch.Text = "";
                 }
 
@@ -740,9 +747,10 @@ namespace CALVITOR.CP.Windows.Views.Customer
             string number = "";
             if (!string.IsNullOrEmpty(((CALVITORCustomer)c).Address_Street_Number))
             {
-                // The street number must be all digits to parse. It is shown with group
-                // separators, so "1500" becomes "1,500" or "1.500" depending on culture.
-                number = long.Parse(((CALVITORCustomer)c).Address_Street_Number).ToString("N0");
+                // An all-digit street number is shown with group separators, so "1500" becomes
+                // "1,500" or "1.500" depending on culture. Any other value is shown as is.
+                long streetNumber;
+                number = long.TryParse(((CALVITORCustomer)c).Address_Street_Number, out streetNumber) ? streetNumber.ToString("N0") : ((CALVITORCustomer)c).Address_Street_Number;
             }
             string phone = " ";
             if (contact != null)
