@@ -188,7 +188,7 @@ namespace CALVITOR.CP.Windows.Views.Customer.History
                 else if (option.Equals("BILLINGDOCS"))
                 {
                     // Only documents whose status is not "PAGO" are kept, compared without case. A
-                    // null Status_Desc throws here, and the catch then cancels the load.
+                    // null Status_Desc throws here, and the catch then ends the load without a result.
                     var billindDocs = new BLLBillingDocument(CALVITORApp).FindAll(CALVITORApp.SelectedCustomer).FindAll(x => !x.Status_Desc.ToUpper().Equals("PAGO"));
                     arg.Add("Result", billindDocs);
                 }
@@ -200,11 +200,12 @@ namespace CALVITOR.CP.Windows.Views.Customer.History
 
                 e.Result = arg;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure while loading is turned into a cancelled run, with no result and no
-                // log.
-                e.Cancel = true;
+                // Any failure while loading is logged and returned without a result, so the grid
+                // of the option is emptied rather than left showing older data.
+                BaseLogger.Instance.Error(ex);
+                e.Result = e.Argument;
                 return;
             }
         }
@@ -217,8 +218,7 @@ namespace CALVITOR.CP.Windows.Views.Customer.History
         {
             try
             {
-                // DoWork sets Cancel when it fails, so this path only hides the loader and leaves
-                // the grids as they were.
+                // A cancelled run only hides the loader and leaves the grids as they were.
                 if (e.Cancelled)
                 {
                     ucLoader.Visibility = Visibility.Collapsed;
