@@ -77,20 +77,28 @@ namespace CALVITOR.CP.Windows.Views.Customer.History
             if (result.btn1Result)
             {
                 App.Loader.StartSplash("ENVIANDO OCORRÊNCIA ...", this, true);
-                // The panel is hidden after submitting so the same incident cannot be approved or
-                // rejected twice from this view.
-                new BLLOccurrence(CALVITORApp).SaveAndSubmit(occurrence, new List<string>(), action);
-                spAproval.Visibility = Visibility.Collapsed;
+                try
+                {
+                    // The panel is hidden after submitting so the same incident cannot be approved or
+                    // rejected twice from this view.
+                    new BLLOccurrence(CALVITORApp).SaveAndSubmit(occurrence, new List<string>(), action);
+                    spAproval.Visibility = Visibility.Collapsed;
 
-                occurrence = (new BLLOccurrence(CALVITORApp)).LoadDetails(occurrence);
+                    occurrence = (new BLLOccurrence(CALVITORApp)).LoadDetails(occurrence);
 
-                // Clearing DataContext first forces bindings to refresh even if LoadDetails
-                // returns the same object.
-                this.DataContext = null;
-                this.DataContext = occurrence;
+                    // Clearing DataContext first forces bindings to refresh even if LoadDetails
+                    // returns the same object.
+                    this.DataContext = null;
+                    this.DataContext = occurrence;
 
-                Success = true;
-                App.Loader.Complete(true);
+                    Success = true;
+                    App.Loader.Complete(true);
+                }
+                catch (Exception ex)
+                {
+                    App.Loader.Complete(true);
+                    CALVITORManager.ExceptionHandling(ex, this, true);
+                }
             }
         }
     }
