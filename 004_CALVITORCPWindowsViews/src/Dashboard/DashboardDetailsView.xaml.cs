@@ -120,6 +120,11 @@ namespace CALVITOR.CP.Windows.Views.Dashboard
 
         private void backgroundWorkerDashBoard_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ucLoaderDashBoardDetails.Visibility = Visibility.Collapsed;
+                return;
+            }
             // An early return in DoWork leaves e.Result null, and then list[0] below throws.
             Message message = this.DataContext as Message;
             List<object> list = e.Result as List<object>;
