@@ -137,6 +137,7 @@ namespace CALVITOR.CP.Windows.Views.Login
 
                         if (!progressView.Success)
                         {
+                            App.Loader.Complete(true);
                             CALVITORManager.ShowMessageBox1Button(string.Empty, "A APLICAÇÃO PRECISA SINCRONIZAR PARA PROSSEGUIR. FAVOR CONECTAR-SE À INTERNET ...", "OK", this);
                             return;
                         }
@@ -179,10 +180,12 @@ namespace CALVITOR.CP.Windows.Views.Login
                             CALVITORManager.ShowModalWithoutCloseButton(progressView, this);
                             redooLogin = true;
                             CALVITORManager.ButtonClick(btnLogin);
+                            return;
                         }
                         else
                         {
                             redooLogin = false;
+                            App.Loader.Complete(true);
                             return;
                         }
                     }
