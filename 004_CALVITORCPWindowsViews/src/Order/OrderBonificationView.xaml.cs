@@ -155,7 +155,7 @@ namespace CALVITOR.CP.Windows.Views.Order
                                     // Only a bonus line already on the order (Bonus "X") is queued
                                     // for removal and zeroed; an item added in this session is
                                     // just dropped from the list.
-                                    OrderItem itemToUpdate = customer.ActiveOrder.OrderItems.ToList().Find(x => ((CALVITOROrderItem)item).Product_Id == ((CALVITOROrderItem)x).Product_Id && ((CALVITOROrderItem)x).Bonus.Equals("X"));
+                                    OrderItem itemToUpdate = customer.ActiveOrder.OrderItems.ToList().Find(x => ((CALVITOROrderItem)item).Product_Id == ((CALVITOROrderItem)x).Product_Id && "X".Equals(((CALVITOROrderItem)x).Bonus));
 
                                     if (itemToUpdate != null)
                                     {
