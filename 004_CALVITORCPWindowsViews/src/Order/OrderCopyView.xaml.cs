@@ -105,9 +105,9 @@ namespace CALVITOR.CP.Windows.Views.Order
                 if (order.Customer.CenterSupplier != null && !centers.Any(x => x.Center_Supplier_Id == order.Customer.CenterSupplier.Center_Supplier_Id))
                     centers.Insert(0, order.Customer.CenterSupplier);
 
-                // When the lookup is empty, the list holds only the customer's center, which may
-                // be null.
-                if (centers.Count == 0)
+                // When the lookup is empty, the list holds only the customer's center, if there
+                // is one.
+                if (centers.Count == 0 && order.Customer.CenterSupplier != null)
                     centers.Add(order.Customer.CenterSupplier);
 
                 // A center the source order used but that is no longer allowed is cleared, so the
@@ -238,6 +238,7 @@ namespace CALVITOR.CP.Windows.Views.Order
             }
             catch (Exception ex)
             {
+                Loading = false;
                 BaseLogger.Instance.Error(ex);
             }
         }
@@ -921,7 +922,7 @@ namespace CALVITOR.CP.Windows.Views.Order
                     List<string> blockedBonus = new List<string>();                    
 
                     // Bonus items are those flagged "X".
-                    var bonusItems = context.ActiveOrder.OrderItems.ToList().FindAll(x => x.Bonus.Equals("X"));
+                    var bonusItems = context.ActiveOrder.OrderItems.ToList().FindAll(x => x.Bonus == "X");
                     OrderBonificationView.ApplyBonification(ref context, ref blockedBonus, ref bonusItems);
                 }
 
