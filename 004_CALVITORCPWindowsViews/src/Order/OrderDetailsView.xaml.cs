@@ -90,9 +90,9 @@ namespace CALVITOR.CP.Windows.Views.Order
             }
 
             bool AllowTypeDocument = false;
-            // Only the first value of the setup key is compared, so an order whose document type
-            // appears later in that list cannot be edited.
-            if (Setup_ORDER_DOC_TYPE_EDIT != null && Setup_ORDER_DOC_TYPE_EDIT.FirstOrDefault() == ((CALVITOROrder)order).Type_Document)
+            // Every value of the setup key is compared, so an order whose document type appears
+            // anywhere in that list can be edited.
+            if (Setup_ORDER_DOC_TYPE_EDIT != null && Setup_ORDER_DOC_TYPE_EDIT.Contains(((CALVITOROrder)order).Type_Document))
             {
                 AllowTypeDocument = true;
             }
