@@ -77,7 +77,7 @@ namespace CALVITOR.CP.Windows.Views.Order
                     Date_Estimate_Billing = item.Date_Estimate_Billing,
                     CanceledQtd = item.CanceledQtd,
                     COFINS_Aliquot = item.COFINS_Aliquot,
-                    COFINS_Aliquot_Precision = item.COFINS_Percentage,
+                    COFINS_Aliquot_Precision = item.COFINS_Aliquot_Precision,
                     COFINS_Percentage = item.COFINS_Percentage,
                     COFINS_Value = item.COFINS_Value,
                     Comission = item.Comission,
@@ -194,9 +194,9 @@ namespace CALVITOR.CP.Windows.Views.Order
                     // For example, with Value 90, Additional 0 and Discount 10: valueSemDesc = 90
                     // / 1 = 90, valueSemAcres = 90 / 0.9 = 100, so ogValue = (90 - 90) + 100 =
                     // 100.
-                    decimal valueSemDesc = item.Value / (1 - (item.Additional / 100));
+                    decimal valueSemDesc = item.Value / (1 + (item.Additional / 100));
                     decimal valueSemAcres = item.Value / (1 - (item.Discount / 100));
-                    decimal ogValue = (item.Value - valueSemDesc) + valueSemAcres;
+                    decimal ogValue = (valueSemDesc - item.Value) + valueSemAcres;
 
                     // OriginalPrice is the base the net-price editor compares against to turn a
                     // typed price back into a discount or surcharge percentage.
@@ -377,7 +377,7 @@ namespace CALVITOR.CP.Windows.Views.Order
                     }
                     // sendNetValue = true makes the BLL keep the manual net value rather than
                     // re-deriving it from the percentages.
-                    this.CalculateValues(true, false, null, hasError, reloadValue);
+                    this.CalculateValues(true, false, product, hasError, reloadValue);
 
                     // No final para nao atrapalhar o calculo
                     product.OrderItem.Discount = Math.Round(product.OrderItem.Discount, 2, MidpointRounding.ToEven);
@@ -444,7 +444,7 @@ namespace CALVITOR.CP.Windows.Views.Order
                     }
 
                     // sendNetValue is false, so the price is derived from the percentages.
-                    this.CalculateValues(false, false, null, hasError, reloadValue);
+                    this.CalculateValues(false, false, product, hasError, reloadValue);
                 }
             }
             catch (Exception ex)
@@ -1337,15 +1337,8 @@ namespace CALVITOR.CP.Windows.Views.Order
                 var _3Px_0_0_Red = new SolidColorBrush(System.Windows.Media.Color.FromRgb(255, 0, 0));
                 var _0_242_242_242 = new SolidColorBrush(System.Windows.Media.Color.FromRgb(240, 240, 240));
 
-                // Deleta todos os que foram deletados
-                foreach (var prod in this.dataDeleted)
-                {
-                    BLLOrderItems bllOrderItems = new BLLOrderItems(CALVITORApp);
-                    bllOrderItems.Delete(prod.OrderItem);
-                }
-
                 // Recupera os que forem validos e pinta de vermelho
-                foreach (var product in data.Where(x => x.IsValid).ToList())
+                foreach (var product in data.Where(x => x.OrderItem != null).ToList())
                 {
                     DataGridRow row = (DataGridRow)DGrid.ItemContainerGenerator.ContainerFromItem(product);
 
@@ -1443,6 +1436,13 @@ namespace CALVITOR.CP.Windows.Views.Order
                 {
                     App.Loader.StartSplash("ADICIONANDO ITENS AO CARRINHO...", this, true);
 
+                    // Deleta todos os que foram deletados
+                    foreach (var prod in this.dataDeleted)
+                    {
+                        BLLOrderItems bllOrderItems = new BLLOrderItems(CALVITORApp);
+                        bllOrderItems.Delete(prod.OrderItem);
+                    }
+
                     // Recupera os itens
                     var items = customer.ActiveOrder.OrderItems.ToList();
                     foreach (var item in items)
@@ -1456,8 +1456,15 @@ namespace CALVITOR.CP.Windows.Views.Order
                     // from the snapshot below.
                     new BLLOrderItems(CALVITORApp).Delete(customer, items.Where(x => x.Bonus != "X").ToList());
 
+                    // atualiza os itens que tiverem bonificacao
+                    foreach (var item in oldOrderItems.Where(x => x.Bonus == "X").ToList())
+                    {
+                        customer.ActiveOrder.OrderItems.Add(item);
+                        new CALVITOR.BLL.BLLOrderItems(CALVITORApp).SaveTemp(customer, item);
+                    }
+
                     // Insere todos novamente
-                    foreach (var product in data.Where(x => x.IsValid).ToList())
+                    foreach (var product in data.Where(x => x.OrderItem != null).ToList())
                     {
                         // Recupera o customer default
                         customer = CALVITORApp.SelectedCustomer;
@@ -1519,12 +1526,6 @@ namespace CALVITOR.CP.Windows.Views.Order
 
                     }
 
-                    // atualiza os itens que tiverem bonificacao
-                    foreach (var item in oldOrderItems.Where(x => x.Bonus == "X").ToList())
-                    {
-                        customer.ActiveOrder.OrderItems.Add(item);
-                    }
-
                     // Verifica a quantidade de produtos escolhidos
                     BLLProduct bllProduct = new BLLProduct(CALVITORApp);
                     // May throw with message "order_max_items". That is reported below as the
@@ -1541,7 +1542,8 @@ namespace CALVITOR.CP.Windows.Views.Order
             }
             catch (Exception ex)
             {
-                // Any other failure is only logged.
+                // Any other failure is logged and reported.
+                App.Loader.Complete(true);
                 if (ex.Message == "order_max_items")
                 {
                     CALVITORManager.ShowTempMessage(false, "NÚMERO MÁXIMO DE PRODUTOS POR ORDEM DE VENDA ATINGIDO.", this);
@@ -1549,6 +1551,7 @@ namespace CALVITOR.CP.Windows.Views.Order
                 else
                 {
                     BaseLogger.Instance.Error(ex);
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO SALVAR OS ITENS.", this);
                 }
             }
         }
