@@ -96,7 +96,11 @@ namespace CALVITOR.CP.Windows.Views.Order
 			// A row button's DataContext is that row's Suggestion.
 			suggestions.Add((e.Source as Control).DataContext as CALVITOR.Model.Suggestion);
 
-			AddSuggestions(suggestions);
+			try
+			{
+				AddSuggestions(suggestions);
+			}
+			catch { }
 		}
 
 		private void btnAddAll_Click(object sender, RoutedEventArgs e)
