@@ -295,11 +295,12 @@ namespace CALVITOR.CP.Windows.Views.Product
 
                 e.Result = result;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure in the worker is reported as a cancel, which RunWorkerCompleted
-                // handles by just hiding the loader with no message, leaving the previous list
-                // shown.
+                // Any failure in the worker is logged and reported as a cancel, which
+                // RunWorkerCompleted handles by hiding the loader and showing a message, leaving
+                // the previous list shown.
+                BaseLogger.Instance.Error(ex);
                 e.Cancel = true;
             }
         }
@@ -317,6 +318,7 @@ namespace CALVITOR.CP.Windows.Views.Product
                 {
                     isLoading = false;
                     ucLoader.Visibility = Visibility.Hidden;
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO CARREGAR OS PRODUTOS.", this);
                     return;
                 }
 
