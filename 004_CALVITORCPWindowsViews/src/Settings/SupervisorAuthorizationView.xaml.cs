@@ -24,7 +24,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
         /// Bound from XAML to show the permission controls only while a partner is selected.
         /// </summary>
         public Visibility ControlsVisibility { get { return (Visibility)GetValue(ControlsVisibilityProperty); } set { SetValue(ControlsVisibilityProperty, value); } }
-        public static readonly DependencyProperty ControlsVisibilityProperty = DependencyProperty.Register("ControlsVisibility", typeof(Visibility), typeof(SupervisorAuthorizationView), new UIPropertyMetadata(null));
+        public static readonly DependencyProperty ControlsVisibilityProperty = DependencyProperty.Register("ControlsVisibility", typeof(Visibility), typeof(SupervisorAuthorizationView), new UIPropertyMetadata(Visibility.Collapsed));
                 
         public SupervisorAuthorizationView()
         {
