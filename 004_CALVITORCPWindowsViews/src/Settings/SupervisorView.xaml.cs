@@ -79,7 +79,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
         private void btnAuthorizations_Click(object sender, RoutedEventArgs e)
         {
             this.supervisorAuthorizationView = (this.supervisorAuthorizationView == null) ? new SupervisorAuthorizationView() : this.supervisorAuthorizationView;
-            this.MainContent.Content = new SupervisorAuthorizationView();
+            this.MainContent.Content = this.supervisorAuthorizationView;
         }
 
         private void btnCustomersSupervisors_Click(object sender, RoutedEventArgs e)
