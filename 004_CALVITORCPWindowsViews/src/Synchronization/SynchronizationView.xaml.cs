@@ -64,6 +64,8 @@ namespace CALVITOR.CP.Windows.Views.Synchronization
             {
                 CALVITORManager.ShowMessageBox1Button("ERRO", "DETECTAMOS UM PROBLEMA NO SEU INTEGRA, FAVOR ENTRAR EM CONTATO COM O SUPORTE IMEDIATAMENTE.", "OK", this);
             }
+
+            isLoading = false;
         }
 
         /// <summary>
