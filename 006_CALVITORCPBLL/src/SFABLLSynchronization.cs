@@ -286,9 +286,12 @@ namespace CALVITOR.CP.BLL
                             theOperation = theOperations.First();
                         }
                         // Stops when no stored operation carries a mobile id; the transaction is
-                        // left without completing.
+                        // completed first.
                         if (theOperation == null || String.IsNullOrEmpty(theOperation.MOBILE_ID))
+                        {
+                            CompleteTransaction(trans);
                             return;
+                        }
                         GenericList<WELRANO_ORDER> orders = WELRANO_ORDER.FindByMOBILE_ID_INDEX(theOperation.MOBILE_ID);
 
                         mobileId = theOperation.MOBILE_ID;
@@ -320,6 +323,7 @@ namespace CALVITOR.CP.BLL
                     mobileId = data.MOBILE_ID;
                     if (String.IsNullOrEmpty(mobileId))
                     {
+                        CompleteTransaction(trans);
                         return;
                     }
                 }
