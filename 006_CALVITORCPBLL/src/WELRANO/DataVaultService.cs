@@ -107,7 +107,7 @@ namespace CALVITOR.CP.BLL.WELRANO
             }
             catch (DataVaultException e)
             {
-                return e.Message;
+                return null;
             }
 
         }
