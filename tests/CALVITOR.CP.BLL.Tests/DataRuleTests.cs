@@ -96,7 +96,7 @@ namespace CALVITOR.CP.BLL.Tests
         [InlineData(null, "")]
         [InlineData("{0}.{1}.{2}.{3}", "")]
         [InlineData("9{0}.{1}.{2}.{3}", "CALVITOR_VERSION_MSG1")]
-        [InlineData("9{0}.9{1}.{2}.{3}", "CALVITOR_VERSION_MSG2")]
+        [InlineData("9{0}.9{1}.{2}.{3}", "CALVITOR_VERSION_MSG1")]
         [InlineData("{0}.{1}.9{2}.{3}", "CALVITOR_VERSION_MSG3")]
         [InlineData("{0}.{1}.9{2}.{3};{0}.{1}.{2}.9{3}", "CALVITOR_VERSION_MSG4_TEMP")]
         public void IsDiffVersionNamesTheDifferingPartOfTheLastAllowedVersion(string allowed, string expected)

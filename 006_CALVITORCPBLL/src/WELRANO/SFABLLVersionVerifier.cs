@@ -36,9 +36,9 @@ namespace CALVITOR.CP.BLL.WELRANO {
                 if (!allowVersion[0].Equals(originCurrentVersion[0])) {
                     returnString = "CALVITOR_VERSION_MSG1";
                 }
-                // Not chained to the major check, so a major mismatch is overwritten whenever the
+                // Chained to the major check, so a major mismatch is kept even when the
                 // minor part also differs.
-                if (!allowVersion[1].Equals(originCurrentVersion[1])) {
+                else if (!allowVersion[1].Equals(originCurrentVersion[1])) {
                     returnString = "CALVITOR_VERSION_MSG2";
                 } else if (!allowVersion[2].Equals(originCurrentVersion[2])) {
                     returnString = "CALVITOR_VERSION_MSG3";
