@@ -60,10 +60,9 @@ namespace Sybase.Collections
                     }
                     else
                     {
-                        // Values pass through double, so above 2^53 they are rounded:
-                        // 9007199254740993 becomes 9007199254740992. Fractions are truncated
+                        // Values are read through decimal, so longs keep every digit; fractions are truncated
                         // toward zero.
-                        _result.Add(new Nullable<long>((long)((NumberValue)_item).DoubleValue()));
+                        _result.Add(new Nullable<long>((long)Decimal.Parse(((NumberValue)_item).GetValue(), System.Globalization.NumberStyles.Float, NumberValue.EN_US_CultureInfo)));
                     }
                 }
             }
