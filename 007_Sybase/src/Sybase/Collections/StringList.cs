@@ -132,9 +132,8 @@ namespace Sybase.Collections
 
                 String _token = StringUtil.Substring2(value, _prevIndex, _currIndex);
                 _result.Add(_token);
-                // Steps only one character past the match, so the separator is expected to be a
-                // single character.
-                _prevIndex = _currIndex + 1;
+                // Steps past the whole separator, and at least one character past the match.
+                _prevIndex = _currIndex + Math.Max(1, separator.Length);
                 _limitCounter++;
             } // while
 
