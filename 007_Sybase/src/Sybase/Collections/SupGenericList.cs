@@ -30,7 +30,9 @@ namespace Sybase.Collections
 
         public T Pop()
         {
-            return this[this.Size() - 1];
+            T item = this[this.Size() - 1];
+            this.RemoveAt(this.Size() - 1);
+            return item;
         }
     
         public int Size()
