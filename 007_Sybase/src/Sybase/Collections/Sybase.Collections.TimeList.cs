@@ -1,6 +1,7 @@
 using System;
 using com.sybase.afx.json;
 using com.sybase.afx.util;
+using System.Globalization;
 
 
 namespace Sybase.Collections
@@ -33,8 +34,8 @@ namespace Sybase.Collections
         }
 
         /// <summary>
-        /// Expects a JsonArray whose elements are already DateTime values. Any other element type
-        /// throws InvalidCastException on the cast.
+        /// Expects a JsonArray whose elements are DateTime values or time strings. Elements that
+        /// cannot be converted to DateTime throw on the conversion.
         /// </summary>
         public static TimeList FromJSON(Object array)
         {
@@ -46,14 +47,14 @@ namespace Sybase.Collections
             int numItems = json_array.Count;
             TimeList list = new TimeList(numItems);
             foreach (var item in json_array)
-                list.Add((DateTime)item);
+                list.Add(Convert.ToDateTime(item, CultureInfo.InvariantCulture));
 
             return list;
         }
 
         /// <summary>
-        /// Serialises each DateTime as a string through TimeUtil, while FromJSON casts elements
-        /// directly to DateTime, so the two are not symmetric.
+        /// Serialises each DateTime as a string through TimeUtil; FromJSON converts such strings
+        /// back to DateTime.
         /// </summary>
         public static JsonArray ToJSON(TimeList _list)
         {
