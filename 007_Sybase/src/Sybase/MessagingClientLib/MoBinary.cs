@@ -75,10 +75,10 @@ namespace Sybase.MessagingClientLib
 		/// </param>
 		public MoBinary(MoParams oParams, string sParamName)
 		{
-			// Handles from these two constructors are owned and freed in Dispose; the Stream and
-			// byte array constructors own no native handle.
+			// This handle belongs to the parameter set, which frees it; only the cookie constructor's
+			// handle is owned and freed in Dispose. The Stream and byte array constructors own no native handle.
 			MessagingClient.ThrowOnReturn(MessagingClient.DLL_getBinaryObjectParam(oParams.m_oHandle, sParamName, ref m_oCmoBinaryHandle));
-			m_bOwnedHandle = true;
+			m_bOwnedHandle = false;
 		}
 		/// <summary>
 		/// Constructs a MoBinary object using an existing cookie.  
