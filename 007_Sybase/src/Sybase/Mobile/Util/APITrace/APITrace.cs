@@ -125,7 +125,8 @@ namespace Sybase.Mobile.Util.APITrace
 
 		private static void Offer(String msg)
 		{
-            lock(lP.SyncRoot)
+            Queue q = lP;
+            lock(q.SyncRoot)
             {
                 // The writer thread stops itself after idling, so a new message restarts it.
                 // Callers already hold lP's lock, so only one of them restarts it.
@@ -147,7 +148,7 @@ namespace Sybase.Mobile.Util.APITrace
                 // Each entry is prefixed with local time and the thread id and name, for example
                 // "... [7 log] Begin ...".
                 msg = DateTime.Now + " [" + threadName + "] " + msg ;
-                lP.Enqueue(msg);
+                q.Enqueue(msg);
             }
 		}
 
@@ -174,11 +175,11 @@ namespace Sybase.Mobile.Util.APITrace
 					{
 					    // Swaps only when lT is empty and while holding both locks, so no entry is
 					    // lost or written out of order between the two buffers.
-					    lock (lT)
+					    lock (lT.SyncRoot)
 					    {
 					        if (lT.Count == 0)
 					        {
-					            lock (lP)
+					            lock (lP.SyncRoot)
 					            {
 					                // More than switchSize (20) pending entries triggers a swap at
 					                // once; otherwise the swap waits until about 20 idle passes of
