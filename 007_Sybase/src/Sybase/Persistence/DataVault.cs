@@ -963,6 +963,17 @@ namespace Sybase.Persistence {
 			if (IsValidKey()) {
 				ChangePassword(sNewPassword, sNewSalt);
 			} else {
+				if (DataVaultStorage.StoreExists(m_sDataVaultID)) {
+					int iRetryLimit = GetConfigInt(CFG_RETRY_LIMIT, m_oRetryCrypto);
+					if (iRetryLimit > 0) {
+						int iRetries = GetConfigInt(CFG_RETRIES, m_oRetryCrypto) + 1;
+						if (iRetries >= iRetryLimit) {
+							DataVault.DeleteVault(m_sDataVaultID);
+							throw new DataVaultException(DataVaultException.DOES_NOT_EXIST, STR_DOES_NOT_EXIST);
+						}
+						SetConfigInt(CFG_RETRIES, iRetries, m_oRetryCrypto);
+					}
+				}
 				throw new DataVaultException(DataVaultException.INVALID_PASSWORD, STR_INVALID_PASSWORD);
 			}
 		}
@@ -1011,6 +1022,7 @@ namespace Sybase.Persistence {
 				// Re-key all name-value pairs.
 				String[] baNames = m_oStorage.GetValueNames();
 				foreach (String sEncName in baNames) {
+					string sNewEncName = null;
 					try {
 						byte[] baEncName = Convert.FromBase64String(sEncName);
 						byte[] baDecName = m_oCrypto.Decrypt(baEncName);
@@ -1020,13 +1032,16 @@ namespace Sybase.Persistence {
 						byte[] baDecValue = m_oCrypto.Decrypt(baEncValue);
 						int iType = m_oStorage.GetType(sEncName);
 
+						sNewEncName = Convert.ToBase64String(oNewEncrypt.Encrypt(Encoding.UTF8.GetBytes(sName)));
 						SetBytes(sName, baDecValue, iType, oNewEncrypt);
 					} catch (Exception) {
 						// ignore "stateless" values
 					} finally {
 						// remove existing name/value pair
-						try { m_oStorage.DeleteValue(sEncName); } catch (Exception) {}
-						if (m_iVersion > DEFAULT_VERSION) {
+						if (sEncName != sNewEncName) {
+							try { m_oStorage.DeleteValue(sEncName); } catch (Exception) {}
+						}
+						if (m_iVersion > DEFAULT_VERSION && sEncName != sNewEncName) {
 							try { m_oStorage.DeleteType(sEncName); } catch (Exception) {}
 						}
 					}
