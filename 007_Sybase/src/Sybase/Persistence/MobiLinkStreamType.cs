@@ -66,8 +66,8 @@ namespace Sybase.Persistence
 	        {
                 MobiLinkStreamType value = MobiLinkStreamType.TcpIp;
                 bool valid = false;
-                // ToUpper follows the current culture.
-                switch(streamType.ToUpper())
+                // ToUpperInvariant ignores the current culture.
+                switch(streamType.ToUpperInvariant())
                 {
                     case "HTTP": 
                         valid = true;
