@@ -1441,13 +1441,39 @@ namespace Sybase.Persistence
 		}
 
 		/// <summary>
-		/// Returns the raw cached cell. This works only in memory mode, since the cursor path of
-		/// IsNull does not set ColumnValue.
+		/// Returns the raw cached cell in memory mode. In cursor mode the value is read from the
+		/// cursor according to the column type, since the cursor path of IsNull does not set
+		/// ColumnValue.
 		/// </summary>
 		public virtual DataValue GetDataValue(int index)
 		{
 			if (IsNull(index))
 				return null;
+			if (__resultSet != null)
+			{
+				int typeCode = GetColumnType(index).GetCode();
+				switch (typeCode)
+				{
+					case 2: return DataValue.FromNullableBoolean(GetNullableBoolean(index, null));
+					case 3: return DataValue.FromNullableString(GetNullableString(index, null));
+					case 4: return DataValue.FromNullableBinary(GetNullableBinary(index, null));
+					case 5: return DataValue.FromNullableChar(GetNullableChar(index, null));
+					case 6: return DataValue.FromNullableByte(GetNullableByte(index, null));
+					case 7: return DataValue.FromNullableShort(GetNullableShort(index, null));
+					case 8: return DataValue.FromNullableInt(GetNullableInt(index, null));
+					case 9: return DataValue.FromNullableLong(GetNullableLong(index, null));
+					case 10: return DataValue.FromNullableInteger(GetNullableInteger(index, null));
+					case 11: return DataValue.FromNullableDecimal(GetNullableDecimal(index, null));
+					case 12: return DataValue.FromNullableFloat(GetNullableFloat(index, null));
+					case 13: return DataValue.FromNullableDouble(GetNullableDouble(index, null));
+					case 14: return DataValue.FromNullableDate(GetNullableDate(index, null));
+					case 15: return DataValue.FromNullableTime(GetNullableTime(index, null));
+					case 16: return DataValue.FromNullableDateTime(GetNullableDateTime(index, null));
+					default:
+						object[] args = new object[]{ typeCode };
+						throw new Sybase.Persistence.PersistenceException(21031, "unexpected typeCode: " + typeCode, args);
+				}
+			}
 			// ColumnValue here is the cell IsNull just loaded for this index and the current row.
 			return ColumnValue;
 		}
