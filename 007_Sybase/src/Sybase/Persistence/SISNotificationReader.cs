@@ -48,6 +48,7 @@ namespace Sybase.Persistence
         {
             // Stops any earlier thread first, so that two pollers never run together.
             StopNotification();
+            _running = true;
             _listenerThread = new Thread(this.Run);
             _listenerThread.Start();
         }
@@ -59,8 +60,8 @@ namespace Sybase.Persistence
         {
             if (_listenerThread != null)
             {
-                // The flag is never set back to true, so a reader that has been stopped polls once
-                // more at most, and a new thread started afterwards exits at once. The join waits
+                // The flag is set back to true only when StartNotification starts a new thread, so a
+                // reader that has been stopped polls once more at most. The join waits
                 // only 200 ms, so the old thread may still be running.
                 _running = false;
                 _listenerThread.Join(200);
