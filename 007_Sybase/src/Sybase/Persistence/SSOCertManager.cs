@@ -437,7 +437,7 @@ namespace Sybase.Persistence
                             {
                                 // The signed data is the certificate's full DER encoding, read
                                 // directly from native memory.
-                                byte[] signature = signBytes(hKey, cc.pbCertEncoded, cc.cbCertEncoded);
+                                byte[] signature = signBytes(hKey, cc.pbCertEncoded, cc.cbCertEncoded, dwKeySpec);
                                 
                                 if (bWereCallerFreeProv == true)
                                 {
@@ -990,6 +990,11 @@ namespace Sybase.Persistence
         /// </summary>
         protected static byte[] signBytes(IntPtr hPrivKey, IntPtr pbBytesToSign, int iBytesLen)
         {
+            return signBytes(hPrivKey, pbBytesToSign, iBytesLen, AT_KEYEXCHANGE);
+        }
+
+        private static byte[] signBytes(IntPtr hPrivKey, IntPtr pbBytesToSign, int iBytesLen, uint dwKeySpec)
+        {
             IntPtr phHash = IntPtr.Zero;
             // The hash object is created on the certificate's own key provider so that
             // CryptSignHash can use that provider's private key.
@@ -1009,7 +1014,7 @@ namespace Sybase.Persistence
             // First call with a null buffer only asks for the size, which is written to sigLength.
             // Some providers report NTE_BAD_LEN on this probe, so that code is tolerated and any
             // other failure is fatal.
-            if (!CryptSignHash(phHash, (int)AT_KEYEXCHANGE, null, 1, null, ref sigLength))
+            if (!CryptSignHash(phHash, (int)dwKeySpec, null, 1, null, ref sigLength))
             {
                 int iLastError = Marshal.GetLastWin32Error();
                 if (iLastError != NTE_BAD_LEN)
@@ -1021,7 +1026,7 @@ namespace Sybase.Persistence
             byte[] signature = new byte[sigLength];
             // Flag value 1 is CRYPT_NOHASHOID, so the hash algorithm OID is not embedded in the
             // signed data. It must match the probe call, or the reported length may differ.
-            if (!CryptSignHash(phHash, (int)AT_KEYEXCHANGE, null, 1, signature, ref sigLength))
+            if (!CryptSignHash(phHash, (int)dwKeySpec, null, 1, signature, ref sigLength))
             {
                 int iLastError = Marshal.GetLastWin32Error();
                 throw new SSOCertManagerException("CryptSignHash error : " + iLastError, SSOCertManagerException.E_SIGNATURE_ERROR);
