@@ -157,12 +157,17 @@ namespace Sybase.Persistence {
     	}
 
     /// <summary>
-    /// Mixing in base.GetHashCode() ties the hash to object identity, so two instances that are
-    /// Equal usually have different hashes. List.Contains only uses Equals, but hashed collections
-    /// will not match these objects.
+    /// Combines the key count with every key and value except "processed" and
+    /// "notification_timestamp", in any order, so instances that are Equal share a hash.
     /// </summary>
     public override int GetHashCode() {
-	    return base.GetHashCode() ^ dictionary.GetHashCode();
+	    int hash = dictionary.Count;
+	    foreach (KeyValuePair<String, String> entry in dictionary) {
+	        if (!entry.Key.Equals("processed") && !entry.Key.Equals("notification_timestamp")) {
+	            hash ^= entry.Key.GetHashCode() ^ (entry.Value == null ? 0 : entry.Value.GetHashCode());
+	        }
+	    }
+	    return hash;
     	}
 
 	  private String GetValue(String name) {
