@@ -93,6 +93,7 @@ namespace Sybase.Persistence
               } else {
               redirected = new ServerSyncRegistry();
               redirected.FilePath = settings._filePath;
+              redirected._version = CURRENT_CONFIGURATION_VERSION;
               }
             // write to redirected
             redirected._currentConfigurationFile = settings.GetRedirectedConfigurationFile();
@@ -111,6 +112,11 @@ namespace Sybase.Persistence
 		    catch (FormatException e)
 		    {
 		      Console.Error.WriteLine(e.Message);
+	      }
+		    catch (InvalidOperationException e)
+		    {
+		      Console.Error.WriteLine(e.Message);
+		      settings = null;
 	      }
       }
       if (settings == null) {
