@@ -167,7 +167,7 @@ namespace Sybase.Persistence
 	    }
 	
 	    /// <summary>
-	    /// Size, Clear, CopyRequestsTo and GetEnumerator do not take the queue lock.
+	    /// Size and GetEnumerator do not take the queue lock.
 	    /// </summary>
 	    public int Size()
 	    {
@@ -176,12 +176,18 @@ namespace Sybase.Persistence
 	
 	    public void Clear()
 	    {
-		    _reqQueue.Clear();
+		    lock(_queueLock)
+		    {
+			    _reqQueue.Clear();
+		    }
 	    }
 	
 	    public void CopyRequestsTo(GenericList<SynchronizationRequest> collection)
 	    {
-		    collection.AddRange(_reqQueue);
+		    lock(_queueLock)
+		    {
+			    collection.AddRange(_reqQueue);
+		    }
 	    }
 	
 	    public IEnumerator<SynchronizationRequest> GetEnumerator()
