@@ -72,7 +72,7 @@ namespace Sybase.Reflection
         /// </summary>
         public virtual string GetStringWithDefault(string name, string defaultValue)
         {
-            string value = GetJson().GetNonNullString(name);
+            string value = GetJson().GetNullableString(name);
             if(value == null) {
                 return defaultValue;
             } else {
