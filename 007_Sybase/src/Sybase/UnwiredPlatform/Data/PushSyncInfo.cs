@@ -1,4 +1,5 @@
 using System;
+using System.Security.Cryptography;
 
 namespace Sybase.UnwiredPlatform.Data
 {
@@ -13,7 +14,7 @@ namespace Sybase.UnwiredPlatform.Data
 		/// <summary>
 		/// Default security token. It is used whenever the caller never sets SecurityToken.
 		/// </summary>
-		private string _securityToken = "12345";	
+		private string _securityToken = NewSecurityToken();	
 		private string _appName = "";
 
 		/// <summary>
@@ -25,6 +26,13 @@ namespace Sybase.UnwiredPlatform.Data
 		/// Minutes are kept as a string, and "0" is the default. The setter does no numeric check.
 		/// </summary>
 		private string _pushMin = "0";
+
+		private static string NewSecurityToken()
+		{
+			byte[] bytes = new byte[16];
+			new RNGCryptoServiceProvider().GetBytes( bytes );
+			return BitConverter.ToString( bytes ).Replace( "-", "" );
+		}
 
 		/// <summary>
 		/// Creates a new push synchronization information instance.
