@@ -70,7 +70,8 @@ namespace com.sybase.afx
                 vals.Add(val);
                 // Searching resumes after the separator just consumed, so each occurrence is read
                 // once.
-                beginIndex = target.IndexOf(property + "=", indexSep + 1) + (property + "=").Length;
+                int nextIndex = target.IndexOf(property + "=", indexSep + 1);
+                beginIndex = nextIndex == -1 ? -1 : nextIndex + (property + "=").Length;
             }
             return vals;
         }
