@@ -52,7 +52,7 @@ namespace com.sybase.afx.db
             if (this.IsNull) {
                 throw new ObjectNotFoundException(22401, "Value is null.");
             }
-            FileStream fos = new FileStream(filepath, FileMode.OpenOrCreate, FileAccess.Write);
+            FileStream fos = new FileStream(filepath, FileMode.Create, FileAccess.Write);
             try {
                 this.OpenForRead(); //iPhonePort
                 while (true) {
