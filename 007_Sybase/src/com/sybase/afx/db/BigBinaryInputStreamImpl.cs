@@ -45,8 +45,7 @@ namespace com.sybase.afx.db
             get { return _bigBinary.Position; }
             set 
             {
-                long newPosition = value - _bigBinary.Length;
-                _bigBinary.Seek(newPosition);
+                _bigBinary.Seek(value);
             }
         }
 
@@ -73,7 +72,7 @@ namespace com.sybase.afx.db
             }
             else if (origin == SeekOrigin.End)
             {
-                Position = _bigBinary.Length - offset;
+                Position = _bigBinary.Length + offset;
             }
             return Position;
         }
