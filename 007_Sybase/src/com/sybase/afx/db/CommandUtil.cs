@@ -650,9 +650,8 @@ namespace com.sybase.afx.db {
             } else if (type.Equals("date")) {
                 SetNullableDate(profile, command, name, (DateTime?)value);
             } else if (type.Equals("time")) {
-                // "time" goes through the date-time setter, so the full date and time are bound,
-                // not the time-only text that SetNullableTime produces.
-                SetNullableDateTime(profile, command, name, (DateTime?)value);
+                // "time" goes through the time setter, so only the time-only text is bound.
+                SetNullableTime(profile, command, name, (DateTime?)value);
             } else if (type.Equals("dateTime")) {
                 SetNullableDateTime(profile, command, name, (DateTime?)value);
             } else {
