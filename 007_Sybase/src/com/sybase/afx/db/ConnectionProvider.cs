@@ -8,10 +8,9 @@ namespace com.sybase.afx.db {
     public class ConnectionProvider : PayloadProvider {
 
         /// <summary>
-        /// This field is static, so every provider shares it and the last constructed provider's
-        /// limit applies to all.
+        /// Each provider keeps its own limit, set by its constructor.
         /// </summary>
-        private static int _maxConnections = 2;
+        private int _maxConnections = 2;
 
         private List<ConnectionImpl> _connectionPool;
         private DataSourceInfo _dsi;
