@@ -51,7 +51,11 @@ namespace com.sybase.afx.db
 			// Must use the same map GetConnection used, so a thread-local source only clears this
 			// thread's entry.
 			Dictionary<DataSourceInfo, ConnectionImpl> map = GetMap(dsi);
-			ConnectionImpl cw = map[dsi];
+			ConnectionImpl cw;
+			lock (map)
+			{
+				cw = map[dsi];
+			}
 
 			lock (_connCache)
 			{
@@ -66,7 +70,10 @@ namespace com.sybase.afx.db
 			}
 
 			// remove from threadlocal map
-			map.Remove(dsi);
+			lock (map)
+			{
+				map.Remove(dsi);
+			}
 		}
 
 		/// <summary>
@@ -77,15 +84,18 @@ namespace com.sybase.afx.db
 		{
 			Type cnClass = dsi.GetConnectionClass();
 			String cnString = dsi.GetConnectionString();
-			// Holds the raw connection string, secrets included, and travels into the thrown
+			// Holds the masked connection string and travels into the thrown
 			// exception.
-			String dbgStr = "ConnectionClass: " + cnClass.FullName + "; ConnectionString: " + cnString;
+			String dbgStr = "ConnectionClass: " + cnClass.FullName + "; ConnectionString: " + MaskSecrets(cnString);
 
 			// first get the connection from the map
 			Dictionary<DataSourceInfo, ConnectionImpl> map = GetMap(dsi);
 			ConnectionImpl cw;
-			if(! map.TryGetValue(dsi, out cw))
-                		cw = null;
+			lock (map)
+			{
+				if(! map.TryGetValue(dsi, out cw))
+                			cw = null;
+			}
 
 			// if that is null, try getting from pool
 			if (cw == null)
