@@ -174,16 +174,16 @@ namespace com.sybase.afx.db
 			_pubSentInserts = data.SentInserts;
 			_pubSentUpdates = data.SentUpdates;
 
-			// Totals add each callback's counts, so counts reported again on later callbacks are
-			// summed again; e.g. 10 bytes reported on two callbacks give 20.
-			_totalReceivedBytes += _pubReceivedBytes;
-			_totalReceivedDeletes += _pubReceivedDeletes;
-			_totalReceivedInserts += _pubReceivedInserts;
-			_totalReceivedUpdates += _pubReceivedUpdates;
-			_totalSentBytes += _pubSentBytes;
-			_totalSentDeletes += _pubSentDeletes;
-			_totalSentInserts += _pubSentInserts;
-			_totalSentUpdates += _pubSentUpdates;
+			// Totals take each callback's counts, which already accumulate over the sync; e.g. 10
+			// bytes reported on two callbacks give 10.
+			_totalReceivedBytes = _pubReceivedBytes;
+			_totalReceivedDeletes = _pubReceivedDeletes;
+			_totalReceivedInserts = _pubReceivedInserts;
+			_totalReceivedUpdates = _pubReceivedUpdates;
+			_totalSentBytes = _pubSentBytes;
+			_totalSentDeletes = _pubSentDeletes;
+			_totalSentInserts = _pubSentInserts;
+			_totalSentUpdates = _pubSentUpdates;
 			
 			// The event carries the values of this callback, not the running totals.
 			return syncStatusListener.ObjectSyncStatus(new ObjectSyncStatusData(state, connection, currentWELRANO,
