@@ -27,6 +27,8 @@ namespace com.sybase.afx.db {
 
         private bool _countOnly = false;
 
+        private int _selectStart = 0;
+
         // composite query operators
         private const int QUERY_UNION = 0;
         private const int QUERY_UNION_ALL = 1;
@@ -164,6 +166,7 @@ namespace com.sybase.afx.db {
             
             _cw = cw;
             _sql = new System.Text.StringBuilder();
+            _addParameters.Clear();
 
             TranslateQuery(query, rs);
 
@@ -261,6 +264,7 @@ namespace com.sybase.afx.db {
 
             bool ultralite = ConnectionUtil.IsUltralite(_cw);
             
+            int selectStart = _sql.Length;
             _sql.Append("select  ");
             if (query.Distinct) {
                 _sql.Append(SQL_DISTINCT);
@@ -435,7 +439,7 @@ namespace com.sybase.afx.db {
                             _sql.Append(",");
                         }
                         first2 = false;
-                        _sql.Append(item.Alias);                        
+                        _sql.Append(alias);                        
                         _sql.Append("." + att.Column);
                         columnTypes.Add(att.DataType);
                         columnNames.Add(att.Name);
@@ -445,7 +449,7 @@ namespace com.sybase.afx.db {
                 if (item.Aggregate != null) {
                     _sql.Append(item.Aggregate + "(");
                 }
-                _sql.Append(item.Alias);
+                _sql.Append(alias);
                 
                 Sybase.Reflection.AttributeMetaData meta = _dbMetaData.GetClass(entity).GetAttribute(item.Attribute);
                 _sql.Append(".");
@@ -574,6 +578,7 @@ namespace com.sybase.afx.db {
                 }
             }
             
+            _selectStart = selectStart;
             TranslateWhereClauseAndExecute(query, pendingChecking.ToString());
             } //end of block
         }
@@ -589,6 +594,7 @@ namespace com.sybase.afx.db {
             if (!_subQueries.ContainsKey(subQueryAlias.Alias)) {
                 _subQueries.Add(subQueryAlias.Alias, subQueryAlias.Query);
             }
+            int selectStart = _sql.Length;
             
             _sql.Append("select  ");
             
@@ -681,6 +687,7 @@ namespace com.sybase.afx.db {
             }
             
             // No pending predicate is added here. The inner query already applied its own.
+            _selectStart = selectStart;
             TranslateWhereClauseAndExecute(query, "");
         }
 
@@ -695,6 +702,7 @@ namespace com.sybase.afx.db {
             */
             
             int type = query.EntityFilter;
+            int selectStart = _selectStart;
             
             Sybase.Persistence.TestCriteria tc = query.GetTestCriteria();
             
@@ -916,9 +924,8 @@ namespace com.sybase.afx.db {
                         // UltraLite has no LIMIT clause, so "top Take start at Skip+1" is inserted
                         // right after "select ", or after " DISTINCT " when present. START AT is
                         // 1-based: Skip 20 with Take 10 gives "top 10 start at 21", which returns
-                        // rows 21 to 30. The insertion offset is counted from the start of _sql,
-                        // so it lands correctly only when this select is the first text in the
-                        // buffer.
+                        // rows 21 to 30. The insertion offset is counted from the start of this
+                        // select in _sql.
                         if (ultralite) {
                             System.Text.StringBuilder limitPhrase = new System.Text.StringBuilder();
                             limitPhrase.Append(" top ");
@@ -927,13 +934,14 @@ namespace com.sybase.afx.db {
                             limitPhrase.Append(query.Skip + 1);
                             limitPhrase.Append(" ");
                             
-                            // This is the length of "select " (7). Both select paths emit "select"
+                            // This is the start of this select plus the length of "select " (7).
+                            // Both select paths emit "select"
                             // followed by one or two spaces, so the phrase lands inside that
                             // whitespace.
-                            int as_pos = "select ".Length;
+                            int as_pos = selectStart + "select ".Length;
                             if (query.Distinct) {
                                 string q = _sql.ToString();
-                                int distinct_pos = q.IndexOf(SQL_DISTINCT);
+                                int distinct_pos = q.IndexOf(SQL_DISTINCT, selectStart);
                                 if (distinct_pos > 0) {
                                     as_pos = distinct_pos + SQL_DISTINCT.Length;
                                 }
@@ -1029,6 +1037,7 @@ namespace com.sybase.afx.db {
             
             _sql = new System.Text.StringBuilder();
             _cw = cw;
+            _addParameters.Clear();
             
             TranslateWELRANOQuery(query, countOnly);
             string exeSql = _sql.ToString();
@@ -1108,6 +1117,7 @@ namespace com.sybase.afx.db {
             System.Text.StringBuilder part = new System.Text.StringBuilder();
             
             {
+            int selectStart = _sql.Length;
             _sql.Append("select ");
 
             Sybase.Reflection.EntityMetaData entityMetaData = query.GetEntity();
@@ -1194,6 +1204,7 @@ namespace com.sybase.afx.db {
                 pendingChecking = GetPendingChecking(entityMetaData, alias);
             }
             
+            _selectStart = selectStart;
             TranslateWhereClauseAndExecute(query, pendingChecking);
             } //end of block
             }
@@ -1399,7 +1410,7 @@ namespace com.sybase.afx.db {
                         // written before the operator. Because this branch supplies both
                         // placeholders, useSpecialTranslation suppresses the generic " ? " below.
                         // A subquery cannot fill two placeholders, so it is rejected here.
-                        if (datatype.StartsWith("dateTime") || datatype.StartsWith("time")) {
+                        if ((datatype.StartsWith("dateTime") || datatype.StartsWith("time")) && !rightValueIsColumn) {
                             _sql.Append("<= ? and ");
                             // The alias is prefixed only when the attribute was written as
                             // "alias.attr". An unqualified attribute on an aliased FROM entity
