@@ -137,8 +137,8 @@ namespace com.sybase.afx.db
         private IntPtr _blob;
         private long _position;
         /// <summary>
-        /// Set when OpenForRead finds a SQL NULL; in that state no blob handle exists, but the read
-        /// lock has already been released and Close() releases again.
+        /// Set when OpenForRead finds a SQL NULL; in that state no blob handle exists and the read
+        /// lock has already been released.
         /// </summary>
         private bool _isNull;
         private IBusinessObject _welrano;
@@ -339,7 +339,15 @@ namespace com.sybase.afx.db
             _sqliteConn = GetConnection(false);
             // The column and row are read from the fields, so _iRow must be resolved before this
             // line.
-            _blob = _sqliteConn.Blob_Open(_tableName, _columnName, _iRow);
+            try
+            {
+                _blob = _sqliteConn.Blob_Open(_tableName, _columnName, _iRow);
+            }
+            catch
+            {
+                ReleaseConnection();
+                throw;
+            }
             _position = 0;
         }
 
@@ -503,14 +511,17 @@ namespace com.sybase.afx.db
             {
                 String message = se.Message;
                 // SQLite refuses to open a blob handle on a NULL value. That error is turned into
-                // the null state, and other errors propagate with the read lock still held.
+                // the null state, and other errors release the read lock and propagate.
                 if (message.IndexOf("cannot open value of type null") != -1)
                 {
                     ReleaseConnection();
                     _isNull = true;
                 }
                 else
+                {
+                    ReleaseConnection();
                     throw;
+                }
             }
         }
 
@@ -519,12 +530,11 @@ namespace com.sybase.afx.db
         /// </summary>
         public override void Close()
         {
-            // A null value has no handle, so only the lock is released. This is also how IsNull
-            // and Value close after finding a null.
+            // A null value has no handle and holds no lock, so only the state is reset. This is
+            // also how IsNull and Value close after finding a null.
             if (_isNull)
             {
                 _isNull = false;
-                ReleaseConnection();
                 return;
             }
             CheckOpen();
