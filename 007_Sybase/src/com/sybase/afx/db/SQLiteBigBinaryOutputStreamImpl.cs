@@ -37,9 +37,8 @@ namespace com.sybase.afx.db
         {
             set
             {
-                // The position passed to Seek is value minus Length, not value itself.
-                Int64 length = value - _bigBinary.Length;
-                _bigBinary.Seek(length);
+                // The position passed to Seek is value itself.
+                _bigBinary.Seek(value);
             }
         }
 
@@ -55,8 +54,8 @@ namespace com.sybase.afx.db
         ///
         public override Int64 Seek(Int64 offset, SeekOrigin origin)
         {
-            // A SeekOrigin.Current offset is passed straight to BigBinary.Seek as an absolute
-            // position. SeekOrigin.End uses Length minus offset, so a positive offset counts back
+            // A SeekOrigin.Current offset is added to the current position before BigBinary.Seek.
+            // SeekOrigin.End uses Length plus offset, so a negative offset counts back
             // from the end.
             switch (origin)
             {
@@ -64,10 +63,10 @@ namespace com.sybase.afx.db
                     Position = offset;
                     break;
                 case SeekOrigin.Current:
-                    _bigBinary.Seek(offset);
+                    _bigBinary.Seek(Position + offset);
                     break;
                 case SeekOrigin.End:
-                    Position = _bigBinary.Length - offset;
+                    Position = _bigBinary.Length + offset;
                     break;
                 default:
                     break;
