@@ -319,7 +319,15 @@ namespace com.sybase.afx.db
             // A write lock is held from here until Close(), so every successful open must be
             // matched by Close().
             _sqliteConn = GetConnection(false);
-            _blob = _sqliteConn.Blob_Open(_tableName, _columnName, _iRow);
+            try
+            {
+                _blob = _sqliteConn.Blob_Open(_tableName, _columnName, _iRow);
+            }
+            catch
+            {
+                ReleaseConnection();
+                throw;
+            }
             _position = 0;
         }
 
@@ -486,14 +494,17 @@ namespace com.sybase.afx.db
             {
                 String message = se.Message;
                 // A NULL column cannot be opened as a blob. Only that message becomes the null
-                // state; other errors propagate with the read lock still held.
+                // state; other errors release the read lock and propagate.
                 if (message.IndexOf("cannot open value of type null") != -1)
                 {
                     _isNull = true;
                     ReleaseConnection();
                 }
                 else
+                {
+                    ReleaseConnection();
                     throw;
+                }
             }
         }
 
@@ -502,11 +513,10 @@ namespace com.sybase.afx.db
         /// </summary>
         public override void Close()
         {
-            // A null value has no handle, so only the lock is released.
+            // A null value has no handle, and its lock was already released when it was opened.
             if (_isNull)
             {
                 _isNull = false;
-                ReleaseConnection();
                 return;
             }
             CheckOpen();
