@@ -176,7 +176,7 @@ namespace com.sybase.afx.db
                 instream = null;
 
                 // The original is only replaced once the new key is applied. If that fails, the
-                // decrypted copy is deleted in finally and true is still returned.
+                // decrypted copy is deleted in finally and false is returned.
                 if (SetEncryptionKey(outFileName, enKey))
                 {
                     // Renaming to a backup first means the original is never lost if the second
@@ -185,6 +185,8 @@ namespace com.sybase.afx.db
                     File.Move(outFileName, fileName);
                     File.Delete(bakFileName);
                 }
+                else
+                    return false;
                 return true;
             }
             catch (Exception e)
@@ -203,9 +205,10 @@ namespace com.sybase.afx.db
                     SQLiteWinEncryptUtil.DestroyKey(tempKey);
                 try
                 {
-                    // Always removes the temporary files, so a decrypted copy is not left on disk
-                    // after any outcome.
-                    if (File.Exists(bakFileName)) File.Delete(bakFileName);
+                    // Puts the backup back if the original is gone, else removes it, and always
+                    // removes the decrypted copy, so it is not left on disk after any outcome.
+                    if (File.Exists(bakFileName) && !File.Exists(fileName)) File.Move(bakFileName, fileName);
+                    else if (File.Exists(bakFileName)) File.Delete(bakFileName);
                     if (File.Exists(outFileName)) File.Delete(outFileName);
                 }
                 catch (Exception)
