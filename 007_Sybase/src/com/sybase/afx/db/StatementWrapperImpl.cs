@@ -305,7 +305,7 @@ namespace com.sybase.afx.db
 
 					if (index >= capacity)
 					{
-						Enlarge(index);
+						Enlarge(index + 1);
 					}
 					values[index] = value;
 					if (size < index)
