@@ -128,6 +128,8 @@ namespace com.sybase.afx.db
 				Close();
 			}
 			_ulConn = GetConnection(false);
+			try
+			{
 			using( ULCommand cmd = _ulConn.CreateCommand() )
 			{
 				cmd.CommandText = _selectSql + " for update";
@@ -147,6 +149,17 @@ namespace com.sybase.afx.db
 				_length = length;
 				_isNull = false;
 				_isRead = false;
+			}
+			}
+			catch
+			{
+				if (_resultSet != null)
+				{
+					_resultSet.Close();
+					_resultSet = null;
+				}
+				ReleaseConnection();
+				throw;
 			}
 			_position = 0;
 			_writeLength = 0;
@@ -278,6 +291,8 @@ namespace com.sybase.afx.db
 
 			_isNull = false;
 			_ulConn = GetConnection(true);
+			try
+			{
 			using (ULCommand cmd = _ulConn.CreateCommand())
 			{
 				cmd.CommandText = _selectSql;
@@ -296,6 +311,17 @@ namespace com.sybase.afx.db
 				_length = _resultSet.GetInt32(1); // length
 				_isNull = _resultSet.IsDBNull(0); // bigbinaryValue
 				_isRead = true;
+			}
+			}
+			catch
+			{
+				if (_resultSet != null)
+				{
+					_resultSet.Close();
+					_resultSet = null;
+				}
+				ReleaseConnection();
+				throw;
 			}
 		}
 
