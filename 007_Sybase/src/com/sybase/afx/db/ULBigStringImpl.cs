@@ -234,6 +234,7 @@ namespace com.sybase.afx.db {
 			_isNull = false;
 			_ulConn = (ULConnection) GetConnection(true);
 
+			try {
 			using (ULCommand cmd = _ulConn.CreateCommand()) {
 				cmd.CommandText = _selectSql;
 
@@ -249,13 +250,22 @@ namespace com.sybase.afx.db {
 				if (!_resultSet.MoveNext()) {
 					throw new System.ApplicationException("can't open the cursor for read");
 				}
-				if (_hasLengthColumn) {
-					// Without a length column, _length keeps its previous value, which is -1 after
-					// Close.
-					_length = _resultSet.GetInt32(1);
-				}
 				_isNull = _resultSet.IsDBNull(0);
+				if (_hasLengthColumn) {
+					// The length column gives the length; without one, it is taken from the text itself.
+					_length = _resultSet.GetInt32(1);
+				} else if (!_isNull) {
+					_length = _resultSet.GetString(0).Length;
+				}
 				_isRead = true;
+			}
+			} catch {
+				if (_resultSet != null) {
+					_resultSet.Close();
+					_resultSet = null;
+				}
+				ReleaseConnection();
+				throw;
 			}
 		}
 
