@@ -243,13 +243,16 @@ namespace com.sybase.afx.json
                         continue;
                     }
                     jsonOutputStream.WriteChar(']');
+                    MyArray = null;
                     if (MyParent != null)
                     {
                         return null;
                     }
-                    // The root returns the rest of its buffer without clearing it, so a later call
-                    // would return the same text again.
-                    return jsonOutputStream.ToString();
+                    // The root returns the rest of its buffer and clears it, so a later call
+                    // returns null.
+                    string tail = jsonOutputStream.ToString();
+                    jsonOutputStream.Clear();
+                    return tail;
                 }
                 if (MyObject != null)
                 {
