@@ -114,7 +114,7 @@ namespace com.sybase.afx.json
                         length);
 
                 _dataIndex += _bytesRead;
-                _bufferIndex -= (int)_bytesRead;
+                _bufferIndex -= BUFSIZE;
                 if (_bytesRead < BUFSIZE) 
                 {
                     _doneReading = true;
