@@ -128,9 +128,9 @@ public abstract class JsonOutputStream
         if ((value is Single) || (value is Double))
         {
             // The ".0" suffix keeps an integral float reading back as a decimal, for example 3.0
-            // formats as "3" and is written as 3.0. Culture-dependent ToString could emit a comma
+            // formats as "3" and is written as 3.0. The invariant culture keeps '.' as the decimal
             // separator.
-            String s = value.ToString().ToLower();
+            String s = ((IFormattable)value).ToString(null, System.Globalization.CultureInfo.InvariantCulture).ToLower();
             if ((s.IndexOf('.') == -1) && (s.IndexOf('e') == -1))
             {
                 s = s + ".0";
