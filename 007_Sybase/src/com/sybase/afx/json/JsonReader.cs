@@ -132,7 +132,16 @@ public abstract class JsonReader
         int len = 0;
         while (true)
         {
-            char c = ReadNext(input);
+            int r = input.Read();
+            if (r == -1)
+            {
+                if (len == 0)
+                {
+                    throw new System.IO.IOException("JSON: expected character; found EOF");
+                }
+                return ReadSimpleValue(sb.ToString());
+            }
+            char c = (char)r;
             // The accepted set is wider than JSON (any letter or digit), and the whole token is
             // validated afterwards.
             if (!char.IsDigit(c) &&
