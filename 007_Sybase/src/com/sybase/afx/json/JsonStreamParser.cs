@@ -62,6 +62,9 @@ namespace com.sybase.afx.json {
 		/// </summary>
 		public virtual void SkipArray() {
 			while (NextState() != JsonStreamParserState.END_ARRAY) {
+				if (State == JsonStreamParserState.END_STREAM) {
+					throw new System.IO.IOException("unterminated array in JSON stream");
+				}
 				if (State == JsonStreamParserState.START_OBJECT) {
 					SkipObject();
 				} else if (State == JsonStreamParserState.START_ARRAY) {
@@ -78,6 +81,9 @@ namespace com.sybase.afx.json {
 		/// </summary>
 		public virtual void SkipObject() {
 			while (NextState() != JsonStreamParserState.END_OBJECT) {
+				if (State == JsonStreamParserState.END_STREAM) {
+					throw new System.IO.IOException("unterminated object in JSON stream");
+				}
 				if (State == JsonStreamParserState.START_OBJECT) {
 					SkipObject();
 				} else if (State == JsonStreamParserState.START_ARRAY) {
@@ -115,10 +121,12 @@ namespace com.sybase.afx.json {
 			// A '\0' from the stream means end of input, so a literal NUL character in the text
 			// also ends parsing.
 			while ((c = Stream.Read()) != '\0') {
-				// Only the space character is skipped; tabs and newlines between tokens fall
-				// through to the number branch and raise "expected number".
+				// Spaces, tabs, carriage returns and newlines between tokens are skipped.
 				while (IsSpace(c)) {
 					c = Stream.Read();
+				}
+				if (c == '\0') {
+					break;
 				}
 				char cc = c;
 				if (cc == '"') {
@@ -775,7 +783,7 @@ namespace com.sybase.afx.json {
 		}
 
 		private static bool IsSpace(char c) {
-			return c == ' ';
+			return c == ' ' || c == '\t' || c == '\n' || c == '\r';
 		}
 
 		/// <summary>
