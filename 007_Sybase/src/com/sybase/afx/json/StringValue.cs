@@ -54,8 +54,8 @@ namespace com.sybase.afx.json
             {
                   // Builds a quoted JSON string. Printable ASCII and everything above 0x9F pass
                   // through unchanged. Controls, DEL and the C1 range 0x7F-0x9F are escaped. The
-                  // quote and backslash fall into the escape branch only because their codes lie
-                  // outside the pass-through ranges.
+                  // quote and backslash are excluded from pass-through and fall into the escape
+                  // branch.
                   string s = GetValue();
                   int len = s.Length;
 
@@ -66,8 +66,8 @@ namespace com.sybase.afx.json
                   {
                         char c = s[i];
                         int intVal = StringUtil.CharToInt(c);
-                        // && binds tighter than ||, so this reads (32..126) or (> 159).
-                        if (intVal >= 32 && intVal < 0x7F || intVal > 0x9F)
+                        // && binds tighter than ||, so this reads (32..126) or (> 159), minus quote and backslash.
+                        if ((intVal >= 32 && intVal < 0x7F || intVal > 0x9F) && c != '\"' && c != '\\')
                         {
                               sb.Add(StringUtil.ToString_char(c));
                         }
