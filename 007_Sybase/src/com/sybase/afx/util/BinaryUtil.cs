@@ -102,7 +102,7 @@ namespace com.sybase.afx.util
                   // If exactly one value is null the result is false, and if both are null it is
                   // true.
                   if (x == null || y == null)
-                        return y == null;
+                        return x == y;
 
                   int lx = x.Length;
 
