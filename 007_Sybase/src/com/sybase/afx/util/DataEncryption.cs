@@ -17,9 +17,9 @@ namespace com.sybase.afx.util {
 				byte[] key = null;
 				try {
 					var rng = new System.Security.Cryptography.RNGCryptoServiceProvider();
-					// The array length is the size value itself, so a 128 request yields 128
-					// bytes, not 128 bits.
-					key = new byte[size];
+					// The array length is the size in bits divided by eight, so a 128 request
+					// yields 16 bytes.
+					key = new byte[size / 8];
 					rng.GetBytes(key);
 				} catch (Exception) {
 					key = null;
