@@ -88,8 +88,8 @@ namespace com.sybase.afx.util {
 		
 		public static DateTime? MinusDays(DateTime? date, int days)
 		{
-			// A null date makes the cast throw instead of returning null.
-			return ((DateTime)date).AddDays(-days);
+			// A null date returns null.
+			return date == null ? (DateTime?)null : ((DateTime)date).AddDays(-days);
 		}
 		
 		public static String ToString(DateTime? a)
