@@ -29,8 +29,10 @@ namespace com.sybase.afx.util  {
 
 		public T Pop()
 		{
-			// Returns the last item without removing it; an empty list throws.
-			return this[this.Size() - 1];
+			// Removes and returns the last item; an empty list throws.
+			var item = this[this.Size() - 1];
+			this.RemoveAt(this.Size() - 1);
+			return item;
 		}
 		
 		protected void AddSlice(List<T> from, int start, int finish)
