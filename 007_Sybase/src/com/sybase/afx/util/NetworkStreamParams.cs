@@ -22,7 +22,7 @@ namespace com.sybase.afx.util {
 
             // Back-reference \1 makes the closing quote match the opening one; [^=]* stops values
             // from holding '=', so "k=\"a\";" gives a.
-            string regex = property + "=(\"?)([^=]*)\\1;";
+            string regex = "(?<=^|;)" + property + "=(\"?)([^=]*)\\1;";
             Regex rx = new Regex(regex);
 
             Match m = rx.Match(paramString);
