@@ -150,7 +150,7 @@ namespace com.sybase.sup.client.sellario
                 String value = data.GetStringValue(code);
                 // Attributes stored as null, for example zero-length fields from the XML record,
                 // are left out of the JSON.
-                if (value != null)
+                if (value != null && key != null)
                 {
                     // A code whose top digit is not one of the six listed types is dropped from
                     // the output.
@@ -397,7 +397,7 @@ namespace com.sybase.sup.client.sellario
                     // Substring.
                     xmlSb.Append(Convert.ToString(val.Length));
                     xmlSb.Append('~');
-                    xmlSb.Append(val);
+                    xmlSb.Append(val.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"));
                 }
             }
 
