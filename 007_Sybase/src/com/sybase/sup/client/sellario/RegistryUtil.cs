@@ -121,15 +121,21 @@ namespace com.sybase.sup.client.sellario
         }
 
         /// <summary>
-        /// If either step throws, the lock is not released and later calls block.
+        /// The lock is released even if either step throws.
         /// </summary>
         public static int RegisterDbPath(String dbPath)
         {
             _registryLock.Lock();
-            int rCid = IncrementCid();
-            SetDbPath(rCid, dbPath);
-            _registryLock.UnLock();
-            return rCid;
+            try
+            {
+                int rCid = IncrementCid();
+                SetDbPath(rCid, dbPath);
+                return rCid;
+            }
+            finally
+            {
+                _registryLock.UnLock();
+            }
         }
 
         public static String GetDbPath(long cid)
@@ -180,6 +186,8 @@ namespace com.sybase.sup.client.sellario
         public static void OnDeleteDatabase(ConnectionWrapper conn)
         {
             _registryLock.Lock();
+            try
+            {
             // The cid comes from the database's own table, so conn must still be open when this
             // runs.
             int currentDbCid = SubmitIdGenerator.loadCid(conn);
@@ -221,7 +229,11 @@ namespace com.sybase.sup.client.sellario
             {
                 NotifyClose(cid);
             }
-            _registryLock.UnLock();
+            }
+            finally
+            {
+                _registryLock.UnLock();
+            }
         }
 
         public static String GetBaseDir()
