@@ -516,9 +516,9 @@ namespace com.sybase.sup.client.sellario
             // no notification fires.
             if (fileOffset < fileSize) // !Complete yet
             {
-                // OpenOrCreate does not truncate, so if a longer file already exists, bytes beyond
-                // the new data survive after the first chunk.
-                FileMode fileMode = FileMode.OpenOrCreate;
+                // Create truncates an existing file, so the first chunk replaces any older
+                // content.
+                FileMode fileMode = FileMode.Create;
                 if (fileOffset > 0) // Has chucked info, append to file.
                 {
                     fileMode = FileMode.Append;
