@@ -1666,6 +1666,7 @@ public static GenericList<WELRANO_REPORT_ABC_CURVE> FindByPRODUCT_ID(System.Stri
 			WELRANO_REPORT_ABC_CURVE_pull_pq sub = WELRANO_REPORT_ABC_CURVE_pull_pq.FindSub(_username,_FIELD_AUX_2, _TYPE_SYNC, _PARTNER_ID);
 			if (sub == null || sub.IsDeleted) {				
 				sub = new WELRANO_REPORT_ABC_CURVE_pull_pq();
+				sub.Username = _username;
 			}
 			sub.FIELD_AUX_2Param = _FIELD_AUX_2;
 			sub.TYPE_SYNCParam = _TYPE_SYNC;
