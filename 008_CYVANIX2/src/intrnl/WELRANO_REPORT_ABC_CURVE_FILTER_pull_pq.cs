@@ -546,9 +546,9 @@ internal com.sybase.afx.json.JsonObject _toJSON(bool __buildGraph, bool _include
 {
 var __result = new com.sybase.afx.json.JsonObject();
 char operation = 'N';
-// The checks run in order new, dirty, deleted, so a new object that was also edited is still sent
+// The checks run in order new, deleted, dirty, so a new object that was also edited is still sent
 // as a create, and 'N' means nothing to sync.
-if (IsNew) { operation = 'C'; }else if (IsDirty) { operation = 'U'; }else if (IsDeleted) { operation = 'D'; }
+if (IsNew) { operation = 'C'; }else if (IsDeleted) { operation = 'D'; }else if (IsDirty) { operation = 'U'; }
 __result.Put("_op", operation);
 __result.Put("username",Username);
 __result.Put("remoteId",RemoteId);
