@@ -282,11 +282,16 @@ namespace CYVANIX.intrnl
     public static LocalStorage Merge(LocalStorage entity)
     {
       LocalStorage existing = Find(entity._pk());
+      bool _found = existing != null;
       if (existing == null) {
         existing = new LocalStorage();
       }
       existing.CopyAll(entity);
       existing.CopyFlags(entity);
+      if (_found) {
+        existing._isNew = false;
+        existing._isDirty = true;
+      }
       existing.Save();
       return existing;
     }
