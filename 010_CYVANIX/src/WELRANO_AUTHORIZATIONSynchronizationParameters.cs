@@ -113,7 +113,7 @@ namespace CYVANIX
 	      		} 
 	      		catch (Exception ex) 
 	      		{ 
-		      		return __user_sp.GetHashCode();
+		      		return base.GetHashCode();
 	      		}
 	      	}
 	      
