@@ -398,6 +398,7 @@ namespace CYVANIX
             if (_sub == null || _sub.IsDeleted)
             {
                 _sub = new CYVANIX.intrnl.WELRANO_CUSTOMER_pull_pq();
+                _sub.Username = _username;
             }
             _sub.PARTNER_IDParam = PARTNER_ID;
             // A save happens only when the subscription is new or the parameter assignment changed
