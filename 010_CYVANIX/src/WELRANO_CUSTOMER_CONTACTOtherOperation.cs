@@ -394,8 +394,8 @@ namespace CYVANIX {
 
                             // Rows from the _os table keep the state as it was before the local
                             // change. They are marked as OS entities so the lazy getters read from
-                            // the _os table, and as not pending so the loop below accepts the
-                            // first one.
+                            // the _os table, and as not pending so the loop below accepts
+                            // them.
                             if(findOs) {
                                 _result.__isOsEntity = true;
                                 _result.__pending = false;
@@ -403,20 +403,20 @@ namespace CYVANIX {
 
                             // Rows come ordered by "pending" ascending, so non-pending rows come
                             // before pending ones. With findNonPending false, the loop stops at
-                            // the first non-pending row; if every row is pending, the last pending
-                            // row read is kept. An OS row is forced non-pending above, so it
-                            // always stops at the first row.
+                            // the first pending row; if no row is pending, the last non-pending
+                            // row read is kept. An OS row is forced non-pending above, so the
+                            // last OS row read is kept.
                             if (!findNonPending) {
                                 if (_result.IsPending) {
-                                    continue;
-                                } else {
                                     break;
+                                } else {
+                                    continue;
                                 }
                             } else {
-                                // With findNonPending true, only a pending row is returned. A
-                                // non-pending row is dropped and scanning goes on, so the result
-                                // is null when no pending row exists.
-                                if (_result.IsPending) {
+                                // With findNonPending true, only a non-pending row is returned. A
+                                // pending row is dropped and scanning goes on, so the result
+                                // is null when no non-pending row exists.
+                                if (!_result.IsPending) {
                                     break;
                                 } else {
                                     _result = null;
@@ -474,7 +474,7 @@ namespace CYVANIX {
 
 	    public CYVANIX.WELRANO_CUSTOMER_CONTACTOtherOperation DownloadState {
 	        get {
-	            // Returns the row with pending=1 for this key, or null when there is none.
+	            // Returns the row with pending=0 for this key, or null when there is none.
 	            return GetDownloadState(_pk());
             }
         }
