@@ -1010,6 +1010,7 @@ public class WELRANO_DOCUMENT: IBusinessObject, IClassWithMetaData {
         // A deleted subscription is not reused; a new one replaces it.
         if (sub == null || sub.IsDeleted) {
             sub = new WELRANO_DOCUMENT_pull_pq();
+            sub.Username = _username;
         }
 
         sub.SALES_ORGANIZATION_IDParam = SALES_ORGANIZATION_ID;
