@@ -1353,6 +1353,7 @@ namespace CYVANIX
 					CYVANIX.intrnl.WELRANO_DOCUMENT_CONTENT_pull_pq sub = CYVANIX.intrnl.WELRANO_DOCUMENT_CONTENT_pull_pq.FindSub(_username, SALES_ORGANIZATION_ID);
 					if (sub == null || sub.IsDeleted) {
 						sub = new CYVANIX.intrnl.WELRANO_DOCUMENT_CONTENT_pull_pq();
+						sub.Username = _username;
 					}
 					sub.SALES_ORGANIZATION_IDParam = SALES_ORGANIZATION_ID;
 					// The subscription is saved only when it is new or its parameter changed. A
