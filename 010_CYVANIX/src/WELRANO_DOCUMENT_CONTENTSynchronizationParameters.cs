@@ -240,15 +240,15 @@ public class WELRANO_DOCUMENT_CONTENTSynchronizationParameters	:	ILocalBusinessO
 
 	public override int GetHashCode()
 	{
-		// A null key makes _pk().GetHashCode throw. The fallback then calls GetHashCode on the
-		// same null field and throws again.
+		// A null key makes _pk().GetHashCode throw. The fallback then uses the object's own
+		// identity hash.
 		try
 		{
 			return _pk().GetHashCode();
 			}
 		catch (Exception unused)
 		{
-			return __user_sp.GetHashCode();
+			return base.GetHashCode();
 			}
 	}
 
