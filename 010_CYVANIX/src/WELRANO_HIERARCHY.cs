@@ -1518,6 +1518,7 @@ namespace CYVANIX {
             CYVANIX.intrnl.WELRANO_HIERARCHY_pull_pq subscription = CYVANIX.intrnl.WELRANO_HIERARCHY_pull_pq.FindSub(_username, PARTNER_ID);
             if (subscription == null || subscription.IsDeleted) {
                 subscription = new CYVANIX.intrnl.WELRANO_HIERARCHY_pull_pq();
+                subscription.Username = _username;
             }
             subscription.PARTNER_IDParam = PARTNER_ID;
             if (subscription.IsDirty || subscription.IsNew) {
