@@ -1697,6 +1697,7 @@ namespace CYVANIX
             if (subFilter == null || subFilter.IsDeleted)
             {
                 subFilter = new intrnl.WELRANO_INCIDENT_TEXT_DESCRIPTION_pull_pq();
+                subFilter.Username = _username;
             }
             subFilter.PARTNER_IDParam = PARTNER_ID;
             // Nothing is saved or synchronized when the parameter is unchanged on an existing
