@@ -1773,7 +1773,7 @@ namespace CYVANIX
     	CYVANIX.intrnl.WELRANO_INCIDENT_TEXT_PRODUCT_pull_pq _pq = CYVANIX.intrnl.WELRANO_INCIDENT_TEXT_PRODUCT_pull_pq.FindSub(_username, PARTNER_ID);
     	// A subscription marked deleted is replaced with a new one rather than reused.
     	if ((_pq == null) || (_pq.IsDeleted))
-    	    _pq = new CYVANIX.intrnl.WELRANO_INCIDENT_TEXT_PRODUCT_pull_pq();
+    	    _pq = new CYVANIX.intrnl.WELRANO_INCIDENT_TEXT_PRODUCT_pull_pq() { Username = _username };
 
       
       _pq.PARTNER_IDParam = PARTNER_ID;
