@@ -1405,6 +1405,7 @@ namespace CYVANIX
 			{
 				sub = new CYVANIX.intrnl.WELRANO_INVOICE_DOCUMENT_pull_pq();
 			}
+			sub.Username = _username;
 			sub.TYPE_SYNCParam = TYPE_SYNC;
 			sub.PARTNER_IDParam = PARTNER_ID;
 			
