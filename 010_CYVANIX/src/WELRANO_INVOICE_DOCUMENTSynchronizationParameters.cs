@@ -379,15 +379,20 @@ namespace CYVANIX
 		public static WELRANO_INVOICE_DOCUMENTSynchronizationParameters Merge(WELRANO_INVOICE_DOCUMENTSynchronizationParameters entity)
 		{
 			// The entity's flags are copied too, so Save picks Create or Update from the entity's
-			// state rather than from whether a row was found. A found row with a new-flagged
-			// entity leads to an insert.
+			// state. A found row with a new-flagged entity is updated rather than inserted.
 			WELRANO_INVOICE_DOCUMENTSynchronizationParameters _theObject = Find(entity._pk());
+			bool _found = _theObject != null;
 			if (_theObject == null)
 			{
 				_theObject = new WELRANO_INVOICE_DOCUMENTSynchronizationParameters();
 			}
 			_theObject.CopyAll(entity);
 			_theObject.CopyFlags(entity);
+			if (_found && _theObject._isNew)
+			{
+				_theObject._isNew = false;
+				_theObject._isDirty = true;
+			}
 			_theObject.Save();
 			return _theObject;
 		}
