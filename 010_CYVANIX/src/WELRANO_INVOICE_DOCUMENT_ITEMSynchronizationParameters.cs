@@ -451,12 +451,18 @@ namespace CYVANIX
       // Lookup uses the caller's key as it stands. Save then replaces the key with the current
       // sync user, so a merge under another user name writes that user's row.
       WELRANO_INVOICE_DOCUMENT_ITEMSynchronizationParameters entity1 = WELRANO_INVOICE_DOCUMENT_ITEMSynchronizationParameters.Find(entity._pk());
+      bool found = entity1 != null;
       if (entity1 == null)
         entity1 = new WELRANO_INVOICE_DOCUMENT_ITEMSynchronizationParameters();
       entity1.CopyAll(entity);
       // Copies the new/dirty flags as well. A found row given a passed-in object that is still
-      // IsNew will be inserted again, not updated.
+      // IsNew is updated rather than inserted again.
       entity1.CopyFlags(entity);
+      if (found && entity1._isNew)
+      {
+        entity1._isNew = false;
+        entity1._isDirty = true;
+      }
       entity1.Save();
       return entity1;
     }
