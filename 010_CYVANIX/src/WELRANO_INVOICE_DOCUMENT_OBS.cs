@@ -1373,11 +1373,12 @@ namespace CYVANIX
             CYVANIX.intrnl.WELRANO_INVOICE_DOCUMENT_OBS_pull_pq sub =
                 CYVANIX.intrnl.WELRANO_INVOICE_DOCUMENT_OBS_pull_pq.FindSub(_username, TYPE_SYNC, PARTNER_ID);
             // A subscription that is missing or already marked deleted is replaced by a new,
-            // unsaved one. The new subscription does not get _username set here.
+            // unsaved one. The new subscription gets _username set here.
             if (sub == null || sub.IsDeleted)
             {
                 //CREATE SUBSCRIPTION
                 sub = new CYVANIX.intrnl.WELRANO_INVOICE_DOCUMENT_OBS_pull_pq();
+                sub.Username = _username;
             }
 
             //Set the parameters
