@@ -1334,6 +1334,7 @@ private static void Subscribe_pull(
     // being reused.
     if (sub == null || sub.IsDeleted) {
         sub = new CYVANIX.intrnl.WELRANO_INVOICE_DOCUMENT_TRANSPORT_pull_pq();
+        sub.Username = _username;
     }
     sub.TYPE_SYNCParam = TYPE_SYNC;
     sub.PARTNER_IDParam = PARTNER_ID;
