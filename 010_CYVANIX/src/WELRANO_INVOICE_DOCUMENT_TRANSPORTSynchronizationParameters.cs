@@ -265,8 +265,7 @@ namespace CYVANIX
 		}
 
 		/// <summary>
-		/// A null key throws here and again in the fallback, so unsaved instances have no usable
-		/// hash code.
+		/// A null key throws here, so unsaved instances fall back to the default object hash code.
 		/// </summary>
 		public override int GetHashCode()
 		{
@@ -276,7 +275,7 @@ namespace CYVANIX
 			}
 			catch (Exception) // at least one attribute null
 			{
-				return __user_sp.GetHashCode();
+				return base.GetHashCode();
 			}
 		}
 
