@@ -1182,6 +1182,7 @@ namespace CYVANIX
             if (_sub_ == null || _sub_.IsDeleted == true) 
             {
                 _sub_ = new CYVANIX.intrnl.WELRANO_MESSAGE_pull_pq ();
+                _sub_.Username = _username;
             }
             _sub_.PARTNER_IDParam = PARTNER_ID;
             if (_sub_.IsDirty || _sub_.IsNew) 
