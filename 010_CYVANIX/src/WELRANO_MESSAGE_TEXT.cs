@@ -857,6 +857,7 @@ namespace CYVANIX {
 				if(_sub==null || _sub.IsDeleted)
 				{
 					_sub = new WELRANO_MESSAGE_TEXT_pull_pq();
+					_sub.Username = _username;
 				}
 				// Setting the same PARTNER_ID on an existing subscription leaves it clean, so Save
 				// and sync run only when something actually changed.
