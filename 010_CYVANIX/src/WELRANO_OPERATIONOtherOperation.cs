@@ -296,10 +296,9 @@ namespace CYVANIX
 				names.Add("id");
 				types.Add("long");
 				values.Add(this.Id);
-				// The column has no "pending" filter, so any row with this key may be read. Which
-				// row is taken when both pending and downloaded copies exist is left to the
-				// reader.
-				string sql = "select cvp_operation_header, cvpOperation_length from cyvanix_1_5_0_0_welrano_operationotheroperation c where e =? ";				 
+				// The pending row is read when present, otherwise the downloaded row, as for the
+				// other columns.
+				string sql = "select cvp_operation_header, cvpOperation_length from cyvanix_1_5_0_0_welrano_operationotheroperation c where (c.\"pending\" = 1 or not exists (select c_os.\"e\" from \"cyvanix_1_5_0_0_welrano_operationotheroperation_os\" c_os where c_os.\"e\" = c.\"e\")) and c.\"e\" =? ";				 
 				__cvpOperation = new ULBigStringImpl(CYVANIXDB.GetLockManager(), this, sql, types, values, names ,true);
 				return __cvpOperation;
 
@@ -321,7 +320,7 @@ namespace CYVANIX
 				names.Add("id");
 				types.Add("long");
 				values.Add(this.Id);
-				string sql = "select cvp_operation_lobs, cvpOperationLobs_length from cyvanix_1_5_0_0_welrano_operationotheroperation c where e =? ";				 
+				string sql = "select cvp_operation_lobs, cvpOperationLobs_length from cyvanix_1_5_0_0_welrano_operationotheroperation c where (c.\"pending\" = 1 or not exists (select c_os.\"e\" from \"cyvanix_1_5_0_0_welrano_operationotheroperation_os\" c_os where c_os.\"e\" = c.\"e\")) and c.\"e\" =? ";				 
 				__cvpOperationLobs = new ULBigStringImpl(CYVANIXDB.GetLockManager(), this, sql, types, values, names ,true);
 				return __cvpOperationLobs;
 
