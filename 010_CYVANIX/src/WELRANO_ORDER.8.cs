@@ -126,6 +126,7 @@ namespace CYVANIX
             if (subscription == null || subscription.IsDeleted)
             {
                 subscription = new WELRANO_ORDER_pull_pq();
+                subscription.Username = _username;
             }
             subscription.TYPE_SYNCParam = TYPE_SYNC;
             subscription.PARTNER_IDParam = PARTNER_ID;
