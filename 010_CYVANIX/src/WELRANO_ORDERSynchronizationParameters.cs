@@ -235,8 +235,8 @@ namespace CYVANIX
 		}
 		
 		/// <summary>
-		/// With a null key both paths throw NullReferenceException, because the catch repeats the
-		/// same call on the same field.
+		/// With a null key the call throws NullReferenceException, and the catch falls back to the
+		/// object's identity hash.
 		/// </summary>
 		public override int GetHashCode()
 		{
@@ -246,7 +246,7 @@ namespace CYVANIX
 			}
 			catch (Exception)
 			{
-				return __user_sp.GetHashCode();
+				return base.GetHashCode();
 			}
 		}
 		
