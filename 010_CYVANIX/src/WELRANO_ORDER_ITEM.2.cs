@@ -355,16 +355,20 @@ public partial class WELRANO_ORDER_ITEM : AbstractEntity, IMobileBusinessObject 
         // Looks up by the key of the given entity, and a pending local row is preferred if one
         // exists.
         var e = Find(entity._pk());
+        var exists = e != null;
         if (e == null) {
-            // When no row is found, the new instance still gets its _isNew flag from the source
-            // through CopyFlags. Save then inserts only if the source is marked new; otherwise it
-            // updates, or does nothing when the source is clean.
+            // When no row is found, a new instance is created and Save inserts it.
             e = new CYVANIX.WELRANO_ORDER_ITEM();
         }
         // Values and flags, including the surrogate key, come from the source entity, so the
-        // returned object reflects the source and not the stored row.
+        // returned object reflects the source and not the stored row. The new and dirty flags
+        // are then set from whether the row exists, so Save inserts or updates accordingly.
         e.CopyAll(entity);
         e.CopyFlags(entity);
+        e._isNew = !exists;
+        if (exists) {
+            e._isDirty = true;
+        }
         e.Save();
         return e;
     }    
