@@ -353,9 +353,16 @@ namespace CYVANIX
 			}
 			
 			instance.CopyAll(entity);
-			// Copying the flags means an entity marked new still takes the insert path even when a
-			// stored row was found.
-			instance.CopyFlags(entity);
+			// Flags are copied only when no stored row was found; a found row is marked dirty so
+			// Save takes the update path.
+			if (instance._isNew)
+			{
+				instance.CopyFlags(entity);
+			}
+			else
+			{
+				instance._isDirty = true;
+			}
 			instance.Save();
 			return instance;
 		}
