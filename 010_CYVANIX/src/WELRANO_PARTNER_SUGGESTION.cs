@@ -2191,6 +2191,7 @@ namespace CYVANIX
         if (sub == null || sub.IsDeleted)
         {
             sub = new CYVANIX.intrnl.WELRANO_PARTNER_SUGGESTION_pull_pq();
+            sub.Username = _username;
         }
         sub.PARTNER_IDParam = PARTNER_ID;
         // The instance is saved only if it is new or its parameter changed, so a repeated call
@@ -2205,8 +2206,7 @@ namespace CYVANIX
             }
         }
         // After a sync the reloaded subscription must have a RemoteId; otherwise
-        // SynchronizeRequiredException 23501 is thrown. If the reload finds nothing, sub is null
-        // here.
+        // SynchronizeRequiredException 23501 is thrown.
         if (_sync && sub.RemoteId == null)
             throw new Sybase.Persistence.SynchronizeRequiredException(23501, "Illegal key generator status: the key generator must " + 
             "be populated first."); 
