@@ -318,12 +318,15 @@ namespace CYVANIX
                   // Calling _pk assigns an id to an entity with id 0, so the lookup never matches
                   // and a fresh object is inserted under that generated id.
                   WELRANO_PARTNER_SUGGESTION_pull_pq theObject = Find(entity._pk());
+                  bool __found = (theObject != null);
                   if (theObject==null)
                       theObject = new WELRANO_PARTNER_SUGGESTION_pull_pq();
                   theObject.CopyAll(entity);
                   // Copying the flags makes Save follow the incoming entity's state: Create when
-                  // it is new, Update when dirty, nothing otherwise.
+                  // it is new or has no local row, Update when dirty, nothing otherwise.
                   theObject.CopyFlags(entity);
+                  if (!__found && !entity._isDeleted)
+                      theObject._isNew = true;
                   theObject.Save();
                   return theObject;
             }
