@@ -1363,6 +1363,7 @@ public class WELRANO_PRODUCT : IBusinessObject, IClassWithMetaData {
         if ((subscription == null) || subscription.IsDeleted) {
             subscription = new WELRANO_PRODUCT_pull_pq();
         }
+        subscription.Username = _username;
         subscription.SALES_ORGANIZATION_IDParam = SALES_ORGANIZATION_ID;
         if (subscription.IsDirty || subscription.IsNew) {
             subscription.Save();
