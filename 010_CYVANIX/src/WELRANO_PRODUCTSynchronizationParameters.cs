@@ -273,15 +273,15 @@ public class WELRANO_PRODUCTSynchronizationParameters : Sybase.Persistence.ILoca
     */
     public override int GetHashCode()
     {
-        // _pk() is __user_sp, so a null key throws from the first call and again from the
-        // fallback.
+        // _pk() is __user_sp, so a null key throws from the first call and the identity hash is
+        // used instead.
         try
         {
             return _pk().GetHashCode();
         }
         catch (Exception)
         {
-            return __user_sp.GetHashCode();
+            return base.GetHashCode();
         }
 
     }
