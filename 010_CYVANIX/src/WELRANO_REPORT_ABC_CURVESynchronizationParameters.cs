@@ -206,12 +206,12 @@ namespace CYVANIX {
 
         public override int GetHashCode() {
             try {
-                 // Throws NullReferenceException on a null key. The fallback calls the same null
-                 // field and throws again, so hashing before the key is set fails.
+                 // Throws NullReferenceException on a null key. The fallback then uses the
+                 // instance hash, so hashing before the key is set still works.
                  return _pk().GetHashCode();
             }
             catch(Exception) {
-                return __user_sp.GetHashCode();
+                return base.GetHashCode();
             }
         }
 
