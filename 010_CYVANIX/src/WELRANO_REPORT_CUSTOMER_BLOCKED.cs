@@ -1316,9 +1316,10 @@ namespace CYVANIX {
             // place, so that saving re-inserts it instead of updating a pending delete.
             if (( ( entity == null ) || ( entity.IsDeleted ) )){
                 entity = new CYVANIX.intrnl.WELRANO_REPORT_CUSTOMER_BLOCKED_pull_pq();
+                entity.Username = _username;
             }
-            // Only PARTNER_IDParam is assigned here. Username is not set on a newly created row,
-            // unlike AddSubscription.
+            // PARTNER_IDParam is assigned here. Username is set only on a newly created row,
+            // as in AddSubscription.
             entity.PARTNER_IDParam = assignedParam;
             // The row is saved only when the parameter actually changed or the row is new.
             // Re-subscribing with the same PARTNER_ID and an existing row writes nothing.
