@@ -1814,9 +1814,9 @@ namespace CYVANIX
             CYVANIX.intrnl.WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq sub = CYVANIX.intrnl.WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq.FindSub(_username, PARTNER_ID);
             if ((sub == null) || sub.IsDeleted)
             {
-                // The new instance is created without a Username; only the partner parameter is
-                // set below.
+                // The new instance is created for this user; the partner parameter is set below.
                 sub = new CYVANIX.intrnl.WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq();
+                sub.Username = _username;
             }
 
             // Assigning the same partner value to a found subscription keeps it clean, so no save
