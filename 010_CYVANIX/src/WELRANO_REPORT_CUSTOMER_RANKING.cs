@@ -1151,6 +1151,7 @@ sql = "select top " + take.ToString() + " start at " + skip.ToString() + " " + s
 
             if (mq == null || mq.IsDeleted) {
                 mq = new CYVANIX.intrnl.WELRANO_REPORT_CUSTOMER_RANKING_pull_pq();
+                mq.Username = _username;
             }
 
             mq.PARTNER_IDParam = PARTNER_ID;
