@@ -1264,6 +1264,7 @@ public long? _pk()
     // removed subscription can be re-created under the same parameters.
     if (_impl == null || _impl.IsDeleted) {
       _impl = new CYVANIX.intrnl.WELRANO_REPORT_PRODUCT_MONTH_RANKING_pull_pq();
+      _impl.Username = _username;
     }
 
     _impl.PARTNER_IDParam = (PARTNER_ID);
