@@ -409,7 +409,7 @@ namespace CALVITOR.BLL
             }
             catch (Exception e)
             {
-                CompleteTransaction(t);
+                t.Rollback();
                 throw e;
             }
         }
