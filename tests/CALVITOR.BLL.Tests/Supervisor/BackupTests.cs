@@ -57,4 +57,21 @@ namespace CALVITOR.BLL.Tests.Supervisor
                 "\r\n\r\n\tPRODUTOS BONIFICADOS\r\n\t\t" + "REF.".PadRight(20) + "\tQUANTIDADE", "\t\t" + "67890".PadRight(20) + "\t" + 2m.ToString("N0").PadRight(10), "\r\n\r\n"), backup);
         }
     }
+
+    /// <summary>SynchronizationView's export of a released order with an item given away at 100% discount.</summary>
+    public class BackupOfAFullDiscountTests : IClassFixture<DataLayerFixture>
+    {
+        [Fact]
+        public void AnItemWithAFullDiscountIsWrittenOut()
+        {
+            DataLayerFixture.Write<WELRANO_ORDER>(new { ORDER_ID = "", MOBILE_ID = "WORD1", STATUS_SYNC = "02", CUSTOMER_ID = "0000100001", SALES_ORGANIZATION_ID = DataLayerFixture.SalesOrg,
+                SHIPPING = "CIF", SHIPPING_TYPE = "", DATE_ESTIMATE_BILLING = new DateTime(2026, 5, 20) });
+            DataLayerFixture.Write<WELRANO_ORDER_ITEM>(new { ORDER_ID = "", MOBILE_ID = "WORD1", PRODUCT_ID = "000000000000012345", QUANTITY_PURCHASED = 10m, DISCOUNT = 100m, BONUS = "" });
+            DataLayerFixture.Write<WELRANO_SETUP>(new { TYPE = "ORDER_SHIPPING", VALUE = "CIF" });
+
+            string backup = new BLLBackupData(DataLayerFixture.App()).BuildBackup();
+
+            Assert.EndsWith("\t\t" + "12345".PadRight(20) + "\t" + 10m.ToString("N0").PadRight(10) + "\t" + (0m.ToString("N2") + "%").PadRight(7) + "\t" + 100m.ToString("N2") + "% \r\n\r\n\r\n", backup);
+        }
+    }
 }
