@@ -10,6 +10,7 @@ namespace CALVITOR.BLL.Tests
             { "[A1]", "A1" },
             { true, "X" },
             { false, "" },
+            { "TRUE FOODS LTDA", "TRUE FOODS LTDA" },
             { new DateTime(2014, 3, 5, 17, 30, 0), "2014-03-05" },
         };
 
