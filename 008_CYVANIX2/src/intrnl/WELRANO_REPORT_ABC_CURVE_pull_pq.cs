@@ -400,7 +400,7 @@ namespace CYVANIX_2.intrnl {
 						}
             			}
 						// The object keeps its values after the delete; only the flags change, so
-						// ToJSON then reports it as deleted unless it is also dirty.
+						// ToJSON then reports it as deleted.
 						_isNew = false;
 						_isDeleted = true;
         			} catch ( DataException _sqlex ) {
@@ -660,15 +660,15 @@ public static WELRANO_REPORT_ABC_CURVE_pull_pq FindSub( string _username, string
         		internal JsonObject _toJSON( bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson )
 				{
 					JsonObject _json = new JsonObject();
-					// New takes precedence over dirty, and dirty over deleted; 'N' marks a clean
+					// New takes precedence over deleted, and deleted over dirty; 'N' marks a clean
 					// stored row.
 					char operation = 'N';
 					if ( IsNew ) {
 						operation = 'C';
-					} else if ( IsDirty ) {
-						operation = 'U';
 					} else if ( IsDeleted ) {
 						operation = 'D';
+					} else if ( IsDirty ) {
+						operation = 'U';
 					}
 					_json.Put("_op", operation);
 					_json.Put("username",Username); // String
