@@ -781,10 +781,10 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 return;
             }
 
-            // A page beyond MaxPage leaves the table as it is. A page below 1 is not rejected
-            // here, so the clamp in ChangePage_Click is what keeps the button path at page 1 or
-            // above.
-            if (page > MaxPage)
+            // A page beyond MaxPage leaves the table as it is, unless the last search returned no
+            // rows. A page below 1 is not rejected here, so the clamp in ChangePage_Click is what
+            // keeps the button path at page 1 or above.
+            if (page > MaxPage && MaxPage > 0)
             {
                 return;
             }
