@@ -501,9 +501,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             if (!int.TryParse(this.txtCurrentPage.Text.ToString(), out page))
                 return;
 
-            // Numbers above MaxPage are ignored and the current table is kept. Text that is not a
-            // number is ignored the same way.
-            if (page > MaxPage)
+            // Numbers above MaxPage are ignored and the current table is kept, unless the last
+            // search returned no rows. Text that is not a number is ignored the same way.
+            if (page > MaxPage && MaxPage > 0)
                 return;
 
             // Pages are 1-based. For example, page 3 with PageSize 20 skips 40 rows and takes rows
