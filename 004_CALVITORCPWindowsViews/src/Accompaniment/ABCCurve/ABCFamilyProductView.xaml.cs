@@ -491,9 +491,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             if (!int.TryParse(txtCurrentPage.Text, out nPage))
                 return;
 
-            // Page numbers above MaxPage are ignored and leave the grid showing the previous page;
-            // an empty or non-numeric entry is ignored the same way.
-            if (nPage > this.MaxPage)
+            // Page numbers above MaxPage are ignored and leave the grid showing the previous page,
+            // unless the last search returned no rows; an empty or non-numeric entry is ignored.
+            if (nPage > this.MaxPage && this.MaxPage > 0)
                 return;
 
             // Page n shows rows (n-1)*PageSize up to n*PageSize; with a page size of 20, page 3
