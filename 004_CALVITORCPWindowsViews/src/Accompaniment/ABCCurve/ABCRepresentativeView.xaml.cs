@@ -396,9 +396,10 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 return;
             }
 
-            // Pages past the end are ignored and the current table stays; page 0 or below gives a
-            // negative Skip, which LINQ treats as zero, so the first page is shown.
-            if (CurrentPage > MaxPage)
+            // Pages past the end are ignored and the current table stays, unless the last search
+            // returned no rows; page 0 or below gives a negative Skip, which LINQ treats as zero,
+            // so the first page is shown.
+            if (CurrentPage > MaxPage && MaxPage > 0)
             {
                 return;
             }
