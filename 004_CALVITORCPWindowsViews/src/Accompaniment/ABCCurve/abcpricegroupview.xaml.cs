@@ -382,14 +382,15 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
 
         /// <summary>
         /// Pages are 1-based: page 3 with PageSize 20 skips 40 rows and takes rows 41 to 60. A page
-        /// above MaxPage is ignored. Text that is not a number is ignored as well.
+        /// above MaxPage is ignored, unless the last search returned no rows. Text that is not a
+        /// number is ignored as well.
         /// </summary>
         private void ChangePage()
         {
             if (changeTimer != null) changeTimer.Stop();
             int page;
             if (!int.TryParse(txtCurrentPage.Text, out page)) return;
-            if (page > this.MaxPage) return;
+            if (page > this.MaxPage && this.MaxPage > 0) return;
             
             var rows = list.Skip((page - 1) * PageSize).Take(PageSize).ToList();
             dync.RebuildTable(gridReport, rows);
