@@ -250,8 +250,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             catch (Exception ex)
             {
                 Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-                // A failed build is reported as cancelled, so RunWorkerCompleted only hides the
-                // loader and leaves the grid empty.
+                // A failed build is reported as cancelled, so RunWorkerCompleted hides the loader
+                // and shows an error.
                 e.Cancel = true;
             }
         }
@@ -267,6 +267,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 if (e.Cancelled)
                 {
                     ucLoader.Visibility = Visibility.Collapsed;
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO CARREGAR O RELATÓRIO.", this);
                     return;
                 }
 
