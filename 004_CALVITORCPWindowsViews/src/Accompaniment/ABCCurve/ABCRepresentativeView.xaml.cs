@@ -155,8 +155,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             catch (Exception ex)
             {
                 Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-                // Marking the result cancelled hides the loader without showing anything; the
-                // error only goes to the console.
+                // Marking the result cancelled hides the loader and shows an error; the error
+                // details only go to the console.
                 e.Cancel = true;
             }
         }
@@ -172,6 +172,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 if (e.Cancelled)
                 {
                     this.ucLoader.Visibility = Visibility.Hidden;
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO CARREGAR O RELATÓRIO.", this);
                     return;
                 }
 
