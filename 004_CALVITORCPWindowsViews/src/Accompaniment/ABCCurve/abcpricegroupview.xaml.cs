@@ -184,9 +184,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             //Esse evento ocorre no fim, seja por termino com êxito ou cancelado/erro
             try
             {
-                // DoWork sets Cancel when the report build throws. In that case only the loader is
-                // hidden and the previous list and dic remain, although list was already cleared
-                // in LoadData.
+                // DoWork sets Cancel when the report build throws. In that case the loader is
+                // hidden and an error shown; the previous list and dic remain, although list was
+                // already cleared in LoadData.
                 if (!e.Cancelled)
                 {
                     //No fim o valor retornado so é pego na variável e
@@ -216,6 +216,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 else
                 {
                     ucLoader.Visibility = Visibility.Collapsed;
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO CARREGAR O RELATÓRIO.", this);
                 }
             }
             catch (Exception ex)
