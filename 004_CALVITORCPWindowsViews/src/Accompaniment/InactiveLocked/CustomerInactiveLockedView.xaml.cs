@@ -183,8 +183,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.InactiveLocked
             catch (Exception ex)
             {
                 System.Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-                // Setting Cancel makes RunWorkerCompleted see Cancelled and only hide the loader,
-                // leaving the grid as it was.
+                // Setting Cancel makes RunWorkerCompleted see Cancelled, hide the loader and show
+                // an error, leaving the grid as it was.
                 e.Cancel = true;
             }
         }
@@ -200,6 +200,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.InactiveLocked
                 if (e.Cancelled)
                 {
                     ucLoader.Visibility = Visibility.Hidden;
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO CARREGAR O RELATÓRIO.", this);
                     return;
                 }
 
