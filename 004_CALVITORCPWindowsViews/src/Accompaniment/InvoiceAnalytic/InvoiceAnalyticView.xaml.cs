@@ -149,8 +149,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.InvoiceAnalytic
             catch (Exception ex)
             {
                 Console.WriteLine($"backgroundWorker_DoWork ERROR : {ex.ToString()}");
-                // Setting Cancel makes RunWorkerCompleted see Cancelled. It then only hides the
-                // loader and leaves the previous list and summary on screen.
+                // Setting Cancel makes RunWorkerCompleted see Cancelled. It then hides the loader
+                // and shows an error, leaving the previous list and summary on screen.
                 e.Cancel = true;
             }
 
@@ -169,6 +169,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.InvoiceAnalytic
                 if (e.Cancelled)
                 {
                     ucLoader.Visibility = Visibility.Collapsed;
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO CARREGAR O RELATÓRIO.", this);
                     return;
                 }
 
