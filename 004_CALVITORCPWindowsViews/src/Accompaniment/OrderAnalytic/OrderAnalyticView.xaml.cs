@@ -326,8 +326,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.OrderAnalytic
             catch (Exception err)
             {
                 Console.WriteLine("backgroundWorker_DoWork ERROR : " + err.ToString());
-                // Setting Cancel makes RunWorkerCompleted take its Cancelled branch. That only
-                // hides the loader and keeps the previous grid contents and totals.
+                // Setting Cancel makes RunWorkerCompleted take its Cancelled branch. That hides
+                // the loader, shows an error and keeps the previous grid contents and totals.
                 e.Cancel = true;
             }
         }
@@ -343,6 +343,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.OrderAnalytic
                 if (e.Cancelled)
                 {
                     ucLoader.Visibility = Visibility.Hidden;
+                    CALVITORManager.ShowTempMessage(false, "ERRO AO CARREGAR O RELATÓRIO.", this);
                     return;
                 }
 
