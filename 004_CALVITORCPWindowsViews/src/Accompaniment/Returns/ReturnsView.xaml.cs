@@ -84,8 +84,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Returns
 			}
 			catch (Exception ex) {
 				Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
-				// Errors end as a cancelled run: the loader is hidden and the grid keeps its
-				// previous rows.
+				// Errors end as a cancelled run: the loader is hidden, an error shown and the grid
+				// keeps its previous rows.
 				e.Cancel = true;
 			}
 		}
@@ -98,6 +98,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Returns
 			try {
 				if (e.Cancelled) {
 					this.ucLoader.Visibility = Visibility.Hidden;
+					CALVITORManager.ShowTempMessage(false, "ERRO AO CARREGAR O RELATÓRIO.", this);
 					return;
 				}
 
