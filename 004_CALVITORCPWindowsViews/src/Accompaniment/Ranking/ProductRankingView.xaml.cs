@@ -30,6 +30,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking
 
         private BackgroundWorker backgroundWorker = new BackgroundWorker();
         private BackgroundWorker individualBackgroundWorker = new BackgroundWorker();
+        private string individualWorkerError;
 
         private CALVITOR.Model.CALVITORApplication CALVITORApp;
         BitmapImage upArrowImg = new BitmapImage(new Uri(App.AppImagesPath + @"\ic_arrow_down@2x.png"));
@@ -307,10 +308,9 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking
             catch (Exception ex)
             {
                 System.Console.WriteLine("individualBackgroundWorker_DoWork ERROR : " + ex.ToString());
-                // The error text goes in Result only for the debug message box. When Cancel is
-                // set, reading e.Result in the completed handler may raise instead of returning
-                // this text.
-                e.Result = "individualBackgroundWorker_DoWork ERROR : " + ex.ToString();
+                // Keeps the error text in individualWorkerError so the completed handler can show
+                // it in debug mode.
+                individualWorkerError = "individualBackgroundWorker_DoWork ERROR : " + ex.ToString();
                 e.Cancel = true;
             }
         }
@@ -331,7 +331,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking
                 if (e.Cancelled == true)
                 {
                     if (CALVITORManager.IsOnDebugMode())
-                        MessageBox.Show((String)e.Result.ToString());
+                        MessageBox.Show(individualWorkerError);
 
                     return;
                 }
