@@ -324,6 +324,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking
         {
             try
             {
+                if (sender != individualBackgroundWorker)
+                    return;
                 // The loader is hidden first so it clears on success, cancellation and the
                 // empty-result path alike.
                 ucLoaderPage.Visibility = System.Windows.Visibility.Hidden;
