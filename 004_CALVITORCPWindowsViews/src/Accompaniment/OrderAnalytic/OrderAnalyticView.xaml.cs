@@ -451,6 +451,8 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.OrderAnalytic
         private void MouseDoubleClick_Event(object sender, MouseButtonEventArgs e)
         {
             // The double-clicked row is the selected one, so SelectedItem is the order to open.
+            if (dgOrders.SelectedItem == null)
+                return;
             Order order = new BLLOrder(this.CALVITORApp).RetrieveOrderByVM(dgOrders.SelectedItem as VM_OrderAnalyticReport);
             OrderWaitingForApproval(this, order);
         }
