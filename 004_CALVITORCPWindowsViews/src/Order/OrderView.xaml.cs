@@ -1080,7 +1080,7 @@ namespace CALVITOR.CP.Windows.Views.Order
         {
             // An order of the edit document type that is still in edit is sent as "ED". An order
             // waiting for approval opens the AP/RC popup instead of being sent.
-            if (customer.ActiveOrder.Type_Document == new BLLSetup().FindKey("ORDER_DOC_TYPE_EDIT").FirstOrDefault() &&
+            if (new BLLSetup().FindKey("ORDER_DOC_TYPE_EDIT").Contains(customer.ActiveOrder.Type_Document) &&
                 customer.ActiveOrder.Status_Order_Desc == OrderStatus.OrderStatusDesc(OrderStatus.InEdit))
             {
                 Send("ED");
