@@ -55,10 +55,9 @@ namespace Sybase.Collections
 
                 foreach (Object _item in _jsonList)
                 {
-                    // Values pass through double, so above 2^53 they are rounded: 9007199254740993
-                    // becomes 9007199254740992. Fractions are truncated toward zero, and a null
-                    // element throws.
-                    _result.Add((long)((NumberValue)_item).DoubleValue());
+                    // Values are read through decimal, so longs keep every digit; fractions are
+                    // truncated toward zero, and a null element throws.
+                    _result.Add((long)Decimal.Parse(((NumberValue)_item).GetValue(), System.Globalization.NumberStyles.Float, NumberValue.EN_US_CultureInfo));
                 }
             }
 
