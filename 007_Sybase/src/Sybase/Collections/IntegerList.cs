@@ -56,10 +56,9 @@ namespace Sybase.Collections
 
                 foreach (Object _item in _jsonList)
                 {
-                    // The number goes through double, and double-to-decimal keeps at most 15
-                    // significant digits, so 1234567890123456 comes back as 1234567890123460. A
-                    // null element throws.
-                    _result.Add((decimal)(double)((NumberValue)_item).DoubleValue());
+                    // The number is read as decimal, so every digit is kept. A null element
+                    // throws.
+                    _result.Add(Decimal.Parse(((NumberValue)_item).GetValue(), System.Globalization.NumberStyles.Float, NumberValue.EN_US_CultureInfo));
                 }
             }
 
