@@ -60,11 +60,8 @@ namespace Sybase.Collections
                     }
                     else
                     {
-                        // The number goes through double, and double-to-decimal keeps at most 15
-                        // significant digits, so 0.1234567890123456 comes back as
-                        // 0.123456789012346. NaN or infinity makes this conversion throw
-                        // OverflowException.
-                        _result.Add(new Nullable<decimal>((decimal)(double)((NumberValue)_item).DoubleValue()));
+                        // The number is read as decimal, so every digit is kept.
+                        _result.Add(new Nullable<decimal>(Decimal.Parse(((NumberValue)_item).GetValue(), System.Globalization.NumberStyles.Float, NumberValue.EN_US_CultureInfo)));
                     }
                 }
             }
