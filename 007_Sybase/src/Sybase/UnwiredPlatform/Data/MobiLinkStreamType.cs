@@ -102,10 +102,10 @@ namespace Sybase.UnwiredPlatform.Data
 
 			MobiLinkStreamType mlStreamType = TcpIp;
 			bool blnMatch = false;
-			// The match ignores case through ToUpper, so "https" and "HTTPS" both parse. ToUpper
-			// uses the current culture. ToString gives back the upper-case form, so the two
-			// round-trip.
-			switch ( streamType.ToUpper() )
+			// The match ignores case through ToUpperInvariant, so "https" and "HTTPS" both parse.
+			// ToUpperInvariant ignores the current culture. ToString gives back the upper-case
+			// form, so the two round-trip.
+			switch ( streamType.ToUpperInvariant() )
 			{
 				case "HTTP" :
 					blnMatch = true;
