@@ -111,7 +111,7 @@ namespace Sybase.UnwiredPlatform.Data
 			bool blnMatch = false;
 			// The input is upper-cased and compared to the protocol literals, such as "uahttp"
 			// giving Http. The literal for lightweight pull has no case here, so that name throws.
-			switch ( protocol.ToUpper() )
+			switch ( protocol.ToUpperInvariant() )
 			{
 				case Literals.PushProtocolUAHTTP :
 					blnMatch = true;
