@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using com.sybase.afx.json;
+using Sybase.Collections;
 
 namespace Sybase.Tests
 {
@@ -51,6 +52,13 @@ namespace Sybase.Tests
         public void WritesDoublesAsFloatingPoint(double value, string written)
         {
             Assert.Equal(written, JsonWriter.Format(value));
+        }
+
+        [Fact]
+        public void ReadsLongListsWithoutRounding()
+        {
+            NullableLongList list = NullableLongList.FromJSON(JsonReader.Parse("[9007199254740993,null,-7]"));
+            Assert.Equal(new long?[] { 9007199254740993, null, -7 }, list.ToArray());
         }
     }
 }
