@@ -60,5 +60,13 @@ namespace Sybase.Tests
             NullableLongList list = NullableLongList.FromJSON(JsonReader.Parse("[9007199254740993,null,-7]"));
             Assert.Equal(new long?[] { 9007199254740993, null, -7 }, list.ToArray());
         }
+
+        [Fact]
+        public void ReadsTimeListsBackFromJson()
+        {
+            TimeList times = new TimeList().AddThis(new DateTime(1970, 1, 1, 10, 11, 12)).AddThis(new DateTime(1970, 1, 1, 23, 0, 5));
+            TimeList read = TimeList.FromJSON(JsonReader.Parse(JsonWriter.Format(TimeList.ToJSON(times))));
+            Assert.Equal(new[] { new TimeSpan(10, 11, 12), new TimeSpan(23, 0, 5) }, read.ConvertAll(t => t.TimeOfDay).ToArray());
+        }
     }
 }
