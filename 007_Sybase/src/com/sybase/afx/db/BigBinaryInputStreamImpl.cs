@@ -68,7 +68,7 @@ namespace com.sybase.afx.db
             }
             else if (origin == SeekOrigin.Current)
             {
-                _bigBinary.Seek(offset);
+                _bigBinary.Seek(_bigBinary.Position + offset);
             }
             else if (origin == SeekOrigin.End)
             {
