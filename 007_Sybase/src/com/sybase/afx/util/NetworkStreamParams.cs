@@ -45,7 +45,7 @@ namespace com.sybase.afx.util {
             }
             List<string> resultSet = new List<string>();
             paramString += ";";
-            string regex = property + "=(\"?)([^=]*)\\1;";
+            string regex = "(?<=^|;)" + property + "=(\"?)([^=]*)\\1;";
             Regex rx = new Regex(regex);
 
             Match m = default(Match);
