@@ -73,6 +73,7 @@ namespace com.sybase.afx.db {
 
 			_ulConn = (ULConnection) GetConnection(false);
 			
+			try {
 			using (ULCommand cmd = _ulConn.CreateCommand()) {
 				cmd.CommandText = _selectSql + " for update";
 
@@ -97,6 +98,14 @@ namespace com.sybase.afx.db {
 				_length = length;
 				_isNull = false;
 				_isRead = false;
+			}
+			} catch {
+				if (_resultSet != null) {
+					_resultSet.Close();
+					_resultSet = null;
+				}
+				ReleaseConnection();
+				throw;
 			}
 
 			_position = 0;
