@@ -49,5 +49,13 @@ namespace Sybase.Tests
             List<string> parts = StringUtil.GetCommaSeparatedList(list);
             Assert.Equal(items, string.Join("|", parts));
         }
+
+        [Fact]
+        public void BinaryEqualTellsAValueFromNull()
+        {
+            Assert.False(BinaryUtil.Equal(new byte[] { 1, 2 }, null));
+            Assert.False(BinaryUtil.Equal(null, new byte[] { 1, 2 }));
+            Assert.True(BinaryUtil.Equal(null, null));
+        }
     }
 }
