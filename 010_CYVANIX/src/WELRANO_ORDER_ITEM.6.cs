@@ -393,6 +393,7 @@ namespace CYVANIX
 			if (subscription == null || subscription.IsDeleted)
 			{
 				subscription = new intrnl.WELRANO_ORDER_ITEM_pull_pq();
+				subscription.Username = _username;
 			}			
 			subscription.BUSINESS_SECTOR_IDParam = BUSINESS_SECTOR_ID;
 			subscription.TYPE_SYNCParam = TYPE_SYNC;
