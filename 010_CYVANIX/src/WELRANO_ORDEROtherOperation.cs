@@ -1836,7 +1836,7 @@ namespace CYVANIX
                 types.Add("long");
                 parameters.Add(Id);
                 // Reads the text column together with its stored length for this record's key.
-                String sql = "select cvp_operation_header, cvpOperation_length from cyvanix_1_5_0_0_welrano_orderotheroperation c where bm =? ";
+                String sql = "select cvp_operation_header, cvpOperation_length from cyvanix_1_5_0_0_welrano_orderotheroperation c where (c.\"pending\" = 1 or not exists (select c_os.\"bm\" from \"cyvanix_1_5_0_0_welrano_orderotheroperation_os\" c_os where c_os.\"bm\" = c.\"bm\")) and c.\"bm\" =? ";
                 __cvpOperation = new ULBigStringImpl(CYVANIXDB.GetLockManager(),
                     this,
                     sql,
@@ -1860,7 +1860,7 @@ namespace CYVANIX
                 columns.Add("id");
                 types.Add("long");
                 parameters.Add(Id);
-                String sql = "select cvp_operation_lobs, cvpOperationLobs_length from cyvanix_1_5_0_0_welrano_orderotheroperation c where bm =? ";
+                String sql = "select cvp_operation_lobs, cvpOperationLobs_length from cyvanix_1_5_0_0_welrano_orderotheroperation c where (c.\"pending\" = 1 or not exists (select c_os.\"bm\" from \"cyvanix_1_5_0_0_welrano_orderotheroperation_os\" c_os where c_os.\"bm\" = c.\"bm\")) and c.\"bm\" =? ";
                 __cvpOperationLobs = new ULBigStringImpl(CYVANIXDB.GetLockManager(),
                     this,
                     sql,
