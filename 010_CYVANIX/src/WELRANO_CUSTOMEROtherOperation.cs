@@ -957,7 +957,7 @@ namespace CYVANIX
 				argNames.Add("id");
 				argTypes.Add("long");
 				argValues.Add(Id);
-				String sqlForRead = "select cvp_operation_header, cvpOperation_length from cyvanix_1_5_0_0_welrano_customerotheroperation c where t =? ";
+				String sqlForRead = "select cvp_operation_header, cvpOperation_length from cyvanix_1_5_0_0_welrano_customerotheroperation c where (c.\"pending\" = 1 or not exists (select c_os.\"t\" from \"cyvanix_1_5_0_0_welrano_customerotheroperation_os\" c_os where c_os.\"t\" = c.\"t\")) and c.\"t\" =? ";
 				__cvpOperation = new com.sybase.afx.db.ULBigStringImpl(CYVANIXDB.GetLockManager(), this, sqlForRead, argTypes, argValues, argNames, true);
 				return __cvpOperation;
 			}
@@ -975,7 +975,7 @@ namespace CYVANIX
 				argNames.Add("id");
 				argTypes.Add("long");
 				argValues.Add(Id);
-				String sqlForRead = "select cvp_operation_lobs, cvpOperationLobs_length from cyvanix_1_5_0_0_welrano_customerotheroperation c where t =? ";
+				String sqlForRead = "select cvp_operation_lobs, cvpOperationLobs_length from cyvanix_1_5_0_0_welrano_customerotheroperation c where (c.\"pending\" = 1 or not exists (select c_os.\"t\" from \"cyvanix_1_5_0_0_welrano_customerotheroperation_os\" c_os where c_os.\"t\" = c.\"t\")) and c.\"t\" =? ";
 				__cvpOperationLobs = new com.sybase.afx.db.ULBigStringImpl(CYVANIXDB.GetLockManager(), this, sqlForRead, argTypes, argValues, argNames, true);
 				return __cvpOperationLobs;
 			}
