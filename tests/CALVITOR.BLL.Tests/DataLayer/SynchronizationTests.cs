@@ -159,6 +159,21 @@ namespace CALVITOR.BLL.Tests.DataLayer
             Assert.False(File.Exists(marker));
         }
 
+        // A group's synchronization parameters saved again with the same partner keep one
+        // subscription: the one the first save made belongs to the user and is found again.
+        [Fact]
+        public void SynchronizationParametersSavedAgainKeepOneSubscription()
+        {
+            DataLayerFixture.Start(DataLayerFixture.App());
+            WELRANO_MESSAGE_TEXTSynchronizationParameters parameters = WELRANO_MESSAGE_TEXT.SynchronizationParameters;
+            parameters.PARTNER_ID = DataLayerFixture.Partner;
+
+            parameters.Save();
+            parameters.Save();
+
+            Assert.Equal(new[] { DataLayerFixture.Partner }, WELRANO_MESSAGE_TEXT.GetSubscriptions().Select(x => x.PARTNER_ID));
+        }
+
         // SynchronizationView's reset.
         [Fact]
         public void UnregisterDeletesTheDatabasesAndTheSettings()
