@@ -8,12 +8,12 @@ namespace CALVITOR.CP.Controls.UserControls.CALVITORToggleButton.Packages
     public class Variables
     {
         /// <summary>
-        /// The metadata default is null while the declared type is double, so registration may
-        /// throw rather than fall back to zero; GetX casts the stored value straight to double.
+        /// The metadata default is zero, matching the declared type double, so GetX can cast the
+        /// stored value straight to double.
         /// </summary>
         public static readonly DependencyProperty XProperty = DependencyProperty.RegisterAttached("X",
            typeof(double), typeof(Variables),
-           new FrameworkPropertyMetadata(null));
+           new FrameworkPropertyMetadata(0.0));
 
         public static void SetX(UIElement element, double value)
         {
@@ -28,7 +28,7 @@ namespace CALVITOR.CP.Controls.UserControls.CALVITORToggleButton.Packages
 
         public static readonly DependencyProperty YProperty = DependencyProperty.RegisterAttached("Y",
            typeof(double), typeof(Variables),
-           new FrameworkPropertyMetadata(null));
+           new FrameworkPropertyMetadata(0.0));
 
         public static void SetY(UIElement element, double value)
         {
