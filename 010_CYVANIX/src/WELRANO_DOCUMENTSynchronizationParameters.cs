@@ -174,8 +174,7 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
     }
 
     /// <summary>
-    /// When _pk is null, the fallback uses the same null field, so it throws NullReferenceException
-    /// as well.
+    /// When _pk is null, the fallback uses the object's own identity hash.
     /// </summary>
     public override int GetHashCode()
     {
@@ -185,7 +184,7 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
         }
         catch (Exception)
         {
-            return __user_sp.GetHashCode();
+            return base.GetHashCode();
         }
     }
 
