@@ -273,15 +273,15 @@ namespace CYVANIX
     /// </summary>
     public override int GetHashCode()
     {
-      // A null key makes _pk().GetHashCode() throw. The fallback reads the same null field and
-      // throws again, so unsaved objects cannot be used as hash keys.
+      // A null key makes _pk().GetHashCode() throw. The fallback then uses the object's own
+      // identity hash.
       try
       {
         return this._pk().GetHashCode();
       }
       catch (Exception)
       {
-        return this.__user_sp.GetHashCode();
+        return base.GetHashCode();
       }
     }
 
