@@ -209,7 +209,7 @@ public class WELRANO_INVOICE_DOCUMENT_OBSSynchronizationParameters : ILocalBusin
 		}
 		catch (Exception)
 		{
-						return __user_sp.GetHashCode();
+						return base.GetHashCode();
 					}
 	}
 
