@@ -75,7 +75,7 @@ namespace CYVANIX
 			}
 			catch (Exception)
 			{
-				return __user_sp.GetHashCode();
+				return base.GetHashCode();
 			}
 		}
 
