@@ -202,10 +202,10 @@ _isDirty = true;
 
   public override int GetHashCode()
   {
-    // With a null user _pk() throws a NullReferenceException, and the fallback throws the same
-    // one, so hashing an unsaved instance fails.
+    // With a null user _pk() throws a NullReferenceException, and the fallback uses the object's
+    // own identity hash.
     try  { return _pk().GetHashCode(); }
-    catch (Exception) { return __user_sp.GetHashCode(); }
+    catch (Exception) { return base.GetHashCode(); }
   }
 
   /// 
