@@ -1598,6 +1598,7 @@ namespace CYVANIX
             if (pq == null || pq.IsDeleted)
             {
                 pq = new CYVANIX.intrnl.WELRANO_AUTHORIZATION_pull_pq();
+                pq.Username = _username;
             }
             pq.PARTNERParam = PARTNER;
             // Saving and synchronizing happen only when something changed. An unchanged
