@@ -2029,6 +2029,7 @@ namespace CYVANIX
 
 		    // There is no current subscription
 		    sub = new CYVANIX.intrnl.WELRANO_BILLING_DOCUMENT_pull_pq();
+		    sub.Username = _username;
 	
 		}
 		// The subscriptions params are set
