@@ -2087,6 +2087,7 @@ namespace CYVANIX {
 				CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq curObject = CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq.FindSub(_username,PARTNER_ID);
 				if (curObject == null || curObject.IsDeleted) {
 					curObject = new CYVANIX.intrnl.WELRANO_CUSTOMER_CONTACT_pull_pq();
+					curObject.Username = _username;
 				}	
 				curObject.PARTNER_IDParam = PARTNER_ID;
 				if (curObject.IsDirty || curObject.IsNew) {
