@@ -2043,6 +2043,7 @@ stmt.Dispose();
 		// A deleted subscription is replaced by a new one rather than revived.
 		if (qSub == null || qSub.IsDeleted) {
 			qSub = new CYVANIX.intrnl.WELRANO_INCIDENT_pull_pq();
+			qSub.Username = _username;
 
 		}
 
