@@ -1923,6 +1923,7 @@ namespace CYVANIX
     // A deleted subscription is treated as absent and replaced by a new one. It is not revived.
     if (_sub == null || _sub.IsDeleted) {
       _sub = new CYVANIX.intrnl.WELRANO_INVOICE_DOCUMENT_ITEM_pull_pq();
+      _sub.Username = _username;
     }
     
     _sub.BUSINESS_SECTOR_IDParam = BUSINESS_SECTOR_ID;
