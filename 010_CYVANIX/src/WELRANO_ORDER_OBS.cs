@@ -1564,6 +1564,7 @@ public class WELRANO_ORDER_OBS : AbstractEntity, IMobileBusinessObject, IBusines
 		// A deleted subscription is replaced, not revived.
 		if ((_sub == null) || (_sub.IsDeleted)) {
 			_sub = new intrnl.WELRANO_ORDER_OBS_pull_pq();
+			_sub.Username = _username;
 		}
 		_sub.TYPE_SYNCParam = TYPE_SYNC;
 		_sub.PARTNER_IDParam = PARTNER_ID;
