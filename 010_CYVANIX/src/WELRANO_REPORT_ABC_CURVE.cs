@@ -1613,6 +1613,7 @@ public static GenericList<WELRANO_REPORT_ABC_CURVE> FindByPRODUCT_ID(System.Stri
 			WELRANO_REPORT_ABC_CURVE_pull_pq sub = WELRANO_REPORT_ABC_CURVE_pull_pq.FindSub(_username, _TYPE_SYNC, _PARTNER_ID);
 			if (sub == null || sub.IsDeleted) {				
 				sub = new WELRANO_REPORT_ABC_CURVE_pull_pq();
+				sub.Username = _username;
 			}
 			sub.TYPE_SYNCParam = _TYPE_SYNC;
 			sub.PARTNER_IDParam = _PARTNER_ID;
