@@ -832,6 +832,7 @@ namespace CYVANIX {
             // instead of being revived.
             if (_userEntity == null || _userEntity.IsDeleted) {
                 _userEntity = new WELRANO_REPORT_ABC_CURVE_FILTER_pull_pq();
+                _userEntity.Username = _username;
             }
 
             	_userEntity.PARTNER_IDParam = PARTNER_ID;
