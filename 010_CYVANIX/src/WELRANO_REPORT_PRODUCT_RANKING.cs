@@ -1097,7 +1097,7 @@ namespace CYVANIX
             // subscription row.
             WELRANO_REPORT_PRODUCT_RANKING_pull_pq entity = WELRANO_REPORT_PRODUCT_RANKING_pull_pq.FindSub(_username, PARTNER_ID);
             if (entity == null || entity.IsDeleted)
-                entity = new WELRANO_REPORT_PRODUCT_RANKING_pull_pq();
+                entity = new WELRANO_REPORT_PRODUCT_RANKING_pull_pq() { Username = _username };
             entity.PARTNER_IDParam = PARTNER_ID;
 			// Saves only when the partner parameter changed or the row is new, so repeating a
 			// subscription with the same partner writes nothing and starts no sync.
