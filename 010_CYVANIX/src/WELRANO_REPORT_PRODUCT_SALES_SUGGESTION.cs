@@ -1157,6 +1157,7 @@ public class WELRANO_REPORT_PRODUCT_SALES_SUGGESTION : IBusinessObject, IClassWi
     // below inserts rather than touching the deleted row.
     if (_sub == null || _sub.IsDeleted) {
       _sub = new WELRANO_REPORT_PRODUCT_SALES_SUGGESTION_pull_pq();
+      _sub.Username = _username;
     }
     _sub.PARTNER_IDParam = PARTNER_ID;
     // Saving only when the subscription changed or is new avoids a needless write and, when _sync
