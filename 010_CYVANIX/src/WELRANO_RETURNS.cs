@@ -2085,6 +2085,7 @@ namespace CYVANIX
 		        if (_queryParams == null || _queryParams.IsDeleted)
 		        {
 		            _queryParams = new CYVANIX.intrnl.WELRANO_RETURNS_pull_pq();
+		            _queryParams.Username = _username;
 		        }
 		        _queryParams.PARTNER_IDParam = PARTNER_ID;
 		        // The subscription is saved, and with _sync also synchronized, only when the
