@@ -1118,6 +1118,7 @@ namespace CYVANIX
          // A subscription row marked deleted is replaced by a new record rather than revived.
          if (sub_rec == null || sub_rec.IsDeleted) {
             sub_rec = new intrnl.WELRANO_SALES_SUGGESTION_pull_pq();
+            sub_rec.Username = _username;
          }
          sub_rec.SALES_ORGANIZATION_IDParam = SALES_ORGANIZATION_ID;
          // Save runs only when the record is new or the parameter changed, so repeating a
