@@ -263,9 +263,11 @@ namespace CYVANIX
 	    public static WELRANO_AUTHORIZATIONSynchronizationParameters Merge(WELRANO_AUTHORIZATIONSynchronizationParameters entity) 
 	    {
 	        WELRANO_AUTHORIZATIONSynchronizationParameters e = Find(entity._pk());
+	        bool found = e != null;
 	        if(e == null) e = new WELRANO_AUTHORIZATIONSynchronizationParameters();
 	        e.CopyAll(entity);
 	        e.CopyFlags(entity);
+	        if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 	        e.Save();
 	        return e;
 	    }  
