@@ -198,9 +198,11 @@ namespace CYVANIX
 		public static WELRANO_BILLING_DOCUMENTSynchronizationParameters Merge(WELRANO_BILLING_DOCUMENTSynchronizationParameters entity)
 		{
 			WELRANO_BILLING_DOCUMENTSynchronizationParameters e = Find(entity._pk());
+			bool found = e != null;
 			if(e == null) e = new WELRANO_BILLING_DOCUMENTSynchronizationParameters();
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
+			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 			e.Save();
 			return e;
 		}
