@@ -198,9 +198,11 @@ namespace CYVANIX
 		public static WELRANO_CUSTOMERSynchronizationParameters Merge(WELRANO_CUSTOMERSynchronizationParameters entity)
 		{
 			WELRANO_CUSTOMERSynchronizationParameters e = Find(entity._pk());
+			bool found = e != null;
 			if(e == null) e = new WELRANO_CUSTOMERSynchronizationParameters();
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
+			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 			e.Save();
 			return e;
 		}
