@@ -198,9 +198,11 @@ namespace CYVANIX
 		public static WELRANO_CUSTOMER_CONTACTSynchronizationParameters Merge(WELRANO_CUSTOMER_CONTACTSynchronizationParameters entity)
 		{
 			WELRANO_CUSTOMER_CONTACTSynchronizationParameters e = Find(entity._pk());
+			bool found = e != null;
 			if(e == null) e = new WELRANO_CUSTOMER_CONTACTSynchronizationParameters();
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
+			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 			e.Save();
 			return e;
 		}
