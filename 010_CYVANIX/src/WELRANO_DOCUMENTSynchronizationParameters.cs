@@ -329,12 +329,14 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
     public static WELRANO_DOCUMENTSynchronizationParameters Merge(WELRANO_DOCUMENTSynchronizationParameters entity)
     {
         WELRANO_DOCUMENTSynchronizationParameters item = Find(entity._pk());
+        bool found = item != null;
 		if (item == null)
 		{
 			item = new WELRANO_DOCUMENTSynchronizationParameters();
 		} 
 		item.CopyAll(entity);
 		item.CopyFlags(entity);
+		if (found && item._isNew) { item._isNew = false; item._isDirty = true; }
 		item.Save();
 		return item;
 	}
