@@ -393,9 +393,11 @@ public class WELRANO_DOCUMENT_CONTENTSynchronizationParameters	:	ILocalBusinessO
 	{
 
 		WELRANO_DOCUMENT_CONTENTSynchronizationParameters theObject = Find(entity._pk());
+		bool found = theObject != null;
 		if (theObject == null) theObject = new WELRANO_DOCUMENT_CONTENTSynchronizationParameters();
 		theObject.CopyAll(entity);
 		theObject.CopyFlags(entity);
+		if (found && theObject._isNew) { theObject._isNew = false; theObject._isDirty = true; }
 		theObject.Save();
 		return theObject;
 
