@@ -198,9 +198,11 @@ namespace CYVANIX
 		public static WELRANO_INCIDENTSynchronizationParameters Merge(WELRANO_INCIDENTSynchronizationParameters entity)
 		{
 			WELRANO_INCIDENTSynchronizationParameters e = Find(entity._pk());
+			bool found = e != null;
 			if(e == null) e = new WELRANO_INCIDENTSynchronizationParameters();
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
+			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 			e.Save();
 			return e;
 		}
