@@ -198,9 +198,11 @@ namespace CYVANIX
 		public static WELRANO_INCIDENT_TEXT_PRODUCTSynchronizationParameters Merge(WELRANO_INCIDENT_TEXT_PRODUCTSynchronizationParameters entity)
 		{
 			WELRANO_INCIDENT_TEXT_PRODUCTSynchronizationParameters e = Find(entity._pk());
+			bool found = e != null;
 			if(e == null) e = new WELRANO_INCIDENT_TEXT_PRODUCTSynchronizationParameters();
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
+			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 			e.Save();
 			return e;
 		}
