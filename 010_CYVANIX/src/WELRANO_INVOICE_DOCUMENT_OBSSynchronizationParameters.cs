@@ -362,14 +362,17 @@ public class WELRANO_INVOICE_DOCUMENT_OBSSynchronizationParameters : ILocalBusin
 		// Merge looks up the stored row by the entity's key; if no row is found, the entity is
 		// copied into a new object.
 		WELRANO_INVOICE_DOCUMENT_OBSSynchronizationParameters loadedInstance = Find(entity._pk());
+		bool found = loadedInstance != null;
 		if (loadedInstance == null)
 		{
 			loadedInstance = new WELRANO_INVOICE_DOCUMENT_OBSSynchronizationParameters ();
 		}
 		loadedInstance.CopyAll(entity);
-		// The flags are copied from the entity, so a new entity is inserted and a loaded, dirty
-		// entity is updated. BeforeSave then replaces the key with the sync user before the write.
+		// The flags are copied from the entity, so a new entity is inserted (updated when its row
+		// exists) and a loaded, dirty entity is updated. BeforeSave then replaces the key with the
+		// sync user before the write.
 		loadedInstance.CopyFlags(entity);
+		if (found && loadedInstance._isNew) { loadedInstance._isNew = false; loadedInstance._isDirty = true; }
 		loadedInstance.Save();
 		return loadedInstance;
 	}
