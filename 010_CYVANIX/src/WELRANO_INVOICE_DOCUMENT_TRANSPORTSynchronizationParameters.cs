@@ -429,6 +429,7 @@ namespace CYVANIX
 			// A null key in the incoming entity finds no row, so a new instance is used and Save
 			// assigns the key.
 			WELRANO_INVOICE_DOCUMENT_TRANSPORTSynchronizationParameters oldEntity = WELRANO_INVOICE_DOCUMENT_TRANSPORTSynchronizationParameters.Find(entity._pk());
+			bool found = oldEntity != null;
 			if (oldEntity == null)
 			{
 				oldEntity = new WELRANO_INVOICE_DOCUMENT_TRANSPORTSynchronizationParameters();
@@ -436,8 +437,9 @@ namespace CYVANIX
 			
 			oldEntity.CopyAll(entity);
 			// The incoming flags decide insert or update; a new flag on an existing row makes Save
-			// attempt a second insert.
+			// update that row.
 			oldEntity.CopyFlags(entity);
+			if (found && oldEntity._isNew) { oldEntity._isNew = false; oldEntity._isDirty = true; }
 			oldEntity.Save();
 			return oldEntity;
 		}
