@@ -198,9 +198,11 @@ namespace CYVANIX
 		public static WELRANO_MESSAGE_TEXTSynchronizationParameters Merge(WELRANO_MESSAGE_TEXTSynchronizationParameters entity)
 		{
 			WELRANO_MESSAGE_TEXTSynchronizationParameters e = Find(entity._pk());
+			bool found = e != null;
 			if(e == null) e = new WELRANO_MESSAGE_TEXTSynchronizationParameters();
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
+			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 			e.Save();
 			return e;
 		}
