@@ -214,9 +214,11 @@ namespace CYVANIX
 		public static WELRANO_ORDER_ITEMSynchronizationParameters Merge(WELRANO_ORDER_ITEMSynchronizationParameters entity)
 		{
 			WELRANO_ORDER_ITEMSynchronizationParameters e = Find(entity._pk());
+			bool found = e != null;
 			if(e == null) e = new WELRANO_ORDER_ITEMSynchronizationParameters();
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
+			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 			e.Save();
 			return e;
 		}
