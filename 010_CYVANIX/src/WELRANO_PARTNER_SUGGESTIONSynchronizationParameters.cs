@@ -198,9 +198,11 @@ namespace CYVANIX
 		public static WELRANO_PARTNER_SUGGESTIONSynchronizationParameters Merge(WELRANO_PARTNER_SUGGESTIONSynchronizationParameters entity)
 		{
 			WELRANO_PARTNER_SUGGESTIONSynchronizationParameters e = Find(entity._pk());
+			bool found = e != null;
 			if(e == null) e = new WELRANO_PARTNER_SUGGESTIONSynchronizationParameters();
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
+			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 			e.Save();
 			return e;
 		}
