@@ -198,9 +198,11 @@ namespace CYVANIX
 		public static WELRANO_REPORT_PRODUCT_SALES_SUGGESTIONSynchronizationParameters Merge(WELRANO_REPORT_PRODUCT_SALES_SUGGESTIONSynchronizationParameters entity)
 		{
 			WELRANO_REPORT_PRODUCT_SALES_SUGGESTIONSynchronizationParameters e = Find(entity._pk());
+			bool found = e != null;
 			if(e == null) e = new WELRANO_REPORT_PRODUCT_SALES_SUGGESTIONSynchronizationParameters();
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
+			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 			e.Save();
 			return e;
 		}
