@@ -198,9 +198,11 @@ namespace CYVANIX
 		public static WELRANO_RETURNSSynchronizationParameters Merge(WELRANO_RETURNSSynchronizationParameters entity)
 		{
 			WELRANO_RETURNSSynchronizationParameters e = Find(entity._pk());
+			bool found = e != null;
 			if(e == null) e = new WELRANO_RETURNSSynchronizationParameters();
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
+			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
 			e.Save();
 			return e;
 		}
