@@ -368,6 +368,7 @@ _isDirty = true;
     // Looks up by the incoming key; a null key finds nothing, a new instance is used, and Save
     // then replaces the user with the sync user.
     WELRANO_SALES_SUGGESTIONSynchronizationParameters local = Find(entity._pk());
+    bool found = local != null;
 
     if (local == null) 
     {
@@ -375,9 +376,10 @@ _isDirty = true;
     }
 
     local.CopyAll(entity);
-    // Taking the incoming flags decides whether Save inserts or updates, so an entity flagged new
-    // against an existing row attempts a second insert.
+    // Taking the incoming flags decides whether Save inserts or updates; an entity flagged new
+    // against an existing row updates that row.
     local.CopyFlags(entity);
+    if (found && local._isNew) { local._isNew = false; local._isDirty = true; }
   
     local.Save();
 
