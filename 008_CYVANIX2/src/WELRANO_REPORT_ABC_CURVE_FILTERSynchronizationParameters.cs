@@ -180,15 +180,15 @@ namespace CYVANIX_2
         }
         
         /// <summary>
-        /// With a null key, both _pk().GetHashCode() and the fallback throw NullReferenceException.
-        /// The fallback therefore does not help an unsaved object.
+        /// With a null key, _pk().GetHashCode() throws NullReferenceException and the fallback
+        /// uses the object's own identity hash.
         /// </summary>
         public override int GetHashCode()
         {
             try {
                 return _pk().GetHashCode();
             } catch (Exception) {
-                return __user_sp.GetHashCode();
+                return base.GetHashCode();
             }
         }
         
