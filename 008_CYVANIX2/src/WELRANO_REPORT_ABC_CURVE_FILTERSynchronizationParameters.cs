@@ -323,11 +323,13 @@ namespace CYVANIX_2
         public static WELRANO_REPORT_ABC_CURVE_FILTERSynchronizationParameters Merge(WELRANO_REPORT_ABC_CURVE_FILTERSynchronizationParameters entity)
         {
             WELRANO_REPORT_ABC_CURVE_FILTERSynchronizationParameters _tmp = Find(entity._pk());
+            bool found = _tmp != null;
             if (_tmp == null) {
                 _tmp = new WELRANO_REPORT_ABC_CURVE_FILTERSynchronizationParameters();
             }
             _tmp.CopyAll(entity);
             _tmp.CopyFlags(entity);
+            if (found && _tmp._isNew) { _tmp._isNew = false; _tmp._isDirty = true; }
             _tmp.Save();
             return _tmp;
         }
