@@ -766,9 +766,9 @@ namespace CYVANIX
 				{
 					// This claims a whole block of 100 in the row before any id is returned. With
 					// next=500, NextId becomes 600 and the window is 501..599, while 500 is
-					// returned now. The block may run past LastId, because only next < last is
-					// checked.
-					generator.NextId = next + MEMORY_ID_SIZE;
+					// returned now. The block is capped at LastId, so it never runs past the
+					// row's range.
+					generator.NextId = Math.Min(next + MEMORY_ID_SIZE, last);
 					// The database row is written before the in-memory window is set. If Update
 					// throws, the window stays exhausted and no id from the block is handed out.
 					generator.Update();
