@@ -496,14 +496,19 @@ namespace CYVANIX
 			// Merge takes both the fields and the flags from the argument. If the argument is not
 			// new and not dirty, nothing is written, even when no row exists.
 			KeyGenerator _oldEntity = Find(entity._pk());
+			bool _exists = _oldEntity != null;
 			if (_oldEntity == null)
             {
 				_oldEntity = new KeyGenerator();
 			}
 			_oldEntity.CopyAll(entity);
-			// Copying the flags means an argument marked new is inserted again, which can hit the
-			// existing key.
+			// An argument marked new whose key is already stored updates that row.
 			_oldEntity.CopyFlags(entity);
+			if (_exists && entity._isNew)
+			{
+				_oldEntity._isNew = false;
+				_oldEntity._isDirty = true;
+			}
 			_oldEntity.Save();
 			return _oldEntity;
 		}
