@@ -527,6 +527,8 @@ namespace CYVANIX
        * from the old counter value up to the new value - 1.
        */
        LocalTransaction tx = CYVANIXDB.AcquireDBWriteConnection().BeginTransaction();
+       try
+       {
        LocalKeyGeneratorPK _pk = new LocalKeyGeneratorPK();
 	     _pk.RemoteId = "*";
 	     _pk.BatchId = 1L;
@@ -563,8 +565,14 @@ namespace CYVANIX
         this.NextId = firstId;
         this.LastId = nextId - 1L;
       }
-      // The counter is saved before the commit. If an exception occurs first, the commit is never
-      // reached.
+       }
+       catch
+       {
+         tx.Rollback();
+         throw;
+       }
+      // The counter is saved before the commit. If an exception occurs first, the transaction is
+      // rolled back.
       tx.Commit();
     }
     
