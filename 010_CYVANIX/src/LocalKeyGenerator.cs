@@ -264,15 +264,17 @@ namespace CYVANIX
     }
 
     /// <summary>
-    /// Copies the flags as well as the values. So when the incoming entity is marked new, Save
-    /// inserts it even if a row with that key was found.
+    /// Copies the flags as well as the values. When the incoming entity is marked new but a row
+    /// with that key was found, Save updates that row.
     /// </summary>
     public static LocalKeyGenerator Merge(LocalKeyGenerator entity)
     {
       LocalKeyGenerator _merge = Find(entity._pk());
+      bool _exists = _merge != null;
       if(_merge == null) _merge = new LocalKeyGenerator();
       _merge.CopyAll(entity);
       _merge.CopyFlags(entity);
+      if(_exists && entity._isNew) { _merge._isNew = false; _merge._isDirty = true; }
       _merge.Save();
       return _merge;
     }
