@@ -892,12 +892,12 @@ class WELRANO_AUTHORIZATION_pull_pq : Sybase.Reflection.IClassWithMetaData
 		{
 			com.sybase.afx.json.JsonObject _json = new com.sybase.afx.json.JsonObject();
 
-			// This mirrors _fromJSON. IsNew takes priority over IsDirty, which takes priority over
-			// IsDeleted, so a new instance that is also deleted is written as 'C'.
+			// This mirrors _fromJSON. IsNew takes priority over IsDeleted, which takes priority over
+			// IsDirty, so a new instance that is also deleted is written as 'C'.
 			char _op = 'N';
 			if (IsNew) _op = 'C';
-			else if (IsDirty) _op = 'U';
 			else if (IsDeleted) _op = 'D';
+			else if (IsDirty) _op = 'U';
 			_json.Put("_op", _op);
 
 			_json.Put("username", (Object) Username);
