@@ -403,8 +403,8 @@ namespace CYVANIX.intrnl
                     __cmd.ExecuteNonQuery();
                     __cmd.Dispose();
                 }
-                // Marks the object deleted but does not clear _isDirty. A later JSON export still
-                // reports 'U' if the object was dirty, because 'U' is checked before 'D'.
+                // Marks the object deleted but does not clear _isDirty. A later JSON export
+                // reports 'D' even if the object was dirty, because 'D' is checked before 'U'.
                 _isNew = false;
                 _isDeleted = true;
 
@@ -680,15 +680,15 @@ namespace CYVANIX.intrnl
             JsonObject _result = new JsonObject();
 
 
-            // The checks run in order of priority, new before dirty before deleted. The result
+            // The checks run in order of priority, new before deleted before dirty. The result
             // round-trips through _fromJSON only when a single flag is set.
             char _op = 'N';
             if ( IsNew){
                 _op = 'C';
-            }else if ( IsDirty){
-                _op = 'U';
             }else if ( IsDeleted){
                 _op = 'D';
+            }else if ( IsDirty){
+                _op = 'U';
             }
             _result.Put("_op", _op);
 
