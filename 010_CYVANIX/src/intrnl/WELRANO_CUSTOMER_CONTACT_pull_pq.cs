@@ -538,15 +538,15 @@ public class WELRANO_CUSTOMER_CONTACT_pull_pq : Sybase.Reflection.IClassWithMeta
     
     internal com.sybase.afx.json.JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson) {
         com.sybase.afx.json.JsonObject _json = new com.sybase.afx.json.JsonObject();
-        // The JSON op code gives new priority over dirty, and dirty over deleted. For example, a
+        // The JSON op code gives new priority over deleted, and deleted over dirty. For example, a
         // new record that was also edited is sent as 'C'. 'N' means no pending change.
         char dptr = 'N';
         if (_isNew) {
             dptr ='C';
-        } else if (_isDirty) {
-            dptr ='U';
         } else if (_isDeleted) {
             dptr ='D';
+        } else if (_isDirty) {
+            dptr ='U';
         }
         _json.Put("_op", dptr);
         // attribute 0
