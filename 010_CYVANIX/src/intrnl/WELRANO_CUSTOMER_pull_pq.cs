@@ -750,19 +750,19 @@ namespace CYVANIX.intrnl
 			JsonObject _json = new JsonObject();
 
 			char _op = 'N';
-			// Precedence is new, then dirty, then deleted. A new entity that was also edited is
+			// Precedence is new, then deleted, then dirty. A new entity that was also edited is
 			// still sent as 'C', and 'N' means unchanged.
 			if (IsNew)
 			{
 				_op = 'C';
 			}
-			else if (IsDirty)
-			{
-				_op = 'U';
-			}
 			else if (IsDeleted)
 			{
 				_op = 'D';
+			}
+			else if (IsDirty)
+			{
+				_op = 'U';
 			}
 			_json.Put("_op", _op);
 
