@@ -655,15 +655,15 @@ namespace CYVANIX.intrnl
         internal JsonObject _toJSON(Boolean __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
 	    {
 		    JsonObject _json = new JsonObject();
-            // The flags are checked in a fixed order, new before dirty before deleted, so a new
+            // The flags are checked in a fixed order, new before deleted before dirty, so a new
             // object that was also edited is still sent as a create.
             char op = 'N';
 			if (IsNew)
 				op = 'C';
-			else if (IsDirty)
-				op = 'U' ;
-				else if (IsDeleted)
-				op = 'D';
+			else if (IsDeleted)
+				op = 'D' ;
+				else if (IsDirty)
+				op = 'U';
 			_json.Put("_op", op);
             _json.Put("username", Username);
             _json.Put("remoteId", RemoteId);
