@@ -427,7 +427,7 @@ namespace CYVANIX.intrnl
 					cmd.Dispose(); 
 				}
 				// Deleting leaves the object usable in memory but flagged deleted, so its JSON
-				// form reports 'D' unless it is also new or dirty.
+				// form reports 'D' unless it is also new.
 				_isNew = false;
 				_isDeleted = true; 
 	
@@ -707,20 +707,20 @@ namespace CYVANIX.intrnl
 			bool _includeUserAttributes, bool _isOldJson)
 		{
 			JsonObject _json = new JsonObject();
-			// Flags are tested in order new, dirty, deleted, so a record that is both new and
+			// Flags are tested in order new, deleted, dirty, so a record that is both new and
 			// dirty is written as 'C'; 'N' means none applies.
 			char _op = 'N';
 			if (IsNew)
 			{
 				_op = 'C';
 			}
-			else if (IsDirty) 
-			{
-				_op  = 'U';
-			}
 			else if (IsDeleted) 
 			{
 				_op  = 'D';
+			}
+			else if (IsDirty) 
+			{
+				_op  = 'U';
 			}
 			_json.Put("_op", _op);
 			_json.Put("username", this.Username);
