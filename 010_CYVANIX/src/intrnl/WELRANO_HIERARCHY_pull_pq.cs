@@ -804,20 +804,20 @@ namespace CYVANIX.intrnl
 			{
 				com.sybase.afx.json.JsonObject _json = new com.sybase.afx.json.JsonObject();
 				
-				// New takes precedence over dirty, and dirty over deleted, so only one state is
+				// New takes precedence over deleted, and deleted over dirty, so only one state is
 				// written.
 				char _op = 'N';
 				if (IsNew)
 				{
 					_op = 'C';
 				}
-				else if (IsDirty)
-				{
-					_op = 'U';
-				}
 				else if (IsDeleted)
 				{
 					_op = 'D';
+				}
+				else if (IsDirty)
+				{
+					_op = 'U';
 				}
 				_json.Put("_op", _op);
 									_json.Put("username", Username);
