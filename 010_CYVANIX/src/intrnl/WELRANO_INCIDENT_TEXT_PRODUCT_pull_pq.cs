@@ -567,15 +567,15 @@ internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _
 }
 internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson) {
     JsonObject jsonObj = new JsonObject();
-    // The checks run in priority order: create beats update, and update beats delete. N means no
+    // The checks run in priority order: create beats delete, and delete beats update. N means no
     // pending change. This mirrors the _op handling in _fromJSON.
     char operation = 'N';
     if(IsNew) {
         operation = 'C';
-    }else if(IsDirty) {
-        operation = 'U';
     }else if(IsDeleted) {
         operation = 'D';
+    }else if(IsDirty) {
+        operation = 'U';
     }
     jsonObj.Put("_op", operation);
     jsonObj.Put("username", Username);
