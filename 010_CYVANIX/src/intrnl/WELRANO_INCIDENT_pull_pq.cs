@@ -344,7 +344,7 @@ namespace CYVANIX.intrnl {
 		}
 
 		/// <summary>
-		/// Delete leaves _isDirty as it was, so _toJSON still writes "U" and not "D" for a dirty
+		/// Delete leaves _isDirty as it was, but _toJSON writes "D" and not "U" for a dirty
 		/// record that was deleted.
 		/// </summary>
 		public void Delete() {
@@ -580,15 +580,15 @@ namespace CYVANIX.intrnl {
 
 		internal com.sybase.afx.json.JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson) {
 			com.sybase.afx.json.JsonObject __object = new com.sybase.afx.json.JsonObject();
-			// The op code is chosen in order new, dirty, deleted; a record that is both dirty and
-			// deleted is written as "U".
+			// The op code is chosen in order new, deleted, dirty; a record that is both dirty and
+			// deleted is written as "D".
 			char __op = 'N';
 			if (IsNew) {
 				__op = 'C';
-			} else if (IsDirty) {
-				__op = 'U';
 			} else if (IsDeleted) {
 				__op = 'D';
+			} else if (IsDirty) {
+				__op = 'U';
 			}
 			__object.Put("_op", __op);
 
