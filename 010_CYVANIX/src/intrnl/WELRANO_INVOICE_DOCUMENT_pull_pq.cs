@@ -496,7 +496,7 @@ namespace CYVANIX.intrnl
 			}
 
 			// The object stays in memory flagged deleted, so its JSON carries op 'D' unless it is
-			// also new or dirty.
+			// also new.
 			_isNew = false;
 			_isDeleted = true;
 			
@@ -788,17 +788,17 @@ namespace CYVANIX.intrnl
 		{
             
 			JsonObject theObject = new JsonObject();
-			// Precedence is new, then dirty, then deleted; a record that is new and dirty is sent
+			// Precedence is new, then deleted, then dirty; a record that is new and dirty is sent
 			// as 'C', and a clean stored one as 'N'.
 			char op = 'N';
 			if (this.IsNew) {
 		        op = 'C';
 			}
-			else if (this.IsDirty) {
-		        op = 'U';
-			}
 			else if (this.IsDeleted) {
 		        op = 'D';
+			}
+			else if (this.IsDirty) {
+		        op = 'U';
 			}
 			theObject.Put("_op", op);
 			theObject.Put("username", Username);
