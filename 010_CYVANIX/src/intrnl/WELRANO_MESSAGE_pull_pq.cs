@@ -845,13 +845,13 @@ internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _
    {
      _opValue = 'C';
    }
-   else if (this.IsDirty)
-   {
-     _opValue = 'U';
-   }
    else if (this.IsDeleted)
    {
      _opValue = 'D';
+   }
+   else if (this.IsDirty)
+   {
+     _opValue = 'U';
    }
    _json.Put("_op", _opValue);
  _json.Put("username", this.Username);
