@@ -1080,19 +1080,19 @@ public class WELRANO_ORDER_ITEM_pull_pq :IClassWithMetaData
 		JsonObject _json = new JsonObject();
 
 		char _op = 'N';
-		// The checks run in order new, dirty, deleted, so only one code is written. A new object
-		// that is also dirty is sent as 'C', and a dirty deleted one as 'U'.
+		// The checks run in order new, deleted, dirty, so only one code is written. A new object
+		// that is also dirty is sent as 'C', and a dirty deleted one as 'D'.
 		if (this.IsNew)
 		{
 			_op = 'C';
 		}
-		else if (this.IsDirty)
-		{
-			_op = 'U';
-		}
 		else if (this.IsDeleted)
 		{
 			_op = 'D';
+		}
+		else if (this.IsDirty)
+		{
+			_op = 'U';
 		}
 		_json.Put("_op", _op);
 
