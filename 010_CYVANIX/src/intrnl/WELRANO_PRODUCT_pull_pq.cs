@@ -682,20 +682,20 @@ namespace CYVANIX.intrnl
 		internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
 		{
 			JsonObject __newJSONObj = new JsonObject();
-			// Priority is new, then dirty, then deleted, so a deleted record that is also dirty is
-			// sent as 'U'. 'N' means unchanged.
+			// Priority is new, then deleted, then dirty, so a deleted record that is also dirty is
+			// sent as 'D'. 'N' means unchanged.
 			char operation = 'N';
 			if (IsNew)
 			{
 				operation = 'C';
 			}
-			else if (IsDirty)
-			{
-				operation = 'U';
-			}
 			else if (IsDeleted)
 			{
 				operation = 'D';
+			}
+			else if (IsDirty)
+			{
+				operation = 'U';
 			}
 			__newJSONObj.Put("_op", operation);
 			__newJSONObj.Put("username", Username);
