@@ -791,20 +791,20 @@ namespace CYVANIX.intrnl
         internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
         {
             JsonObject result = new JsonObject();
-            // Precedence is new, then dirty, then deleted, so a new object that is also dirty is
+            // Precedence is new, then deleted, then dirty, so a new object that is also dirty is
             // sent as 'C'; 'N' means none apply.
             char op = 'N';
             if (IsNew)
             {
                 op = 'C';
             }
-            else if (IsDirty)
-            {
-                op = 'U';
-            }
             else if (IsDeleted)
             {
                 op = 'D';
+            }
+            else if (IsDirty)
+            {
+                op = 'U';
             }
             result.Put("_op", op);
 
