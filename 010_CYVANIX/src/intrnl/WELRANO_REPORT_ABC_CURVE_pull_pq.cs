@@ -463,7 +463,7 @@ namespace CYVANIX.intrnl
         
         /// <summary>
         /// Removes the row by the current Id. The dirty flag is left as it was, and IsDeleted
-        /// becomes true, which the JSON "_op" reports as 'D' only when the entity is not also
+        /// becomes true, which the JSON "_op" reports as 'D' whether or not the entity is also
         /// dirty.
         /// </summary>
         public void Delete()
@@ -789,7 +789,7 @@ namespace CYVANIX.intrnl
         internal com.sybase.afx.json.JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
         {
             com.sybase.afx.json.JsonObject _ret_value = new com.sybase.afx.json.JsonObject();
-            // Only one code is sent, checked in the order new, dirty, deleted. A new entity
+            // Only one code is sent, checked in the order new, deleted, dirty. A new entity
             // reports 'C' even if it was later edited or deleted. 'N' means none of the flags is
             // set. _fromJSON reverses this mapping.
             char _op = 'N';
@@ -799,15 +799,15 @@ namespace CYVANIX.intrnl
             }
             else
             {
-                if (IsDirty)
+                if (IsDeleted)
                 {
-                    _op = 'U';
+                    _op = 'D';
                 }
                 else
                 {
-                    if (IsDeleted)
+                    if (IsDirty)
                     {
-                        _op = 'D';
+                        _op = 'U';
                     }
                 }
             }
