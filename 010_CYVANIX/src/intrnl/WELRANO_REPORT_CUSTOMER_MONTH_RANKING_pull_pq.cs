@@ -738,14 +738,14 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
     internal com.sybase.afx.json.JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson){
 
         char _op = 'N';
-        // New takes priority over dirty, and dirty over deleted, so only one code is written; N
+        // New takes priority over deleted, and deleted over dirty, so only one code is written; N
         // means unchanged.
         if(this.IsNew)
        	        _op = 'C';
-        else if (this.IsDirty)
-            _op = 'U';
         else if (this.IsDeleted)
             _op = 'D';
+        else if (this.IsDirty)
+            _op = 'U';
         com.sybase.afx.json.JsonObject __object = new com.sybase.afx.json.JsonObject();
         __object.Put("_op",_op);
         __object.Put("username",this.Username);
