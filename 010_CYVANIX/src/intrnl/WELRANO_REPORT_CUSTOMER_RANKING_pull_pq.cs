@@ -892,20 +892,20 @@ namespace CYVANIX.intrnl
         internal com.sybase.afx.json.JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
         {
             com.sybase.afx.json.JsonObject j1 = new com.sybase.afx.json.JsonObject();
-            // The operation code follows a priority order: new, then dirty, then deleted, and 'N'
+            // The operation code follows a priority order: new, then deleted, then dirty, and 'N'
             // when none apply. So an object that is both new and dirty is sent as 'C'.
             char _операция = 'N';
             if (IsNew)
             {
                 _операция = 'C';
             }
-            else if (IsDirty)
-            {
-                _операция = 'U';
-            }
             else if (IsDeleted)
             {
                 _операция = 'D';
+            }
+            else if (IsDirty)
+            {
+                _операция = 'U';
             }
 
             j1.Put("_op", _операция);
