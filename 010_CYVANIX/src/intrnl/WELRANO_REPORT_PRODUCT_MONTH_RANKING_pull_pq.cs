@@ -632,11 +632,11 @@ namespace CYVANIX.intrnl
 			JsonObject _json = new JsonObject();
 			
 			// Only one code is written even when several flags are set, in the order new, then
-			// dirty, then deleted; a clean stored record is sent as N.
+			// deleted, then dirty; a clean stored record is sent as N.
 			char _op = 'N';
 			if(IsNew) _op = 'C';
-			else if(IsDirty) _op = 'U';
 			else if(IsDeleted) _op = 'D';
+			else if(IsDirty) _op = 'U';
 			// The graph, big-attribute and user-attribute switches have no effect here, since this
 			// record has no related or large fields.
 			_json.Put("_op", _op);
