@@ -612,13 +612,13 @@ namespace CYVANIX.intrnl
 			{
 				_op = 'C';
 			}
-			else if (IsDirty)
-			{
-				_op = 'U';
-			}
 			else if (IsDeleted)
 			{
 				_op = 'D';
+			}
+			else if (IsDirty)
+			{
+				_op = 'U';
 			}
 			_json.Put("_op", _op);
 			_json.Put("username", this.Username);
