@@ -538,15 +538,15 @@ namespace CYVANIX.intrnl {
         /// </summary>
         internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson) {
             JsonObject _json = new JsonObject();
-            // The precedence is new, then dirty, then deleted. An object that is both dirty and
-            // deleted is sent as 'U', and one with no flag set is sent as 'N'.
+            // The precedence is new, then deleted, then dirty. An object that is both dirty and
+            // deleted is sent as 'D', and one with no flag set is sent as 'N'.
             char _op = 'N';
             if(IsNew) {
                 _op = 'C';
-            } else if (IsDirty) {
-                _op = 'U';
             } else if (IsDeleted) {
                 _op = 'D';
+            } else if (IsDirty) {
+                _op = 'U';
             }
             _json.Put("_op", _op);
             _json.Put("username", Username);
