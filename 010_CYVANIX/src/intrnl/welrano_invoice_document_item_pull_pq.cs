@@ -796,20 +796,20 @@ namespace CYVANIX.intrnl
 		internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
 		{
 			JsonObject _json = new JsonObject();
-			// Flags are checked in order new, dirty, deleted, so a new entity is sent as 'C' even
+			// Flags are checked in order new, deleted, dirty, so a new entity is sent as 'C' even
 			// if it is also dirty; 'N' means unchanged.
 			char _op = 'N';
 			if (this.IsNew)
 			{
 				_op = 'C';
 			}
-			else if (this.IsDirty)
-			{
-				_op = 'U';
-			}
 			else if (this.IsDeleted)
 			{
 				_op = 'D';
+			}
+			else if (this.IsDirty)
+			{
+				_op = 'U';
 			}
 			_json.Put("_op", _op);
 			_json.Put("username", this.Username);
