@@ -569,7 +569,7 @@ namespace CYVANIX.intrnl {
 		}
 		
 		/// <summary>
-		/// The op letter is chosen by priority: new wins over dirty, and dirty over deleted; an
+		/// The op letter is chosen by priority: new wins over deleted, and deleted over dirty; an
 		/// object in none of these states is sent as N. The graph, big-attribute, user-attribute
 		/// and old-JSON switches do not change the output of this type.
 		/// </summary>
@@ -579,11 +579,11 @@ namespace CYVANIX.intrnl {
 			if (IsNew) {
 				op = 'C';
 			}
-			else if (IsDirty) {
-				op = 'U';
-			}
 			else if (IsDeleted) {
 				op = 'D';
+			}
+			else if (IsDirty) {
+				op = 'U';
 			}
 			result.Put("_op", op);
 			result.Put("username", this.Username);
