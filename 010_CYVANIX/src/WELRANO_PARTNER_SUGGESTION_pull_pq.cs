@@ -383,7 +383,7 @@ namespace CYVANIX
 
                     _isNew = false;
                     // The row is removed, but the object keeps its fields, and its JSON op becomes
-                    // 'D' only while it is neither new nor dirty.
+                    // 'D' unless it is new.
                     _isDeleted = true;
                 }catch(DataException e){
                     throw new PersistenceException(21012, e.ToString(),  e);
@@ -626,15 +626,15 @@ CommandUtil.SetNullableString(_conn.GetConnectionProfile(), command, "PARTNER_ID
             internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
         	{
         		JsonObject _json = new JsonObject();
-                // The op code follows the order new, dirty, deleted. For example, a dirty record
-                // that was also deleted is sent as 'U'. 'N' means no change.
+                // The op code follows the order new, deleted, dirty. For example, a dirty record
+                // that was also deleted is sent as 'D'. 'N' means no change.
                 char _op = 'N';
                 if (this.IsNew)
                     _op = 'C';
-                else if (this.IsDirty)
-                    _op = 'U';
                 else if (this.IsDeleted)
                     _op = 'D';
+                else if (this.IsDirty)
+                    _op = 'U';
 
                     // The graph, big-attribute, user-attribute and old-JSON switches have no
                     // effect here, because every field is always written.
