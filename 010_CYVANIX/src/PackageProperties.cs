@@ -444,10 +444,13 @@ namespace CYVANIX
       else
         retVal = new PackageProperties();
 
-    // The incoming flags overwrite the flags of the found entity, so Save creates or updates
-    // according to the flags of the incoming entity.
+    // A found entity keeps its stored flags and is marked dirty, so Save updates it. Otherwise
+    // Save creates or updates according to the flags of the incoming entity.
     retVal.CopyAll(entity);
-    retVal.CopyFlags(entity);
+    if (foundEntity != null)
+      retVal._isDirty = true;
+    else
+      retVal.CopyFlags(entity);
 
       retVal.Save();
 
