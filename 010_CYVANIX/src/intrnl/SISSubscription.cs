@@ -384,10 +384,16 @@ namespace CYVANIX.intrnl
         public static SISSubscription Merge(SISSubscription entity)
         {
             SISSubscription theObject = Find(entity._pk());
+            bool __exists = theObject != null;
             if (theObject == null)
                 theObject = new SISSubscription();
             theObject.CopyAll(entity);
             theObject.CopyFlags(entity);
+            if (__exists && entity._isNew)
+            {
+                theObject._isNew = false;
+                theObject._isDirty = true;
+            }
             theObject.Save();
             return theObject;
         }
