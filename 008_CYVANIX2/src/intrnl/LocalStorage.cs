@@ -259,18 +259,24 @@ namespace CYVANIX_2.intrnl
 		}
 		/// <summary>
 		/// Copies the given entity's values and flags onto the stored row, or onto a fresh object
-		/// if none exists, then saves. Because the flags are copied too, whether this inserts or
-		/// updates depends on entity's _isNew, not on whether Find found a row.
+		/// if none exists, then saves. A row that Find found is updated; otherwise the copied
+		/// flags decide whether this inserts or updates.
 		/// </summary>
 		public static LocalStorage Merge(LocalStorage entity)
 		{
 			LocalStorage _ret = Find(entity._pk());
+			bool _found = _ret != null;
 			if (_ret == null)
 			{
 				_ret = new LocalStorage();
 			}
 			_ret.CopyAll(entity);
 			_ret.CopyFlags(entity);
+			if (_found)
+			{
+				_ret._isNew = false;
+				_ret._isDirty = true;
+			}
 			_ret.Save();
 			return _ret;
 		}
