@@ -32,7 +32,7 @@ namespace com.sybase.afx.db
             if (oneChar == -1) {
                 return -1;
             }
-            _bigString.Seek(-1); //move back
+            _bigString.Seek(_bigString.Position - 1); //move back
             return oneChar;
         }
 
