@@ -153,12 +153,7 @@ namespace com.sybase.afx.db
 			}
 			catch
 			{
-				if (_resultSet != null)
-				{
-					_resultSet.Close();
-					_resultSet = null;
-				}
-				ReleaseConnection();
+				CloseCursorAndRelease();
 				throw;
 			}
 			_position = 0;
@@ -315,14 +310,22 @@ namespace com.sybase.afx.db
 			}
 			catch
 			{
-				if (_resultSet != null)
-				{
-					_resultSet.Close();
-					_resultSet = null;
-				}
-				ReleaseConnection();
+				CloseCursorAndRelease();
 				throw;
 			}
+		}
+
+		/// <summary>
+		/// Closes a cursor that failed to open and releases the connection's lock.
+		/// </summary>
+		private void CloseCursorAndRelease()
+		{
+			if (_resultSet != null)
+			{
+				_resultSet.Close();
+				_resultSet = null;
+			}
+			ReleaseConnection();
 		}
 
 		public override void Close()

@@ -100,11 +100,7 @@ namespace com.sybase.afx.db {
 				_isRead = false;
 			}
 			} catch {
-				if (_resultSet != null) {
-					_resultSet.Close();
-					_resultSet = null;
-				}
-				ReleaseConnection();
+				CloseCursorAndRelease();
 				throw;
 			}
 
@@ -269,13 +265,20 @@ namespace com.sybase.afx.db {
 				_isRead = true;
 			}
 			} catch {
-				if (_resultSet != null) {
-					_resultSet.Close();
-					_resultSet = null;
-				}
-				ReleaseConnection();
+				CloseCursorAndRelease();
 				throw;
 			}
+		}
+
+		/// <summary>
+		/// Closes a cursor that failed to open and releases the connection's lock.
+		/// </summary>
+		private void CloseCursorAndRelease () {
+			if (_resultSet != null) {
+				_resultSet.Close();
+				_resultSet = null;
+			}
+			ReleaseConnection();
 		}
 
 		public override void Close () {
