@@ -311,14 +311,17 @@ namespace CYVANIX.intrnl
 			// Calls _pk on the incoming entity, which gives it a generated id if it had none, so
 			// the lookup then finds no row and a new record is built.
 			WELRANO_REPORT_PRODUCT_MONTH_RANKING_pull_pq merged = WELRANO_REPORT_PRODUCT_MONTH_RANKING_pull_pq.Find(entity._pk());
+			bool found = merged != null;
 			if (merged == null)
 			{
 				merged = new WELRANO_REPORT_PRODUCT_MONTH_RANKING_pull_pq();
 			}
 			merged.CopyAll(entity);
-			// Taking the incoming flags decides whether Save inserts or updates: a new entity is
-			// inserted even if a row with that id already existed.
+			// The incoming flags are taken, but whether a row with that id already exists decides
+			// whether Save inserts or updates; a deleted entity with no row is not recreated.
 			merged.CopyFlags(entity);
+			merged._isNew = !found && !entity._isDeleted;
+			if (found) merged._isDirty = true;
 			merged.Save();
 			return merged;
 		}
