@@ -134,7 +134,7 @@ public class WELRANO_REPORT_PRODUCT_RANKINGSynchronizationParameters: ILocalBusi
     }
     catch (Exception)
     {
-      return User_sp.GetHashCode();
+      return base.GetHashCode();
     }
   }
 
