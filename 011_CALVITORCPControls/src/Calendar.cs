@@ -255,7 +255,7 @@ namespace CALVITOR.CP.Controls
             set
             {
                 infoDetails = value;
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("InfoDetails"));
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(UC_Details)));
             }
         }
     }
