@@ -43,9 +43,9 @@ namespace CALVITOR.CP.Controls.Helpers.Converters
             object value
             , object parameter)
         {
+            bool _cache = false;
             try
             {
-                bool _cache = false;
 
                 // Values that are not byte arrays give null, not the placeholder.
                 if (value == null || value.GetType() != typeof(Byte[]))
@@ -92,7 +92,10 @@ namespace CALVITOR.CP.Controls.Helpers.Converters
             catch (Exception exception)
             {
                 Console.WriteLine(exception.ToString());
-                // Any failure retries with an empty array, which takes the placeholder path.
+                // A failure on the placeholder path gives null; any other failure retries with an
+                // empty array, which takes the placeholder path.
+                if (_cache)
+                    return null;
                 return Convertion(new byte[0], parameter);
             }
         }
