@@ -51,7 +51,10 @@ namespace CALVITOR.CP.Controls.Helpers.Converters
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return RemoveMask(value.ToString(), parameter.ToString());
+            var mask = parameter.ToString();
+            if (mask == "CPF/CNPJ")
+                mask = "99.999.999/9999-99";
+            return RemoveMask(value.ToString(), mask);
         }
     }
 
