@@ -41,20 +41,20 @@ namespace CALVITOR.CP.Controls.Helpers.Converters
                 if (string.IsNullOrWhiteSpace(text))
                     return "0,00";
 
-                // Uses the given culture. The trailing percent sign goes first, then the decimal
-                // separator, so "15,50%" gives 1550 and then 15.5.
+                // Uses the given culture. The trailing percent sign goes first, then the number
+                // is read with the culture's decimal separator, so "15,50%" gives 15.5.
                 text = text.TrimEnd(culture.NumberFormat.PercentSymbol.ToCharArray());
-                // int.Parse limits input to int range. Overflow or non-digits end in "0,00".
-                text = int.Parse(text.Replace(culture.NumberFormat.PercentDecimalSeparator, "")).ToString();
+                // decimal.Parse limits input to decimal range. Overflow or non-digits end in "0,00".
+                text = decimal.Parse(text, NumberStyles.Number, culture).ToString(culture);
 
                 double result;
 
-                if (Double.TryParse(text, out result))
+                if (Double.TryParse(text, NumberStyles.Number, culture, out result))
                 {
                     if (result == 0)
                         return "0,00";
                     else
-                        return result / 100;
+                        return result;
                 }
                 else return value;
             }
