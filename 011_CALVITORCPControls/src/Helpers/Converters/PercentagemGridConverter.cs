@@ -48,9 +48,15 @@ namespace CALVITOR.CP.Controls.Helpers.Converters
                 if (string.IsNullOrWhiteSpace(text))
                     return "0,00";
 
-                // The culture argument is replaced by the current one. Separators are removed and
-                // the digits are read as hundredths: "12,50%" gives "1250" and then 12.5, but
-                // "12,5" gives 1.25.
+                // The culture argument is replaced by the current one. The decimal part is padded to
+                // two digits, separators are removed and the digits are read as hundredths:
+                // "12,50%" gives "1250" and then 12.5, and "12,5" also gives 12.5.
+                text = text.Replace(culture.NumberFormat.PercentSymbol, "").Trim(); //"%"
+                var decimalIndex = text.LastIndexOf(culture.NumberFormat.PercentDecimalSeparator);
+                var decimalDigits = decimalIndex < 0 ? 0 : text.Length - decimalIndex - culture.NumberFormat.PercentDecimalSeparator.Length;
+                if (decimalDigits < 2)
+                    text += new string('0', 2 - decimalDigits);
+
                 text = text.Replace(culture.NumberFormat.CurrencyGroupSeparator, "")
                             .Replace(culture.NumberFormat.PercentDecimalSeparator, "");
 
