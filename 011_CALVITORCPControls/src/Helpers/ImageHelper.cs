@@ -79,6 +79,7 @@ namespace CALVITOR.CP.Controls.Helpers
             EncoderParameters eps = new EncoderParameters(1);
             eps.Param[0] = new EncoderParameter(Encoder.Quality, quality);
             img.Save(stream, GetCodecInfo("image/jpeg"), eps);
+            stream.Position = 0;
             img = Image.FromStream(stream);
 
             result = imageToByteArray(img);
