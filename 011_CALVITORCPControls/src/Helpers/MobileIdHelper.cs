@@ -14,7 +14,7 @@ namespace CALVITOR.CP.Controls.Helpers
             partnerId = partnerId.TrimStart(new char[] { '0' });
             // With more than 10 significant digits the format width goes negative and ToString
             // throws.
-            partnerId = 0.ToString("D" + (10 - partnerId.Length).ToString()) + partnerId;
+            partnerId = (partnerId.Length == 10 ? string.Empty : 0.ToString("D" + (10 - partnerId.Length).ToString())) + partnerId;
             return "W" + partnerId + DateTime.Now.ToString("yyyyMMddHHmmssfff");
         }
     }
