@@ -139,23 +139,26 @@ namespace CALVITOR.CP.Controls.Helpers
             if (param.Count() == 0)
                 return query;
 
+            IOrderedQueryable<T> ordered = null;
             foreach (var item in param)
             {
                 // Column names are matched case-sensitively against the component properties of T.
                 var prop = TypeDescriptor.GetProperties(typeof(T)).Find(item.Item1, false);
                 if (prop != null)
                 {
-                    // Each pair calls OrderBy again rather than ThenBy, so a later pair replaces
-                    // the earlier sort instead of breaking ties within it.
-                    if (item.Item2.Equals("ASC"))
+                    // The first pair calls OrderBy and later pairs call ThenBy, so a later pair
+                    // breaks ties within the earlier sort.
+                    if (item.Item2.Equals("ASC", StringComparison.OrdinalIgnoreCase))
                     {
                         // The lambda calls PropertyDescriptor.GetValue, so a query provider has to
                         // be able to run it in memory.
-                        query = query.OrderBy(x => prop.GetValue(x));
+                        ordered = ordered == null ? query.OrderBy(x => prop.GetValue(x)) : ordered.ThenBy(x => prop.GetValue(x));
+                        query = ordered;
                     }
-                    if (item.Item2.Equals("DESC"))
+                    if (item.Item2.Equals("DESC", StringComparison.OrdinalIgnoreCase))
                     {
-                        query = query.OrderByDescending(x => prop.GetValue(x));
+                        ordered = ordered == null ? query.OrderByDescending(x => prop.GetValue(x)) : ordered.ThenByDescending(x => prop.GetValue(x));
+                        query = ordered;
                     }
                 }
             }
