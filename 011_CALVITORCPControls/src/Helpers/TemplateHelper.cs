@@ -135,6 +135,7 @@ namespace CALVITOR.CP.Controls.Helpers
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -278,7 +279,7 @@ namespace CALVITOR.CP.Controls.Helpers
                     //linhas
                     var keys = from cell in worksheet.Cells
                                where lineKey.Equals(cell.Value)
-                               orderby cell.Address descending
+                               orderby cell.Start.Row descending
                                select new { Value = cell.Value, Address = cell.Address };
 
                     foreach (var key in keys)
@@ -510,7 +511,7 @@ namespace CALVITOR.CP.Controls.Helpers
                     
                     // Rows are deleted bottom-up so deleting one row does not shift the indexes
                     // still to be deleted.
-                    removeRowsIndex = removeRowsIndex.OrderByDescending(x => x).ToList();
+                    removeRowsIndex = removeRowsIndex.Distinct().OrderByDescending(x => x).ToList();
 
                     removeRowsIndex.ForEach(x => worksheet.DeleteRow(x));
 
