@@ -173,7 +173,8 @@ namespace CALVITOR.CP.Controls.UserControls
         /// </summary>
         public decimal GetValue()
         {
-            return Convert.ToDecimal(this.Text.Replace(CurrencySymbol,""));
+            var value = Convert.ToDecimal(this.Text.Replace(CurrencySymbol,""));
+            return this.Text.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator) ? value : value / 100;
         }
 
         /// <summary>
