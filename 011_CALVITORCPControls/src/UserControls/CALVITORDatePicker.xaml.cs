@@ -169,12 +169,12 @@ namespace CALVITOR.CP.Controls.UserControls
                     return;
                 }
 
-                if (!isNumber && textBox.Text.Length == 10)
+                if (!isNumber)
                 {
                     return;
                 }
 
-                // A non-digit parses to 0 here, so typing a letter inserts "0".
+                // Only digits reach this point.
                 var txtVal = val.ToString();
 
                 var content = textBox.Text;
