@@ -128,9 +128,12 @@ namespace CALVITOR.CP.Controls.UserControls
         private void TextBox_PreviewTextInput(object sender, TextCompositionEventArgs e)
         {
             e.Handled = true;
-            // Chosen before the new key is inserted, so the text changes to the longer mask only
-            // after it already holds ten digits, on the following key or LostFocus.
-            ApplyMask(sender, e.Text, GetMask());
+            // Chosen before the new key is inserted, so the longer mask is used once the text
+            // already holds ten digits, on the following key.
+            string mask = GetMask();
+            if (ContentData(mask).Length >= 10)
+                mask = "(99) 99999-9999";
+            ApplyMask(sender, e.Text, mask);
         }
 
         /// <summary>
@@ -138,12 +141,12 @@ namespace CALVITOR.CP.Controls.UserControls
         /// </summary>
         public string GetMask()
         {
-            // Eight-digit local number with a two-digit area code: 10 digits in total. Once ten or
-            // more digits are present, the 9-digit layout with 11 slots is used.
+            // Eight-digit local number with a two-digit area code: 10 digits in total. Once more
+            // than ten digits are present, the 9-digit layout with 11 slots is used.
             string result = "(99) 9999-9999";
 
             //remove caracteres invalidos e verifica a quantidade de caracteres numericos
-            if (this.Text.Replace(" ", "").Replace("(", "").Replace(")", "").Replace("-", "").Length >= 10)
+            if (this.Text.Replace(" ", "").Replace("(", "").Replace(")", "").Replace("-", "").Length > 10)
             {
                 result = "(99) 99999-9999";
             }
