@@ -106,6 +106,7 @@ namespace CALVITOR.CP.Controls.UserControls
 
         #region Private variables
         private DispatcherTimer _time;
+        private bool _isTimerUpdate;
         private const string _volumeChar = "🔊";
         private const string _muteVolumeChar = "🔇";
         private const string _pinChar = "🖈";
@@ -202,6 +203,8 @@ namespace CALVITOR.CP.Controls.UserControls
         {
             try
             {
+                if (_time != null)
+                    _time.Stop();
                 _time = new DispatcherTimer();
                 _time.Tick += ChangeTimeValue;
                 // The slider and labels update ten times a second while playing.
@@ -254,9 +257,11 @@ namespace CALVITOR.CP.Controls.UserControls
         {
             try
             {
-                // Setting the slider here raises sliderTime_ValueChanged, which writes the same
-                // position back to the player on every tick.
+                // Setting the slider here raises sliderTime_ValueChanged, which skips the seek
+                // while the timer updates the slider.
+                _isTimerUpdate = true;
                 sliderTime.Value = mediaplayer.Position.TotalSeconds;
+                _isTimerUpdate = false;
                 lblProgressTime.Text = GetFormatedTime(mediaplayer.Position);
                 // NaturalDuration throws until the media is opened, and the empty catch skips
                 // those ticks.
@@ -279,17 +284,17 @@ namespace CALVITOR.CP.Controls.UserControls
                 if ((_player.Source == null) && (Source == null))
                     return;
 
-                // Source is reassigned on every click, which replaces a file chosen through the
-                // open dialog with the Source property.
-                _player.Source = Source;
+                // The Source property is used only when the player has no source yet, so a file
+                // chosen through the open dialog is kept.
+                if (_player.Source == null)
+                    _player.Source = Source;
 
                 if (GetMediaState(_player) != MediaState.Play)
                 {
                     _player.Play();
                     PausePlayState(true);
 
-                    // A new timer is created on each play without detaching the previous one; only
-                    // the latest timer is stopped on pause or stop.
+                    // A new timer is created on each play; InitTimer stops the previous one first.
                     InitTimer();
                 }
                 else
@@ -346,11 +351,14 @@ namespace CALVITOR.CP.Controls.UserControls
                     PausePlayState(true);
                     InitTimer();
 
-                    // Right after Play the media is usually not opened yet, so this can throw and
-                    // show a message box; the timer sets these values again once the duration is
-                    // known.
-                    sliderTime.Maximum = _player.NaturalDuration.TimeSpan.TotalSeconds;
-                    lblTotalTime.Text = GetFormatedTime(_player.NaturalDuration.TimeSpan);
+                    // Right after Play the media is usually not opened yet, so these are set only
+                    // when the duration is known; the timer sets these values again once the
+                    // duration is known.
+                    if (_player.NaturalDuration.HasTimeSpan)
+                    {
+                        sliderTime.Maximum = _player.NaturalDuration.TimeSpan.TotalSeconds;
+                        lblTotalTime.Text = GetFormatedTime(_player.NaturalDuration.TimeSpan);
+                    }
                     lblProgressTime.Text = "00:00:00";
                 }
             }
@@ -421,6 +429,8 @@ namespace CALVITOR.CP.Controls.UserControls
         {
             try
             {
+                if (_isTimerUpdate)
+                    return;
                 Slider slider = (Slider)sender;
                 // Moving the slider seeks the player; errors before media is loaded are ignored.
                 _player.Position = TimeSpan.FromSeconds(slider.Value);
