@@ -99,7 +99,7 @@ namespace CALVITOR.CP.Controls.UserControls
         }
 
         /// <summary>
-        /// Assumes the new value is not null, because DisplayInControl reads ItemsSource.Count.
+        /// A null value leaves the node list empty.
         /// </summary>
         private static void OnItemsSourceChanged(
             DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -109,8 +109,8 @@ namespace CALVITOR.CP.Controls.UserControls
         }
 
         /// <summary>
-        /// Needs both ItemsSource and SelectedItems set, because SelectNodes enumerates one and
-        /// compares the counts of both.
+        /// SelectNodes ticks nothing unless both ItemsSource and SelectedItems are set, because it
+        /// enumerates one and compares the counts of both.
         /// </summary>
         private static void OnSelectedItemsChanged(
             DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -184,6 +184,10 @@ namespace CALVITOR.CP.Controls.UserControls
         /// </summary>
         private void SelectNodes()
         {
+            if (SelectedItems == null || ItemsSource == null)
+            {
+                return;
+            }
             foreach (KeyValuePair<string, object> keyValue in SelectedItems)
             {
                 ComboBoxNode _node = _nodeList.Where(i => i.Title == keyValue.Key).FirstOrDefault();
@@ -193,8 +197,8 @@ namespace CALVITOR.CP.Controls.UserControls
                 }
             }
             // Equal counts means every option is selected, so the "all" node at index 0 is ticked
-            // as well; with both counts zero, ElementAt(0) has no node to return.
-            if (this.ItemsSource.Count == this.SelectedItems.Count)
+            // as well; with both counts zero there is no node, so nothing is ticked.
+            if (this.ItemsSource.Count == this.SelectedItems.Count && _nodeList.Count > 0)
             {
                 _nodeList.ElementAt(0).IsSelected = true;
             }
@@ -225,11 +229,11 @@ namespace CALVITOR.CP.Controls.UserControls
         {
             this._nodeList.Clear();
             // No "all" entry is added for an empty source, which keeps an empty list empty.
-            if (this.ItemsSource.Count > 0)
+            if (this.ItemsSource != null && this.ItemsSource.Count > 0)
             {
                 this._nodeList.Add(new ComboBoxNode(this.TextAllOption));
             }
-            foreach (KeyValuePair<string, object> _keyValue in this.ItemsSource)
+            foreach (KeyValuePair<string, object> _keyValue in this.ItemsSource ?? new Dictionary<string, object>())
             {
                 ComboBoxNode _node = new ComboBoxNode(_keyValue.Key);
                 this._nodeList.Add(_node);
@@ -265,9 +269,8 @@ namespace CALVITOR.CP.Controls.UserControls
                 // space) and the Remove below strips the whole separator.
                 string str = _displayText.ToString().TrimEnd(new Char[] { ','});
 
-                // Also true when one of the titles contains the separator text. An empty separator
-                // makes Contains true and the Remove a no-op.
-                if (str.Contains(this.TextSeparator))
+                // An empty separator makes EndsWith true and the Remove a no-op.
+                if (str.EndsWith(this.TextSeparator, StringComparison.Ordinal))
                 {
                     str = str.Remove(str.Length - this.TextSeparator.Length);
                 }
