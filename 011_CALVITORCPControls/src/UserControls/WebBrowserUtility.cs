@@ -67,8 +67,9 @@ namespace CALVITOR.CP.Controls.UserControls
                     return;
                 }
 
-                // Every key is marked handled once a document exists, not only the scroll keys.
-                e.Handled = true;
+                // Only the scroll keys are marked handled once a document exists.
+                e.Handled = e.Key == Key.Up || e.Key == Key.PageUp || e.Key == Key.Down ||
+                    e.Key == Key.PageDown || e.Key == Key.Left || e.Key == Key.Right;
 
                 // Arrow keys scroll by 10 pixels and page keys by 400 pixels through the page's
                 // window object.
@@ -134,8 +135,11 @@ namespace CALVITOR.CP.Controls.UserControls
             {
                 string url = e.NewValue as string;
                 // Blank or whitespace text clears the page source; a string that is not an
-                // absolute address makes new Uri throw.
-                uri = string.IsNullOrWhiteSpace(url) ? null : new Uri(url);
+                // absolute address also clears it.
+                if (string.IsNullOrWhiteSpace(url) || !Uri.TryCreate(url, UriKind.Absolute, out uri))
+                {
+                    uri = null;
+                }
             }
             else if (e.NewValue is Uri)
             {
