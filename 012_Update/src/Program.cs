@@ -48,7 +48,9 @@ namespace Update
             {
                 try
                 {
-                    File.Copy(item, (appFolder + item.Remove(0, extractPath.Length)), true);
+                    string target = appFolder + item.Remove(0, extractPath.Length);
+                    Directory.CreateDirectory(Path.GetDirectoryName(target));
+                    File.Copy(item, target, true);
                 }
                 catch (System.Exception)
                 {
