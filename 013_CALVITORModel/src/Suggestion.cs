@@ -79,6 +79,11 @@ namespace CALVITOR.Model
         public Byte[] AddInCartImage { get; set; }
 
         /// <summary>
+        /// Último valor de DefaultAverage12 notificado.
+        /// </summary>
+        private Decimal? _lastDefaultAverage12;
+
+        /// <summary>
         /// Twelve-month average raised by DefaultProjection percent and rounded up to the product
         /// multiple, e.g. 100 at 15% gives 115, which with multiple 12 becomes 120. Assignments are
         /// ignored.
@@ -122,9 +127,12 @@ namespace CALVITOR.Model
                 }
 
 
-                // Raises a change event on every read; a handler that reads this property again
-                // will recurse.
-                this.NotifyPropertyChanged("DefaultAverage12");
+                // Raises a change event when the value read differs from the one last notified.
+                if (this._lastDefaultAverage12 != defaultAverage12_proccess)
+                {
+                    this._lastDefaultAverage12 = defaultAverage12_proccess;
+                    this.NotifyPropertyChanged("DefaultAverage12");
+                }
 
 
                 return defaultAverage12_proccess;
