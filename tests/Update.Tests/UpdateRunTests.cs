@@ -29,6 +29,7 @@ namespace Update.Tests
             {
                 using (var w = new StreamWriter(archive.CreateEntry("Ixveren.dll").Open())) w.Write("new");
                 using (var w = new StreamWriter(archive.CreateEntry("Ixveren.dll.config").Open())) w.Write("shipped settings");
+                using (var w = new StreamWriter(archive.CreateEntry("x86/Ixveren.Interop.dll").Open())) w.Write("native");
             }
 
             // The program hands Update Windows paths; Mono's MONO_IOMAP=all maps the backslashes.
@@ -42,6 +43,7 @@ namespace Update.Tests
 
             Assert.Equal("new", File.ReadAllText(Path.Combine(app, "Ixveren.dll")));
             Assert.Equal("local settings", File.ReadAllText(Path.Combine(app, "Ixveren.dll.config")));
+            Assert.Equal("native", File.ReadAllText(Path.Combine(app, "x86", "Ixveren.Interop.dll")));
             Assert.Empty(Directory.GetDirectories(download));
             var started = Path.Combine(app, "started.txt");
             for (var i = 0; i < 50 && !File.Exists(started); i++) Thread.Sleep(100);
