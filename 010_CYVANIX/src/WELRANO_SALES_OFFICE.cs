@@ -478,6 +478,10 @@ namespace CYVANIX
       Sybase.Persistence.ConnectionWrapper dbcw = CYVANIXDB.AcquireDBReadConnection();
       try
       {
+        if (query == null)
+        {
+          query = new Query();
+        }
         query.SetEntity(META_DATA);
         query.SetDatabaseMetaData(CYVANIXDB.Metadata);
         IDataReader rs = null;
