@@ -145,15 +145,15 @@ namespace CYVANIX_2
         /// </summary>
         public override int GetHashCode()
         {
-            // _pk() returns __key, so the fallback runs the same call again. With a null key, both
-            // calls throw.
+            // _pk() returns __key, so with a null key the fallback uses the identity hash, and an
+            // unsaved instance still hashes.
             try
             {                
                 return _pk().GetHashCode();
             }
             catch (Exception)
             {
-                return this.__key.GetHashCode();
+                return base.GetHashCode();
             }
         }
 
