@@ -87,6 +87,11 @@ namespace CALVITOR.BLL.Tests.OrderJobs
             List<Suggestion> suggestions = new BLLOrder(app).SuggestionsByCustomer(customer, products);
             Assert.Equal(new[] { "10001 6 8.55 6/6/6 10 True", "10002 18 10.69 15/15/15 10 False" },
                 suggestions.Select(x => Invariant($"{x.Product.Product_Id} {x.LastOrderQuantity} {x.LastOrderPrice} {x.Average6}/{x.Average12}/{x.Average24} {x.DefaultProjection} {x.IsInOrder}")));
+            // The view's binding reads DefaultAverage12 again when its change is raised: one event, no loop.
+            int raised = 0;
+            suggestions[1].PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Suggestion.DefaultAverage12) && ++raised < 5) _ = suggestions[1].DefaultAverage12; };
+            Assert.Equal(18m, suggestions[1].DefaultAverage12);
+            Assert.Equal(1, raised);
             suggestions.ForEach(x => x.Projection = x.LastOrderQuantity);
             items.AddSuggestions(ref customer, ref suggestions);
             Recalculate(customer);
