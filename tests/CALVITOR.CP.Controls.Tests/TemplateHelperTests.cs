@@ -26,6 +26,7 @@ namespace CALVITOR.CP.Controls.Tests
                 var sheet = package.Workbook.Worksheets.Add("R");
                 string[] cells = { "#TITLE#", "#EMPTY#", "#COLLUMN_1#", "#ITEMS#", "end" };
                 for (int i = 0; i < cells.Length; i++) sheet.Cells[i + 1, 1].Value = cells[i];
+                sheet.Cells[2, 2].Value = "#EMPTY#";
                 package.SaveAs(new FileInfo(template));
             }
             var line1 = new EXCEL_ITENS_LINES(); line1.AddItem("1"); line1.AddItem("abc", "Left");
