@@ -270,13 +270,16 @@ public static WELRANO_REPORT_ABC_CURVE_FILTER_pull_pq Merge(WELRANO_REPORT_ABC_C
 // Calling _pk on the incoming entity assigns it an id if it had none, so the lookup then finds
 // nothing and a fresh row is created.
 var result = Find(entity._pk());
+bool found = result != null;
 if (result == null) {
 result = new WELRANO_REPORT_ABC_CURVE_FILTER_pull_pq();
 }
 result.CopyAll(entity);
-// The copied flags decide what Save does, so an entity marked new is inserted even if a row with
-// that id was found.
+// The flags are copied, but whether a row with that id was found decides what Save does; a
+// deleted entity with no row is not recreated.
 result.CopyFlags(entity);
+result._isNew = !found && !entity._isDeleted;
+if (found) result._isDirty = true;
 result.Save();
 return result;
 }
