@@ -332,17 +332,20 @@ namespace CYVANIX_2.intrnl {
 				}
 				
 				/// <summary>
-				/// Upserts by key. CopyFlags carries the incoming new and dirty flags, so Save then
-				/// decides between insert and update from those flags, not from whether the row was
-				/// found.
+				/// Upserts by key. CopyFlags carries the incoming new and dirty flags, but Save then
+				/// decides between insert and update from whether the row was found, not from those
+				/// flags; a deleted entity with no row is not recreated.
 				/// </summary>
 				public static WELRANO_REPORT_ABC_CURVE_pull_pq Merge( WELRANO_REPORT_ABC_CURVE_pull_pq entity ) {
 					WELRANO_REPORT_ABC_CURVE_pull_pq current = Find( entity._pk() );
+					bool found = current != null;
 					if ( current == null ) {
 						current = new WELRANO_REPORT_ABC_CURVE_pull_pq();
 					}
 					current.CopyAll( entity );
 					current.CopyFlags( entity );
+					current._isNew = !found && !entity._isDeleted;
+					if ( found ) current._isDirty = true;
 					current.Save();
 					return current;
 				}
