@@ -322,11 +322,12 @@ namespace CYVANIX
                   if (theObject==null)
                       theObject = new WELRANO_PARTNER_SUGGESTION_pull_pq();
                   theObject.CopyAll(entity);
-                  // Copying the flags makes Save follow the incoming entity's state: Create when
-                  // it is new or has no local row, Update when dirty, nothing otherwise.
+                  // After the flags are copied, the local row decides Save: Create when there is
+                  // none (unless deleted), Update when there is one.
                   theObject.CopyFlags(entity);
                   if (!__found && !entity._isDeleted)
                       theObject._isNew = true;
+                  if (__found) { theObject._isNew = false; theObject._isDirty = true; }
                   theObject.Save();
                   return theObject;
             }
