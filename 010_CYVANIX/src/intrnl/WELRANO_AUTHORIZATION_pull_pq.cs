@@ -487,6 +487,7 @@ class WELRANO_AUTHORIZATION_pull_pq : Sybase.Reflection.IClassWithMetaData
 			// First we look if there is a persisted instance with the same PK
 			// as the argument.
 			WELRANO_AUTHORIZATION_pull_pq _tmp = Find(entity._pk());
+			bool found = _tmp != null;
 			// If this instance exists we have to update it with the attribute values
 			// of the one given in argument
 			if (_tmp == null)
@@ -495,10 +496,12 @@ class WELRANO_AUTHORIZATION_pull_pq : Sybase.Reflection.IClassWithMetaData
 				_tmp = new WELRANO_AUTHORIZATION_pull_pq();
 			}
 			_tmp.CopyAll(entity);
-			// The argument's flags are adopted, so Save inserts or updates according to the
-			// detached instance's state, not according to whether a row was found. For example, an
-			// entity marked new whose id already exists is inserted again.
+			// The argument's flags are adopted, but Save inserts or updates according to whether a
+			// row was found, not according to the detached instance's state. A deleted entity with
+			// no row is not recreated.
 			_tmp.CopyFlags(entity);
+			_tmp._isNew = !found && !entity._isDeleted;
+			if (found) _tmp._isDirty = true;
 			_tmp.Save();
 			return _tmp;
 		}
