@@ -331,14 +331,17 @@ namespace CYVANIX.intrnl
             // Calling _pk on the incoming entity assigns it an id if it had none, so an id of 0
             // never reaches the query.
             WELRANO_BILLING_DOCUMENT_pull_pq theObject = Find(entity._pk());
+            bool found = theObject != null;
             if( theObject == null)
             {
                 theObject = new WELRANO_BILLING_DOCUMENT_pull_pq();
             }
             theObject.CopyAll(entity);
-            // The flags come from the incoming entity. If it is new, Save inserts it even when a
-            // row with this id was found, which can collide on the key.
+            // The flags come from the incoming entity, but whether a row with this id was found
+            // decides whether Save inserts or updates; a deleted entity with no row is not recreated.
             theObject.CopyFlags(entity);
+            theObject._isNew = !found && !entity._isDeleted;
+            if (found) theObject._isDirty = true;
             
             theObject.Save();
             return theObject;
