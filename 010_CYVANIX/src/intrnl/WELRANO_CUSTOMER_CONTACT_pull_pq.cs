@@ -257,16 +257,19 @@ public class WELRANO_CUSTOMER_CONTACT_pull_pq : Sybase.Reflection.IClassWithMeta
         }
     }
     /// <summary>
-    /// Lookup by _pk may first assign an id to the incoming entity. After the copy, the entity's
-    /// flags decide what Save does: new inserts, dirty updates, clean writes nothing.
+    /// Lookup by _pk may first assign an id to the incoming entity. After the copy, whether a row
+    /// was found decides what Save does: found updates, missing inserts unless deleted.
     /// </summary>
     public static WELRANO_CUSTOMER_CONTACT_pull_pq Merge(WELRANO_CUSTOMER_CONTACT_pull_pq entity) {
         WELRANO_CUSTOMER_CONTACT_pull_pq theReturn = Find(entity._pk());
+        bool found = theReturn != null;
         if(theReturn == null) {
             theReturn = new WELRANO_CUSTOMER_CONTACT_pull_pq();
         }
         theReturn.CopyAll(entity);
         theReturn.CopyFlags(entity);
+        theReturn._isNew = !found && !entity._isDeleted;
+        if (found) theReturn._isDirty = true;
         theReturn.Save();
         return theReturn;
     }
