@@ -366,15 +366,19 @@ namespace CYVANIX.intrnl
 			// _pk() may generate an id for an incoming entity that has none, and that id is then
 			// used for the lookup.
 			WELRANO_CUSTOMER_pull_pq existingEntity = Find(entity._pk());
+			bool found = existingEntity != null;
 			if (existingEntity == null)
 			{
 				existingEntity = new WELRANO_CUSTOMER_pull_pq();
 			}
 
 			existingEntity.CopyAll(entity);
-			// The incoming flags, including _isNew, replace those of the found row, so the
-			// incoming entity decides whether Save inserts or updates.
+			// The incoming flags, including _isNew, replace those of the found row, but whether a
+			// row was found decides whether Save inserts or updates; a deleted entity with no row
+			// is not recreated.
 			existingEntity.CopyFlags(entity);
+			existingEntity._isNew = !found && !entity._isDeleted;
+			if (found) existingEntity._isDirty = true;
 			existingEntity.Save();
 			return existingEntity;
 		}
