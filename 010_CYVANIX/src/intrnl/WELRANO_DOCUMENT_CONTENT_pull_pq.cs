@@ -319,12 +319,15 @@ namespace CYVANIX.intrnl
 		public static WELRANO_DOCUMENT_CONTENT_pull_pq Merge(WELRANO_DOCUMENT_CONTENT_pull_pq entity)
 		{
 			// _pk assigns an id to the entity if it has none, so the lookup always has a key. When
-			// no row exists, the copied flags decide whether Save inserts or updates.
+			// no row exists, Save inserts unless the entity is deleted; otherwise it updates.
 			WELRANO_DOCUMENT_CONTENT_pull_pq target = WELRANO_DOCUMENT_CONTENT_pull_pq.Find(entity._pk());
+			bool found = target != null;
 			if (target == null)
 				target = new WELRANO_DOCUMENT_CONTENT_pull_pq();
 			target.CopyAll(entity);
 			target.CopyFlags(entity);
+			target._isNew = !found && !entity._isDeleted;
+			if (found) target._isDirty = true;
 			target.Save();
 			return target;
 		}
