@@ -350,6 +350,7 @@ namespace CYVANIX.intrnl
 			// Calling _pk on the incoming entity gives it an id first if it had none, so the
 			// lookup then finds nothing and a new row is made under that id.
 			WELRANO_DOCUMENT_pull_pq obj = Find(entity._pk());
+			bool found = obj != null;
 			if(obj == null) 
 			{
 				obj = new WELRANO_DOCUMENT_pull_pq();				
@@ -357,9 +358,11 @@ namespace CYVANIX.intrnl
 	
 
 			obj.CopyAll(entity);
-			// Flags come from the incoming entity, so a merged record that was new is inserted by
-			// Save and one marked dirty is updated.
+			// Flags come from the incoming entity, but Save inserts a record with no row (unless it
+			// is deleted) and updates one whose row was found.
 			obj.CopyFlags(entity);
+			obj._isNew = !found && !entity._isDeleted;
+			if (found) obj._isDirty = true;
 			obj.Save();
 			return obj;			
 		}
