@@ -445,13 +445,17 @@ namespace CYVANIX.intrnl
 			// _pk may generate a key for an unsaved entity, so the lookup then finds nothing and a
 			// fresh instance is created.
 			WELRANO_HIERARCHY_pull_pq pinstance = Find (entity._pk ());
+			bool found = pinstance != null;
 			if(pinstance == null) 
 			{
 				pinstance = new WELRANO_HIERARCHY_pull_pq();
 			}
 			pinstance.CopyAll (entity);
-			// The flags copied from the entity decide whether Save inserts or updates.
+			// Whether a row was found, not the copied flags, decides whether Save inserts or updates;
+			// a deleted entity with no row is not recreated.
 			pinstance.CopyFlags (entity);
+			pinstance._isNew = !found && !entity._isDeleted;
+			if (found) pinstance._isDirty = true;
 			pinstance.Save();
 			return pinstance;
 		}
