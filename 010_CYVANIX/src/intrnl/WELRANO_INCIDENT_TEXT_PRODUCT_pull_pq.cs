@@ -304,14 +304,16 @@ public long Id
 
     public static WELRANO_INCIDENT_TEXT_PRODUCT_pull_pq Merge(WELRANO_INCIDENT_TEXT_PRODUCT_pull_pq entity) {
         // Looks up by the entity's key, which assigns one if the entity had id 0. If no row
-        // exists, CopyFlags carries the entity's IsNew flag, and Save then inserts or updates
-        // according to that flag.
+        // exists, Save inserts unless the entity is deleted; if one exists, Save updates it.
         WELRANO_INCIDENT_TEXT_PRODUCT_pull_pq persistentEntity = Find(entity._pk());
+        bool found = persistentEntity != null;
         if(persistentEntity == null) {
             persistentEntity = new WELRANO_INCIDENT_TEXT_PRODUCT_pull_pq();
         }
         persistentEntity.CopyAll(entity);
         persistentEntity.CopyFlags(entity);
+        persistentEntity._isNew = !found && !entity._isDeleted;
+        if (found) persistentEntity._isDirty = true;
         persistentEntity.Save();
         return persistentEntity;
     }
