@@ -294,16 +294,19 @@ namespace CYVANIX.intrnl {
 		}
 
 		/// <summary>
-		/// Merge copies the flags of the incoming entity too, so its new or dirty state decides
-		/// whether Save inserts, updates or does nothing.
+		/// Merge copies the flags of the incoming entity too, but whether a row exists decides
+		/// whether Save inserts or updates; a deleted entity with no row is not recreated.
 		/// </summary>
 		public static WELRANO_INCIDENT_pull_pq Merge(WELRANO_INCIDENT_pull_pq entity) {
 			WELRANO_INCIDENT_pull_pq theObject = WELRANO_INCIDENT_pull_pq.Find(entity._pk());
+			bool found = theObject != null;
 			if (theObject == null) {
 				theObject = new WELRANO_INCIDENT_pull_pq();
 			}
 			theObject.CopyAll(entity);
 			theObject.CopyFlags(entity);
+			theObject._isNew = !found && !entity._isDeleted;
+			if (found) theObject._isDirty = true;
 			theObject.Save();
 			return theObject;
 		}
