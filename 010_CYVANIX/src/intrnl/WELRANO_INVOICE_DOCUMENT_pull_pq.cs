@@ -418,14 +418,17 @@ namespace CYVANIX.intrnl
 			// Calling _pk may first assign an id to the incoming entity, so a keyless entity
 			// always ends up inserted as a new row.
 			WELRANO_INVOICE_DOCUMENT_pull_pq result = Find(entity._pk());
+			bool found = result != null;
 			if (result == null)
 			{
 				result = new WELRANO_INVOICE_DOCUMENT_pull_pq();
 			}
 			result.CopyAll(entity);
-			// The incoming flags decide what Save does: a new entity is inserted even when a row
-			// with its id was found.
+			// Whether a row with its id was found decides what Save does, not the incoming flags;
+			// a deleted entity with no row is not recreated.
 			result.CopyFlags(entity);
+			result._isNew = !found && !entity._isDeleted;
+			if (found) result._isDirty = true;
 			result.Save();
 			return result;
 		}
