@@ -456,12 +456,15 @@ public class WELRANO_MESSAGE_pull_pq : IClassWithMetaData
   public static WELRANO_MESSAGE_pull_pq Merge(WELRANO_MESSAGE_pull_pq entity)
   {
     WELRANO_MESSAGE_pull_pq theObject = Find(entity._pk());
+    bool found = theObject != null;
     if (theObject == null)
     {
       theObject = new WELRANO_MESSAGE_pull_pq();
     }
     theObject.CopyAll(entity);
     theObject.CopyFlags(entity); // NOTE: needed for update below
+    theObject._isNew = !found && !entity._isDeleted;
+    if (found) theObject._isDirty = true;
     theObject.Save(); // this will create or save as needed
     return theObject;
   }
