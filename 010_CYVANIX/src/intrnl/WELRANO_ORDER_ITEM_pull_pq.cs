@@ -563,14 +563,17 @@ public class WELRANO_ORDER_ITEM_pull_pq :IClassWithMetaData
 		// Looks up by the incoming key. If the entity has id 0, _pk generates a new one first, so
 		// the lookup misses and a new row is created.
 		WELRANO_ORDER_ITEM_pull_pq _object = WELRANO_ORDER_ITEM_pull_pq.Find(entity._pk());
+		bool found = _object != null;
 		if (_object == null)
 		{
 			_object = new WELRANO_ORDER_ITEM_pull_pq();
 		}
 		_object.CopyAll(entity);
-		// The copied flags decide what Save does: a new source leads to Create, a dirty one to
-		// Update, and a clean one to no write.
+		// Whether a row was found decides what Save does: a missing row leads to Create (unless
+		// the source is deleted), a found one to Update.
 		_object.CopyFlags(entity);
+		_object._isNew = !found && !entity._isDeleted;
+		if (found) _object._isDirty = true;
 		_object.Save();
 		return _object;
 	}
