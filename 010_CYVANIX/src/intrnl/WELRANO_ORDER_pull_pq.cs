@@ -321,12 +321,15 @@ namespace CYVANIX.intrnl
 		public static WELRANO_ORDER_pull_pq Merge(WELRANO_ORDER_pull_pq entity)
 		{
 			WELRANO_ORDER_pull_pq existingEntity = Find(entity._pk());
+			bool found = existingEntity != null;
 			if (existingEntity == null)
 			{
 				existingEntity = new WELRANO_ORDER_pull_pq();
 			}
 			existingEntity.CopyAll(entity);
 			existingEntity.CopyFlags(entity);
+			existingEntity._isNew = !found && !entity._isDeleted;
+			if (found) existingEntity._isDirty = true;
 			existingEntity.Save();
 			return existingEntity;
 		}
