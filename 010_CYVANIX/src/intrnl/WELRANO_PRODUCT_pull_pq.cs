@@ -357,14 +357,18 @@ namespace CYVANIX.intrnl
 			// Uses the incoming entity's id (giving it one if it is zero); when no local row
 			// exists, a new object is filled from the entity and saved.
 			WELRANO_PRODUCT_pull_pq local = Find(entity._pk());
+			bool found = local != null;
 			if (local == null)
 			{
 				local = new WELRANO_PRODUCT_pull_pq();
 			}
 			local.CopyAll(entity);
-			// CopyFlags brings across the entity's isNew flag, so Save chooses insert or update
-			// from the incoming entity, not from whether a local row was found.
+			// CopyFlags brings across the entity's isNew flag, but Save chooses insert or update
+			// from whether a local row was found, not from the incoming entity; a deleted entity
+			// with no row is not recreated.
 			local.CopyFlags(entity);
+			local._isNew = !found && !entity._isDeleted;
+			if (found) local._isDirty = true;
 			local.Save();
 			return local;
 		}
