@@ -428,15 +428,19 @@ namespace CYVANIX.intrnl
             // _pk may assign a new id to the incoming entity before the lookup, which then finds
             // nothing and leads to an insert.
             WELRANO_REPORT_ABC_CURVE_FILTER_pull_pq theObject = Find(entity._pk());
+            bool found = theObject != null;
 
             if (theObject == null)
             {
                 theObject = new WELRANO_REPORT_ABC_CURVE_FILTER_pull_pq();
             }
             theObject.CopyAll(entity);
-            // Flags come from the incoming entity, so Save inserts or updates according to the
-            // entity's own state, not whether a row was found.
+            // Flags come from the incoming entity, but Save inserts or updates according to whether
+            // a row was found, not the entity's own state. A deleted entity with no row is not
+            // recreated.
             theObject.CopyFlags(entity);
+            theObject._isNew = !found && !entity._isDeleted;
+            if (found) theObject._isDirty = true;
             theObject.Save();
             return theObject;
         }
