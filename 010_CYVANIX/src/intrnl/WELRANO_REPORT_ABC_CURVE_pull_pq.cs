@@ -402,12 +402,15 @@ namespace CYVANIX.intrnl
         public static CYVANIX.intrnl.WELRANO_REPORT_ABC_CURVE_pull_pq Merge(CYVANIX.intrnl.WELRANO_REPORT_ABC_CURVE_pull_pq entity)
         {
             CYVANIX.intrnl.WELRANO_REPORT_ABC_CURVE_pull_pq tmpEntity = Find(entity._pk());
+            bool found = tmpEntity != null;
             if ((tmpEntity == null))
             {
                 tmpEntity = new WELRANO_REPORT_ABC_CURVE_pull_pq();
             }
             tmpEntity.CopyAll(entity);
             tmpEntity.CopyFlags(entity);
+            tmpEntity._isNew = !found && !entity._isDeleted;
+            if (found) tmpEntity._isDirty = true;
             tmpEntity.Save();
             return tmpEntity;
         }
