@@ -428,13 +428,17 @@ public class WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq : Sybase.Reflection.I
 		// Calling _pk on the source assigns it a key if it had none, so a keyless entity always
 		// ends up as a new row.
 		WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq target = WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq.Find(entity._pk());
+		bool found = target != null;
 		if (target == null) {
 			target = new WELRANO_REPORT_CUSTOMER_MONTH_RANKING_pull_pq();
 		}
 		target.CopyAll(entity);
 		// Copying flags after values matters: the target takes the source's new and dirty state,
-		// which decides whether Save inserts or updates.
+		// but whether a row was found decides whether Save inserts or updates; a deleted entity
+		// with no row is not recreated.
 		target.CopyFlags(entity);
+		target._isNew = !found && !entity._isDeleted;
+		if (found) target._isDirty = true;
 		target.Save();
 		return target;
 	}
