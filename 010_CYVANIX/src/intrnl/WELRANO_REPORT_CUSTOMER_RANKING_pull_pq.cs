@@ -485,15 +485,18 @@ namespace CYVANIX.intrnl
             // Calling _pk here gives the entity an id first if it had none, so Find looks up that
             // new id and falls back to a fresh instance.
             WELRANO_REPORT_CUSTOMER_RANKING_pull_pq toReturn = Find(entity._pk());
+            bool found = toReturn != null;
             if (toReturn == null)
             {
                 toReturn = new WELRANO_REPORT_CUSTOMER_RANKING_pull_pq();
             }
 
             toReturn.CopyAll(entity);
-            // The entity's flags overwrite the ones from the stored row. If the entity is still
-            // marked new, Save inserts even when the row already exists.
+            // The entity's flags overwrite the ones from the stored row, but whether the row exists
+            // decides whether Save inserts or updates; a deleted entity with no row is not recreated.
             toReturn.CopyFlags(entity);
+            toReturn._isNew = !found && !entity._isDeleted;
+            if (found) toReturn._isDirty = true;
             toReturn.Save();
             return toReturn;
         }
