@@ -301,12 +301,15 @@ namespace CYVANIX.intrnl
 		public static WELRANO_RETURNS_pull_pq Merge(WELRANO_RETURNS_pull_pq entity)
 		{
 			WELRANO_RETURNS_pull_pq existingEntity = Find(entity._pk());
+			bool found = existingEntity != null;
 			if (existingEntity == null)
 			{
 				existingEntity = new WELRANO_RETURNS_pull_pq();
 			}
 			existingEntity.CopyAll(entity);
 			existingEntity.CopyFlags(entity);
+			existingEntity._isNew = !found && !entity._isDeleted;
+			if (found) existingEntity._isDirty = true;
 			existingEntity.Save();
 			return existingEntity;
 		}
