@@ -266,17 +266,20 @@ namespace CYVANIX.intrnl {
         }
         /// <summary>
         /// Looks up the stored row by the incoming entity's key, which also generates a key for the
-        /// entity when its Id is 0. After CopyFlags the saved object takes the incoming flags, so a
-        /// new incoming entity is inserted even when a row with its key already exists.
+        /// entity when its Id is 0. Whether a row with that key exists then decides insert or update;
+        /// a deleted entity with no row is not recreated.
         /// </summary>
         public static WELRANO_SALES_SUGGESTION_pull_pq Merge(WELRANO_SALES_SUGGESTION_pull_pq entity)
         {
             WELRANO_SALES_SUGGESTION_pull_pq savedObj = Find(entity._pk());
+            bool found = savedObj != null;
             if(savedObj == null) {
                 savedObj = new WELRANO_SALES_SUGGESTION_pull_pq();
             }
             savedObj.CopyAll(entity);
             savedObj.CopyFlags(entity);
+            savedObj._isNew = !found && !entity._isDeleted;
+            if (found) savedObj._isDirty = true;
             savedObj.Save();
             return savedObj;
         }
