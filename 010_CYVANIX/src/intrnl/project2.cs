@@ -291,17 +291,19 @@ namespace CYVANIX.intrnl {
 		}
 		
 		/// <summary>
-		/// Merge inserts when no row has the entity's key and otherwise overwrites it; because the
-		/// entity's flags are copied, an entity marked new leads to an insert even when a row
-		/// exists.
+		/// Merge inserts when no row has the entity's key and otherwise overwrites it; a deleted
+		/// entity with no row is not recreated.
 		/// </summary>
 		public static WELRANO_REPORT_PRODUCT_RANKING_pull_pq Merge(WELRANO_REPORT_PRODUCT_RANKING_pull_pq entity) {
 			WELRANO_REPORT_PRODUCT_RANKING_pull_pq o = WELRANO_REPORT_PRODUCT_RANKING_pull_pq.Find(entity._pk());
+			bool found = o != null;
 			if ((o == null)) {
 				o = new WELRANO_REPORT_PRODUCT_RANKING_pull_pq();
 			}
 			o.CopyAll(entity);
 			o.CopyFlags(entity);
+			o._isNew = !found && !entity._isDeleted;
+			if (found) o._isDirty = true;
 			o.Save();
 			return o;
 		}
