@@ -432,15 +432,18 @@ namespace CYVANIX.intrnl
 		public static WELRANO_INVOICE_DOCUMENT_ITEM_pull_pq Merge(WELRANO_INVOICE_DOCUMENT_ITEM_pull_pq entity)
 		{
 			// Looks up by the incoming entity's key (assigning one if its id is 0); when no row
-			// exists a fresh object is created, and the copied flags then decide whether Save
-			// inserts or updates.
+			// exists a fresh object is created, and whether a row existed then decides whether Save
+			// inserts or updates (a deleted entity with no row is not recreated).
 			WELRANO_INVOICE_DOCUMENT_ITEM_pull_pq thisPrototype = Find(entity._pk());
+			bool found = thisPrototype != null;
 			if (thisPrototype == null)
 			{
 				thisPrototype = new WELRANO_INVOICE_DOCUMENT_ITEM_pull_pq();
 			}
 			thisPrototype.CopyAll(entity);
 			thisPrototype.CopyFlags(entity);
+			thisPrototype._isNew = !found && !entity._isDeleted;
+			if (found) thisPrototype._isDirty = true;
 			thisPrototype.Save();
 			return thisPrototype;
 		}
