@@ -257,8 +257,8 @@ namespace CYVANIX
 		}
 		
 	    /// <summary>
-	    /// The flags are copied from the argument as well as the values. A non-new argument whose
-	    /// row is missing therefore leads to an update of no rows instead of an insert.
+	    /// The flags are copied from the argument as well as the values, but a missing row is
+	    /// inserted (unless the argument is deleted) and a found row is updated.
 	    /// </summary>
 	    public static WELRANO_AUTHORIZATIONSynchronizationParameters Merge(WELRANO_AUTHORIZATIONSynchronizationParameters entity) 
 	    {
@@ -268,6 +268,7 @@ namespace CYVANIX
 	        e.CopyAll(entity);
 	        e.CopyFlags(entity);
 	        if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
+	        if (!found && !entity._isDeleted) e._isNew = true;
 	        e.Save();
 	        return e;
 	    }  
