@@ -322,9 +322,9 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
   }
 
     /// <summary>
-    /// Upserts by primary key. The flags are copied from the entity, so Save will insert when the
-    /// entity is marked new, even if a row with this key was found. That can fail on a duplicate
-    /// key.
+    /// Upserts by primary key. The flags are copied from the entity, but whether a row with this
+    /// key was found decides whether Save inserts or updates; a deleted entity with no row is not
+    /// recreated.
     /// </summary>
     public static WELRANO_DOCUMENTSynchronizationParameters Merge(WELRANO_DOCUMENTSynchronizationParameters entity)
     {
@@ -337,6 +337,7 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
 		item.CopyAll(entity);
 		item.CopyFlags(entity);
 		if (found && item._isNew) { item._isNew = false; item._isDirty = true; }
+		if (!found && !entity._isDeleted) item._isNew = true;
 		item.Save();
 		return item;
 	}
