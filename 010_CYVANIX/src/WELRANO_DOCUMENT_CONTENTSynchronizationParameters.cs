@@ -386,8 +386,8 @@ public class WELRANO_DOCUMENT_CONTENTSynchronizationParameters	:	ILocalBusinessO
 	}
 
 	/// <summary>
-	/// The flags are copied from the entity too, so a new entity makes this insert even when Find
-	/// found a row, and a clean one skips the update.
+	/// The flags are copied from the entity too, but whether Find found a row decides insert or
+	/// update; a deleted entity with no row is not recreated.
 	/// </summary>
 	public static WELRANO_DOCUMENT_CONTENTSynchronizationParameters Merge(WELRANO_DOCUMENT_CONTENTSynchronizationParameters entity)
 	{
@@ -398,6 +398,7 @@ public class WELRANO_DOCUMENT_CONTENTSynchronizationParameters	:	ILocalBusinessO
 		theObject.CopyAll(entity);
 		theObject.CopyFlags(entity);
 		if (found && theObject._isNew) { theObject._isNew = false; theObject._isDirty = true; }
+		if (!found && !entity._isDeleted) theObject._isNew = true;
 		theObject.Save();
 		return theObject;
 
