@@ -378,8 +378,8 @@ namespace CYVANIX
 
 		public static WELRANO_INVOICE_DOCUMENTSynchronizationParameters Merge(WELRANO_INVOICE_DOCUMENTSynchronizationParameters entity)
 		{
-			// The entity's flags are copied too, so Save picks Create or Update from the entity's
-			// state. A found row with a new-flagged entity is updated rather than inserted.
+			// The entity's flags are copied too, but Save picks Create or Update from whether a row
+			// was found. A deleted entity with no row is not recreated.
 			WELRANO_INVOICE_DOCUMENTSynchronizationParameters _theObject = Find(entity._pk());
 			bool _found = _theObject != null;
 			if (_theObject == null)
@@ -392,6 +392,10 @@ namespace CYVANIX
 			{
 				_theObject._isNew = false;
 				_theObject._isDirty = true;
+			}
+			if (!_found && !entity._isDeleted)
+			{
+				_theObject._isNew = true;
 			}
 			_theObject.Save();
 			return _theObject;
