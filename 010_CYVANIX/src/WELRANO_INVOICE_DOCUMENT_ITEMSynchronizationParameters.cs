@@ -463,6 +463,10 @@ namespace CYVANIX
         entity1._isNew = false;
         entity1._isDirty = true;
       }
+      if (!found && !entity._isDeleted)
+      {
+        entity1._isNew = true;
+      }
       entity1.Save();
       return entity1;
     }
