@@ -368,11 +368,12 @@ public class WELRANO_INVOICE_DOCUMENT_OBSSynchronizationParameters : ILocalBusin
 			loadedInstance = new WELRANO_INVOICE_DOCUMENT_OBSSynchronizationParameters ();
 		}
 		loadedInstance.CopyAll(entity);
-		// The flags are copied from the entity, so a new entity is inserted (updated when its row
-		// exists) and a loaded, dirty entity is updated. BeforeSave then replaces the key with the
+		// The flags are copied from the entity, but a missing row is inserted (unless the entity is
+		// deleted) and an existing row is updated. BeforeSave then replaces the key with the
 		// sync user before the write.
 		loadedInstance.CopyFlags(entity);
 		if (found && loadedInstance._isNew) { loadedInstance._isNew = false; loadedInstance._isDirty = true; }
+		if (!found && !entity._isDeleted) loadedInstance._isNew = true;
 		loadedInstance.Save();
 		return loadedInstance;
 	}
