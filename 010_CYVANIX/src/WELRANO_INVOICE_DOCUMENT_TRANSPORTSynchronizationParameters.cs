@@ -436,10 +436,11 @@ namespace CYVANIX
 			}
 			
 			oldEntity.CopyAll(entity);
-			// The incoming flags decide insert or update; a new flag on an existing row makes Save
-			// update that row.
+			// Whether the row exists decides insert or update; a deleted entity with no row is not
+			// recreated.
 			oldEntity.CopyFlags(entity);
 			if (found && oldEntity._isNew) { oldEntity._isNew = false; oldEntity._isDirty = true; }
+			if (!found && !entity._isDeleted) oldEntity._isNew = true;
 			oldEntity.Save();
 			return oldEntity;
 		}
