@@ -393,13 +393,14 @@ namespace CYVANIX
 		
 		
 		/// <summary>
-		/// Copies the entity's flags as well, so whether Save inserts or updates depends on the
-		/// entity's _isNew, not on whether a row was found. Merging a new entity onto an existing
-		/// row therefore attempts an insert under the same key.
+		/// Copies the entity's flags as well, but whether Save inserts or updates depends on
+		/// whether a row was found, not on the entity's _isNew. A deleted entity with no row is
+		/// not recreated.
 		/// </summary>
 		public static WELRANO_ORDERSynchronizationParameters Merge(WELRANO_ORDERSynchronizationParameters entity)
 		{
 			WELRANO_ORDERSynchronizationParameters obj = Find(entity._pk());
+			bool found = obj != null;
 			if (obj == null)
 			{
 				obj = new WELRANO_ORDERSynchronizationParameters();
@@ -407,6 +408,8 @@ namespace CYVANIX
 
 			obj.CopyAll(entity);
 			obj.CopyFlags(entity);
+			if (found && obj._isNew) { obj._isNew = false; obj._isDirty = true; }
+			if (!found && !entity._isDeleted) obj._isNew = true;
 
 			obj.Save();
 
