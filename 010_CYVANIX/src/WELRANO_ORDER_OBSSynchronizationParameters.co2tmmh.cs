@@ -346,6 +346,7 @@ namespace CYVANIX
 			// Merge looks up by the entity's current key before Save replaces that key with the
 			// sync user; if the two differ, the lookup misses and Save inserts a new row.
 			WELRANO_ORDER_OBSSynchronizationParameters instance = Find(entity._pk());
+			bool found = instance != null;
 		
 			if (instance == null)
 			{
@@ -358,6 +359,7 @@ namespace CYVANIX
 			if (instance._isNew)
 			{
 				instance.CopyFlags(entity);
+				if (!found && !entity._isDeleted) instance._isNew = true;
 			}
 			else
 			{
