@@ -474,15 +474,18 @@ public class WELRANO_PRODUCTSynchronizationParameters : Sybase.Persistence.ILoca
         // Looks up the entity's current key. Save then re-keys it to the sync user, so this lookup
         // is only useful when the two match.
         _retEntity = Find(entity._pk());
+        bool found = _retEntity != null;
 
         if (_retEntity == null)
         {
             _retEntity = new WELRANO_PRODUCTSynchronizationParameters();
         }
         _retEntity.CopyAll(entity);
-        // The flags come from the entity, not the database. An entity with _isNew true is inserted
-        // even if a row was found.
+        // The flags come from the entity, but whether a row was found decides insert or update;
+        // a deleted entity with no row is not recreated.
         _retEntity.CopyFlags(entity);
+        if (found && _retEntity._isNew) { _retEntity._isNew = false; _retEntity._isDirty = true; }
+        if (!found && !entity._isDeleted) _retEntity._isNew = true;
         _retEntity.Save();
         return _retEntity;
     }
