@@ -345,13 +345,16 @@ namespace CYVANIX {
             // Looks up by the incoming key, but Save then replaces the key with the current sync
             // user.
             WELRANO_REPORT_ABC_CURVESynchronizationParameters returnObject = Find(entity._pk());
+            bool found = returnObject != null;
             if(returnObject == null) {
                 returnObject = new WELRANO_REPORT_ABC_CURVESynchronizationParameters();
             }
             returnObject.CopyAll(entity);
-            // The incoming flags decide whether Save inserts or updates. If a row exists but the
-            // entity says IsNew, the insert hits the existing key.
+            // Whether a row exists, not the incoming flags, decides whether Save inserts or updates;
+            // a deleted entity with no row is not recreated.
             returnObject.CopyFlags(entity);
+            if (found && returnObject._isNew) { returnObject._isNew = false; returnObject._isDirty = true; }
+            if (!found && !entity._isDeleted) returnObject._isNew = true;
             returnObject.Save();
             return returnObject;
         }
