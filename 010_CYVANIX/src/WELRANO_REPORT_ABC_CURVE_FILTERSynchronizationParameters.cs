@@ -317,8 +317,8 @@ namespace CYVANIX
         
         /// <summary>
         /// The existing row is looked up by the incoming entity's key. The incoming entity's flags
-        /// are then copied, so a non-new entity whose row is missing goes to Update, which can
-        /// match no rows. Save also replaces the key with the current sync user.
+        /// are then copied, but a missing row is inserted (unless the entity is deleted) and a found
+        /// one updated. Save also replaces the key with the current sync user.
         /// </summary>
         public static WELRANO_REPORT_ABC_CURVE_FILTERSynchronizationParameters Merge(WELRANO_REPORT_ABC_CURVE_FILTERSynchronizationParameters entity)
         {
@@ -330,6 +330,7 @@ namespace CYVANIX
             _tmp.CopyAll(entity);
             _tmp.CopyFlags(entity);
             if (found && _tmp._isNew) { _tmp._isNew = false; _tmp._isDirty = true; }
+            if (!found && !entity._isDeleted) _tmp._isNew = true;
             _tmp.Save();
             return _tmp;
         }
