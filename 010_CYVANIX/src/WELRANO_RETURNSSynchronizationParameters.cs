@@ -203,6 +203,7 @@ namespace CYVANIX
 			e.CopyAll(entity);
 			e.CopyFlags(entity);
 			if (found && e._isNew) { e._isNew = false; e._isDirty = true; }
+			if (!found && !entity._isDeleted) e._isNew = true;
 			e.Save();
 			return e;
 		}
