@@ -376,10 +376,11 @@ _isDirty = true;
     }
 
     local.CopyAll(entity);
-    // Taking the incoming flags decides whether Save inserts or updates; an entity flagged new
-    // against an existing row updates that row.
+    // Whether a row exists decides whether Save inserts or updates; a deleted entity with no
+    // row is not recreated.
     local.CopyFlags(entity);
     if (found && local._isNew) { local._isNew = false; local._isDirty = true; }
+    if (!found && !entity._isDeleted) local._isNew = true;
   
     local.Save();
 
