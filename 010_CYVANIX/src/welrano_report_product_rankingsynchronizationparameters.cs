@@ -251,17 +251,20 @@ String sql = "select \"PARTNER_ID\",\"PARTNER_IDUserDefined\",\"size_sp\",\"user
   }
 
   /// <summary>
-  /// The flags are copied from entity. Whether Save inserts or updates therefore follows entity's
-  /// flags, not whether a row was found.
+  /// The flags are copied from entity. Whether Save inserts or updates however follows whether a
+  /// row was found, not entity's flags; a deleted entity with no row is not recreated.
   /// </summary>
   public static WELRANO_REPORT_PRODUCT_RANKINGSynchronizationParameters Merge(WELRANO_REPORT_PRODUCT_RANKINGSynchronizationParameters entity) {
     WELRANO_REPORT_PRODUCT_RANKINGSynchronizationParameters data = Find(entity._pk());
+    bool found = data != null;
     if (data == null) {
       data = new WELRANO_REPORT_PRODUCT_RANKINGSynchronizationParameters();
     }
 
     data.CopyAll(entity);
     data.CopyFlags(entity);
+    if (found && data._isNew) { data._isNew = false; data._isDirty = true; }
+    if (!found && !entity._isDeleted) data._isNew = true;
     data.Save();
     return data;
   }
