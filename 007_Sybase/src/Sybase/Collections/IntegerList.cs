@@ -58,7 +58,7 @@ namespace Sybase.Collections
                 {
                     // The number is read as decimal, so every digit is kept. A null element
                     // throws.
-                    _result.Add(Decimal.Parse(((NumberValue)_item).GetValue(), System.Globalization.NumberStyles.Float, NumberValue.EN_US_CultureInfo));
+                    _result.Add(((NumberValue)_item).DecimalValue());
                 }
             }
 

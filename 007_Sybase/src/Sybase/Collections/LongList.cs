@@ -57,7 +57,7 @@ namespace Sybase.Collections
                 {
                     // Values are read through decimal, so longs keep every digit; fractions are
                     // truncated toward zero, and a null element throws.
-                    _result.Add((long)Decimal.Parse(((NumberValue)_item).GetValue(), System.Globalization.NumberStyles.Float, NumberValue.EN_US_CultureInfo));
+                    _result.Add((long)((NumberValue)_item).DecimalValue());
                 }
             }
 

@@ -64,7 +64,7 @@ namespace Sybase.Collections
                     else
                     {
                         // The number is read as decimal, so every digit is kept.
-                        _result.Add(new Nullable<decimal>(Decimal.Parse(((NumberValue)_item).GetValue(), System.Globalization.NumberStyles.Float, NumberValue.EN_US_CultureInfo)));
+                        _result.Add(new Nullable<decimal>(((NumberValue)_item).DecimalValue()));
                     }
                 }
             }

@@ -62,7 +62,7 @@ namespace Sybase.Collections
                     {
                         // Values are read through decimal, so longs keep every digit; fractions are truncated
                         // toward zero.
-                        _result.Add(new Nullable<long>((long)Decimal.Parse(((NumberValue)_item).GetValue(), System.Globalization.NumberStyles.Float, NumberValue.EN_US_CultureInfo)));
+                        _result.Add(new Nullable<long>((long)((NumberValue)_item).DecimalValue()));
                     }
                 }
             }

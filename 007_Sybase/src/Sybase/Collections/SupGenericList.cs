@@ -386,7 +386,7 @@ namespace Sybase.Collections
                 items = new DecimalList(listLen);
                 foreach (Object item in jarray.ToArray())
                 {
-                    items.Add(Decimal.Parse(((NumberValue)item).GetValue(), System.Globalization.NumberStyles.Float, NumberValue.EN_US_CultureInfo));
+                    items.Add(((NumberValue)item).DecimalValue());
                 }
             }
             return items;

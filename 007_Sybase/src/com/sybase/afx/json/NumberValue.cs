@@ -56,6 +56,15 @@ namespace com.sybase.afx.json
             }
 
             /// <summary>
+            /// Parses the value as a decimal, so every digit is kept.
+            /// </summary>
+            /// <returns></returns>
+            public decimal DecimalValue()
+            {
+                  return Decimal.Parse(value, System.Globalization.NumberStyles.Float, EN_US_CultureInfo);
+            }
+
+            /// <summary>
             /// Shared culture used by the JSON and date code so that number and date text does not
             /// depend on the machine's locale.
             /// </summary>
