@@ -27,8 +27,6 @@ namespace com.sybase.afx.db {
 
         private bool _countOnly = false;
 
-        private int _selectStart = 0;
-
         // composite query operators
         private const int QUERY_UNION = 0;
         private const int QUERY_UNION_ALL = 1;
@@ -578,8 +576,7 @@ namespace com.sybase.afx.db {
                 }
             }
             
-            _selectStart = selectStart;
-            TranslateWhereClauseAndExecute(query, pendingChecking.ToString());
+            TranslateWhereClauseAndExecute(query, pendingChecking.ToString(), selectStart);
             } //end of block
         }
 
@@ -687,11 +684,10 @@ namespace com.sybase.afx.db {
             }
             
             // No pending predicate is added here. The inner query already applied its own.
-            _selectStart = selectStart;
-            TranslateWhereClauseAndExecute(query, "");
+            TranslateWhereClauseAndExecute(query, "", selectStart);
         }
 
-        private void TranslateWhereClauseAndExecute(Sybase.Persistence.Query query, string extraCondition) {
+        private void TranslateWhereClauseAndExecute(Sybase.Persistence.Query query, string extraCondition, int selectStart) {
             
             /*
         - pendingChange='N' - Pending (Unchanged) - from server
@@ -702,7 +698,6 @@ namespace com.sybase.afx.db {
             */
             
             int type = query.EntityFilter;
-            int selectStart = _selectStart;
             
             Sybase.Persistence.TestCriteria tc = query.GetTestCriteria();
             
@@ -1204,8 +1199,7 @@ namespace com.sybase.afx.db {
                 pendingChecking = GetPendingChecking(entityMetaData, alias);
             }
             
-            _selectStart = selectStart;
-            TranslateWhereClauseAndExecute(query, pendingChecking);
+            TranslateWhereClauseAndExecute(query, pendingChecking, selectStart);
             } //end of block
             }
             } //end of block
