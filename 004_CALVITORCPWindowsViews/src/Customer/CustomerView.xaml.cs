@@ -137,22 +137,29 @@ namespace CALVITOR.CP.Windows.Views.Customer
             btnCustomers.Opacity = 0.5;
             btnPartners.Opacity = 1;
 
-            // This collects the distinct child partner ids that start with "PR" under the chosen
-            // partner, then adds the partner itself. Its customers plus those of its "PR"
-            // descendants are shown. Empty ids are dropped before grouping.
-            List<string> allChields = new BLLHierarchy(CALVITORApp)
-             .FindAllChieldsByPartner(SelectedPartner).Where(x => !((CALVITORHierarchy)x)
-                  .Partner_Children_Id.Equals("") && ((CALVITORHierarchy)x)
-                         .Partner_Children_Id.StartsWith("PR"))
-                              .GroupBy(x => ((CALVITORHierarchy)x).Partner_Children_Id)
-                                       .Select(x => ((CALVITORHierarchy)x.First()).Partner_Children_Id).ToList();
-
-            allChields.Add(((CALVITORPartner)partner).Partner_Id);
+            List<string> allChields = PartnerAndPRChildren(SelectedPartner);
 
             lvCustomers.ItemsSource = null;
 
             lvCustomers.ItemsSource = customers.Where(x => allChields.Contains(((CALVITORCustomer)x).Partner_Id)).ToList();
             lvCustomers.Visibility = System.Windows.Visibility.Visible;
+        }
+
+        /// <summary>
+        /// This collects the distinct child partner ids that start with "PR" under the partner,
+        /// then adds the partner itself. Its customers plus those of its "PR" descendants are
+        /// shown. Empty ids are dropped before grouping.
+        /// </summary>
+        private static List<string> PartnerAndPRChildren(string partnerId)
+        {
+            List<string> allChields = new BLLHierarchy(CALVITORManager.Application())
+             .FindAllChieldsByPartner(partnerId).Where(x => !((CALVITORHierarchy)x)
+                  .Partner_Children_Id.Equals("") && ((CALVITORHierarchy)x)
+                         .Partner_Children_Id.StartsWith("PR"))
+                              .GroupBy(x => ((CALVITORHierarchy)x).Partner_Children_Id)
+                                       .Select(x => ((CALVITORHierarchy)x.First()).Partner_Children_Id).ToList();
+            allChields.Add(partnerId);
+            return allChields;
         }
 
         public void LoadPartnersAndCustomers()
@@ -247,13 +254,7 @@ namespace CALVITOR.CP.Windows.Views.Customer
                 }
                 else
                 {
-                    List<string> allChields = new BLLHierarchy(CALVITORManager.Application())
-                     .FindAllChieldsByPartner(SelectedPartner).Where(x => !((CALVITORHierarchy)x)
-                          .Partner_Children_Id.Equals("") && ((CALVITORHierarchy)x)
-                                 .Partner_Children_Id.StartsWith("PR"))
-                                      .GroupBy(x => ((CALVITORHierarchy)x).Partner_Children_Id)
-                                               .Select(x => ((CALVITORHierarchy)x.First()).Partner_Children_Id).ToList();
-                    allChields.Add(SelectedPartner);
+                    List<string> allChields = PartnerAndPRChildren(SelectedPartner);
                     lvCustomers.ItemsSource = customers.FindAll(x => allChields.Contains(((CALVITORCustomer)x).Partner_Id));
                     txtSearch.Text = "";
                 }
