@@ -104,7 +104,6 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking {
                 Console.WriteLine("backgroundWorker_DoWork ERROR : " + ex.ToString());
                 // Keeps the error text so the completed handler can show it when debug
                 // mode is on.
-                e.Result = "backgroundWorker_DoWork ERROR : " + ex.ToString();
                 workerErrorText = "backgroundWorker_DoWork ERROR : " + ex.ToString();
                 e.Cancel = true;
             }
