@@ -223,39 +223,13 @@ namespace CALVITOR.BLL
                     foreach (var typeSync in typeSyncList)
                     {
                         WELRANO_ORDER.AddSubscription(new WELRANO_ORDERSubscription { PARTNER_ID = partner, TYPE_SYNC = typeSync });
-                        foreach (var item in businessSectors)
-                        {
-                            WELRANO_ORDER_ITEM.AddSubscription(new WELRANO_ORDER_ITEMSubscription { PARTNER_ID = partner, TYPE_SYNC = typeSync, BUSINESS_SECTOR_ID = item });
-                        }
                         WELRANO_ORDER_OBS.AddSubscription(new WELRANO_ORDER_OBSSubscription { PARTNER_ID = partner, TYPE_SYNC = typeSync });
                         /*********** WELRANO_INVOICE_DOCUMENT ***********/
-                        foreach (var item in businessSectors)
-                        {
-                            WELRANO_INVOICE_DOCUMENT_ITEM.AddSubscription(new WELRANO_INVOICE_DOCUMENT_ITEMSubscription() { PARTNER_ID = partner, TYPE_SYNC = typeSync, BUSINESS_SECTOR_ID = item });
-                        }
                         WELRANO_INVOICE_DOCUMENT_OBS.AddSubscription(new WELRANO_INVOICE_DOCUMENT_OBSSubscription() { PARTNER_ID = partner, TYPE_SYNC = typeSync });
                         WELRANO_INVOICE_DOCUMENT_TRANSPORT.AddSubscription(new WELRANO_INVOICE_DOCUMENT_TRANSPORTSubscription() { PARTNER_ID = partner, TYPE_SYNC = typeSync });
                         WELRANO_INVOICE_DOCUMENT.AddSubscription(new WELRANO_INVOICE_DOCUMENTSubscription() { PARTNER_ID = partner, TYPE_SYNC = typeSync });
                     }
 
-                    /******* REPORT ABC ************/
-
-
-                    foreach (var item in businessSectors)
-                    {
-                        // The ABC curve has no BUSINESS_SECTOR_ID field. The sector is carried in
-                        // FIELD_AUX_2, which is also what RemoveBusinnesSectors matches on.
-                        var aitem = new CYVANIX_2.WELRANO_REPORT_ABC_CURVESubscription();
-                        var bitem = new CYVANIX_2.WELRANO_REPORT_ABC_CURVESubscription();
-                        aitem.PARTNER_ID = partner;
-                        aitem.TYPE_SYNC = "A";
-                        aitem.FIELD_AUX_2 = item;
-                        bitem.PARTNER_ID = partner;
-                        bitem.TYPE_SYNC = "B";
-                        bitem.FIELD_AUX_2 = item;
-                        CYVANIX_2.WELRANO_REPORT_ABC_CURVE.AddSubscription(aitem);
-                        CYVANIX_2.WELRANO_REPORT_ABC_CURVE.AddSubscription(bitem);
-                    }
                     WELRANO_BILLING_DOCUMENT.AddSubscription(new WELRANO_BILLING_DOCUMENTSubscription() { PARTNER_ID = partner });
                     /*********** WELRANO_AUTHORIZATION ***********/
                     WELRANO_AUTHORIZATION.AddSubscription(new WELRANO_AUTHORIZATIONSubscription { PARTNER = partner });
@@ -274,6 +248,8 @@ namespace CALVITOR.BLL
 
                     CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTER.AddSubscription(new CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTERSubscription() { PARTNER_ID = partner });
                 }
+
+                AddBusinessSectorItems(partners, businessSectors);
             }
             catch (Exception e)
             {
@@ -281,6 +257,10 @@ namespace CALVITOR.BLL
             }
         }
 
+        /// <summary>
+        /// The item subscriptions of orders, invoice documents and the ABC curve, for each partner,
+        /// TYPE_SYNC "A" and "B" and business sector.
+        /// </summary>
         private void AddBusinessSectorItems(List<string> partners, List<string> businessSectors)
         {
             foreach (string partner in partners)
@@ -291,6 +271,8 @@ namespace CALVITOR.BLL
                     {
                         WELRANO_ORDER_ITEM.AddSubscription(new WELRANO_ORDER_ITEMSubscription { PARTNER_ID = partner, TYPE_SYNC = typeSync, BUSINESS_SECTOR_ID = item });
                         WELRANO_INVOICE_DOCUMENT_ITEM.AddSubscription(new WELRANO_INVOICE_DOCUMENT_ITEMSubscription() { PARTNER_ID = partner, TYPE_SYNC = typeSync, BUSINESS_SECTOR_ID = item });
+                        // The ABC curve has no BUSINESS_SECTOR_ID field. The sector is carried in
+                        // FIELD_AUX_2, which is also what RemoveBusinnesSectors matches on.
                         var abc = new CYVANIX_2.WELRANO_REPORT_ABC_CURVESubscription();
                         abc.PARTNER_ID = partner;
                         abc.TYPE_SYNC = typeSync;
