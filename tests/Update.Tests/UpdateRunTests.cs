@@ -9,7 +9,7 @@ namespace Update.Tests
     public class UpdateRunTests
     {
         private static readonly string UpdateExe = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory,
-            "../../../../../012_Update/bin", new DirectoryInfo(AppContext.BaseDirectory).Parent.Name, "net48/Update.exe"));
+            "../../../../../Update/bin", new DirectoryInfo(AppContext.BaseDirectory).Parent.Name, "net48/Update.exe"));
 
         [Fact]
         public void CopiesTheZipOverTheAppLeavingConfigsAndStartsTheApp()

@@ -32,7 +32,7 @@ namespace CALVITOR.BLL.Tests.Reports
 
         private static string Views([CallerFilePath] string source = "")
         {
-            return Enumerable.Range(0, 6).Select(i => Path.Combine(Path.GetDirectoryName(source), string.Concat(Enumerable.Repeat("../", i)), "004_CALVITORCPWindowsViews"))
+            return Enumerable.Range(0, 6).Select(i => Path.Combine(Path.GetDirectoryName(source), string.Concat(Enumerable.Repeat("../", i)), "Ixveren"))
                 .First(Directory.Exists);
         }
     }
