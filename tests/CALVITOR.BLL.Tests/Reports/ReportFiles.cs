@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 namespace CALVITOR.BLL.Tests.Reports
 {
     /// <summary>
-    /// The files the program ships beside itself for the reports (004's Resources/HTML: templates and
+    /// The files the program ships beside itself for the reports (Ixveren's Resources/HTML: templates and
     /// chart page; Assets/Images/Logos), copied into the program's folder of this test process, and
     /// the folders App finds them in (App.AppTemplatesExportationPath, AppLogosImagesPath, AppTempPath).
     /// Assets/Images/launchImage.png, the Excel logo, is not shipped here: GenerateExcelReport draws
