@@ -466,9 +466,9 @@ namespace CALVITOR.Model
                     // Share of the total as a percentage rounded to 2 places, e.g. 250 of 1000
                     // gives 25.00, so freight 80 gives 20. A zero total throws
                     // DivideByZeroException.
-                    Decimal teste_in_porc = (orderItem.Value_Total * 100) / totalValue;
-                    teste_in_porc = Math.Round(teste_in_porc, 2, MidpointRounding.AwayFromZero);
-                    orderItem.Shipping_Value = order.Shipping_Value * (teste_in_porc / 100);
+                    Decimal lineSharePercentage = (orderItem.Value_Total * 100) / totalValue;
+                    lineSharePercentage = Math.Round(lineSharePercentage, 2, MidpointRounding.AwayFromZero);
+                    orderItem.Shipping_Value = order.Shipping_Value * (lineSharePercentage / 100);
                 }
                 else if (order.Shipping.Equals("ZFRP"))
                 {
@@ -588,18 +588,18 @@ namespace CALVITOR.Model
         private static void CalculateIPI(ref OrderItem orderItem)
         {
             //Inicializa o valor do imposto como se o produto não pagasse imposto
-            Decimal teste_2 = 0;
+            Decimal ipiValue = 0;
 
             //Se o cliente tiver sujeito a IPI
             if (orderItem.Tax.IPI)
             {
                 // IPI_TAX is 0 while its base is zero, so the value is 0 even when the IPI flag is
                 // set.
-                Decimal teste_1 = orderItem.Tax.IPI_TAX / orderItem.Tax.IPI_BASE;
-                teste_2 = (orderItem.Value_Total + orderItem.Shipping_Value) * teste_1;
+                Decimal ipiRate = orderItem.Tax.IPI_TAX / orderItem.Tax.IPI_BASE;
+                ipiValue = (orderItem.Value_Total + orderItem.Shipping_Value) * ipiRate;
             }
 
-            orderItem.IPI_Value = teste_2;
+            orderItem.IPI_Value = ipiValue;
 
             // IPI_Percentage is set only for a positive rate; otherwise the earlier value stays.
             if (orderItem.Tax.IPI_TAX > 0)
@@ -616,7 +616,7 @@ namespace CALVITOR.Model
         private static void CalculateICMS(ref OrderItem orderItem, Customer customer)
         {
             //Inicializa o valor do imposto como se o produto não pagasse imposto
-            Decimal teste_2 = 0;
+            Decimal icmsValue = 0;
             // IPI joins the ICMS base only for CONSUMO orders, so CalculateIPI has to run first.
             decimal PCo = 0;
 
@@ -632,15 +632,15 @@ namespace CALVITOR.Model
                 if (orderItem.Tax.ICMS_BASE > 0)
                 {
                     // ICMS_BASE never reads below 1, so this branch is always the one taken.
-                    teste_2 = (orderItem.Value_Total + PCo + orderItem.Shipping_Value) * (orderItem.Tax.ICMS_TAX / orderItem.Tax.ICMS_BASE);
+                    icmsValue = (orderItem.Value_Total + PCo + orderItem.Shipping_Value) * (orderItem.Tax.ICMS_TAX / orderItem.Tax.ICMS_BASE);
                 }
                 else
                 {
-                    teste_2 = (orderItem.Value_Total + PCo + orderItem.Shipping_Value) * (orderItem.Tax.ICMS_TAX / 100);
+                    icmsValue = (orderItem.Value_Total + PCo + orderItem.Shipping_Value) * (orderItem.Tax.ICMS_TAX / 100);
                 }
             }
 
-            orderItem.ICMS_Value = teste_2;
+            orderItem.ICMS_Value = icmsValue;
 
             // ICMS_Percentage is set only for a positive rate; otherwise the earlier value stays.
             if (orderItem.Tax.ICMS_TAX > 0)
@@ -657,7 +657,7 @@ namespace CALVITOR.Model
         private static void CalculateST(ref OrderItem orderItem, Customer customer)
         {
             //Inicializa o valor do imposto como se o produto não pagasse imposto
-            Decimal teste_2 = 0;
+            Decimal stValue = 0;
 
             //Se o cliente tiver sujeito a ST
             if (orderItem.Tax.ST)
@@ -665,30 +665,30 @@ namespace CALVITOR.Model
                 // The ST base starts from value plus IPI plus freight, so IPI must already be
                 // calculated.
                 Decimal PCo = orderItem.Value_Total + orderItem.IPI_Value + orderItem.Shipping_Value;
-                teste_2 = PCo * (orderItem.Tax.ST_TAX / orderItem.Tax.ST_BASE);
-                teste_2 += PCo;
+                stValue = PCo * (orderItem.Tax.ST_TAX / orderItem.Tax.ST_BASE);
+                stValue += PCo;
 
                 // Removes ST_REDUCED_BASE/ST_BASE of the value; both read as 1 when unset, so an
                 // unset pair removes all of it.
-                teste_2 -= (teste_2 * (orderItem.Tax.ST_REDUCED_BASE / orderItem.Tax.ST_BASE));
+                stValue -= (stValue * (orderItem.Tax.ST_REDUCED_BASE / orderItem.Tax.ST_BASE));
                 // Raises the value by ICMS_REDUCED_BASE/ICMS_BASE, which is 1 when both are unset
                 // and so doubles it.
-                teste_2 = teste_2 * (orderItem.Tax.ICMS_REDUCED_BASE / orderItem.Tax.ICMS_BASE) + teste_2;
+                stValue = stValue * (orderItem.Tax.ICMS_REDUCED_BASE / orderItem.Tax.ICMS_BASE) + stValue;
 
                 // Sector 0020 keeps the ISIC amount; other sectors deduct the ICMS already
                 // calculated, so ICMS must run first.
                 if (customer.Industry_Sector.Equals("0020"))
                 {
-                    teste_2 = (teste_2 * (orderItem.Tax.ISIC_TAX / orderItem.Tax.ISIC_BASE));
+                    stValue = (stValue * (orderItem.Tax.ISIC_TAX / orderItem.Tax.ISIC_BASE));
                 }
                 else
                 {
-                    teste_2 = teste_2 * (orderItem.Tax.ISIC_TAX / orderItem.Tax.ISIC_BASE);
-                    teste_2 -= orderItem.ICMS_Value;
+                    stValue = stValue * (orderItem.Tax.ISIC_TAX / orderItem.Tax.ISIC_BASE);
+                    stValue -= orderItem.ICMS_Value;
                 }
             }
 
-            orderItem.ST_Value = teste_2;
+            orderItem.ST_Value = stValue;
 
             //Calcula o percentual do ST
             if (orderItem.ST_Value > 0)
