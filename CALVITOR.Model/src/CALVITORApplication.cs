@@ -80,9 +80,7 @@ namespace CALVITOR.Model
 
                     // A null value stored under an existing key throws here and is caught below,
                     // giving an empty string.
-                    String value = this.Resource[resourceString].ToString();
-
-                    return value;
+                    return this.Resource[resourceString].ToString();
 
                 }
             }
