@@ -55,7 +55,7 @@ namespace CALVITOR.Model
         {
             var partnerIdSF = IdConverter.ConvertId(this.Partner_Id);
 
-            if (this.Type.Equals("ZC") && partnerIdSF.StartsWith("GE"))
+            if (this.Type.Equals(Partner.GestorType) && partnerIdSF.StartsWith("GE"))
                 return "GERENTE GERAL";
 
             if (this.Type.Equals("ZD") && partnerIdSF.StartsWith("GN"))
