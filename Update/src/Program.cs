@@ -23,13 +23,13 @@ namespace Update
             string extractPath = zipPath.Replace(".ZIP", "");
             if (zipPath.EndsWith("\\"))
                 zipPath = zipPath.Substring(0, zipPath.Length - 1);
-            var zipFiles = zipPath.Split('\\').ToList();
-            zipFiles.RemoveAt(zipFiles.Count - 1);
+            var zipPathParts = zipPath.Split('\\').ToList();
+            zipPathParts.RemoveAt(zipPathParts.Count - 1);
             string appFolder = "";
             string downFolder = "";
-            zipFiles.ForEach(x => { downFolder += x + "\\"; });
-            zipFiles.RemoveAt(zipFiles.Count - 1);
-            zipFiles.ForEach(x => { appFolder += x + "\\"; });
+            zipPathParts.ForEach(x => { downFolder += x + "\\"; });
+            zipPathParts.RemoveAt(zipPathParts.Count - 1);
+            zipPathParts.ForEach(x => { appFolder += x + "\\"; });
             var directory = new DirectoryInfo(downFolder);
             foreach (DirectoryInfo subDirectory in directory.GetDirectories())
             {
