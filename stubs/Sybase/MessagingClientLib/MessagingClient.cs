@@ -1,5 +1,5 @@
 // Stands for the mobile runtime's native messaging client (Sybase.MessagingClientLib.
-// MessagingClient), written from its callers in 007 (Application, SupHandler, APITrace,
+// MessagingClient), written from its callers in Sybase (Application, SupHandler, APITrace,
 // ApplicationSettings, ConnectionProfile, the Mo* parameter wrappers).
 //
 // The client's life cycle is a plain stand-in for the messaging server: it keeps the

@@ -1,5 +1,5 @@
 // Stands for the mobile runtime's PropertyType table of the messaging client's configuration
-// property ids, written from its callers in 007 (ConnectionPropertyType, APITrace); each id is
+// property ids, written from its callers in Sybase (ConnectionPropertyType, APITrace); each id is
 // the PropertyId (MessagingClientLib/PropertyId.cs) of the same property.
 namespace Sybase.MessagingClientLib
 {

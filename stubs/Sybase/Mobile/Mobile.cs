@@ -1,6 +1,6 @@
 // Stands for the mobile runtime's Sybase.Mobile interfaces and code tables (application
 // callback, exception message service, connection and registration states, settings error
-// codes, HTTP context translation, log levels), written from their callers in 007.
+// codes, HTTP context translation, log levels), written from their callers in Sybase.
 using System;
 using System.Text;
 using Sybase.Collections;

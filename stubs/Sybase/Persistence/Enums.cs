@@ -1,5 +1,5 @@
 // Stands for the mobile runtime's Sybase.Persistence enumerations, written from their callers
-// in this repository (007, 008, 010, 006): the members are the union of the names the callers
+// in this repository (Sybase, CYVANIX_2, CYVANIX, CALVITOR.CP.BLL): the members are the union of the names the callers
 // use. Where two callers name one state differently and the meaning is plain, the names share a
 // value.
 using System;
@@ -7,8 +7,8 @@ using System;
 namespace Sybase.Persistence
 {
     /// <summary>
-    /// Status reported to ICallbackHandler.OnSynchronize. 010 sets STARTING..SUCCESS_ASYNC, 007
-    /// reads INTERRUPTED_WITH_PARTIAL_DATA, 008 sets SynchronizationDone..Synchronizing, and 006's
+    /// Status reported to ICallbackHandler.OnSynchronize. CYVANIX sets STARTING..SUCCESS_ASYNC, Sybase
+    /// reads INTERRUPTED_WITH_PARTIAL_DATA, CYVANIX_2 sets SynchronizationDone..Synchronizing, and CALVITOR.CP.BLL's
     /// callback handler reads the same moments under its own names: a sync starts (STARTING),
     /// ends (ASYNC_REPLAY_UPLOADED, the end with the profile's default asynchronous replay, or
     /// FINISHING without it) or fails (ERROR); a background sync begins (BEGIN) and succeeds
@@ -49,8 +49,8 @@ namespace Sybase.Persistence
     }
 
     /// <summary>
-    /// State in ObjectSyncStatusData. DefaultSyncListener (007) reports the Application* states;
-    /// 006's sync listener reads the same states under shorter names, and its callback handler
+    /// State in ObjectSyncStatusData. DefaultSyncListener (Sybase) reports the Application* states;
+    /// CALVITOR.CP.BLL's sync listener reads the same states under shorter names, and its callback handler
     /// lists further states of its own.
     /// </summary>
     public enum SyncStatusState

@@ -1,6 +1,6 @@
 // Stands for the mobile runtime's Sybase.Reflection interfaces and code tables, written from
-// their callers and implementers in this repository (007 metadata, the generated *_RM managers
-// and attribute managers of 008 and 010).
+// their callers and implementers in this repository (Sybase metadata, the generated *_RM managers
+// and attribute managers of CYVANIX_2 and CYVANIX).
 using System;
 using Sybase.Collections;
 

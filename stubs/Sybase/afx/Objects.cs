@@ -1,5 +1,5 @@
 // Stands for the mobile runtime's com.sybase.afx.objects.AttributeAttribute, the attribute that
-// the generated local entities of 008 put on their persistent properties, written from those
+// the generated local entities of CYVANIX_2 put on their persistent properties, written from those
 // callers: three metadata codes, the column length and scale, three flags (nullable, -, key),
 // the quoted column name and, where a key has several fields, the field's position. Nothing in
 // this repository reads it back.

@@ -1,4 +1,4 @@
-// Stands for the mobile runtime's com.sybase.afx.util types that 007 uses and does not hold
+// Stands for the mobile runtime's com.sybase.afx.util types that Sybase uses and does not hold
 // (payload provider of the read/write locks, a plain mutex, the lock-upgrade exception, the
 // TIME conversions), written from their callers in this repository.
 using System;

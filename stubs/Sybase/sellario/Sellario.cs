@@ -1,4 +1,4 @@
-// Stands for the mobile runtime's com.sybase.sup.client.sellario types that 007 uses and does
+// Stands for the mobile runtime's com.sybase.sup.client.sellario types that Sybase uses and does
 // not hold (queue connection and its listeners, device status, memory and connection-type codes,
 // subscription status, the IPC sender to the separate messaging process), written from their callers in this
 // repository.
