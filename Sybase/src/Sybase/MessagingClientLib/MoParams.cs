@@ -320,9 +320,9 @@ namespace Sybase.MessagingClientLib
         {
             // Returns a MoReceiveStream built from the native key and name.
             Int32 lKey = 0;
-            String sName2 = "";
-            MessagingClient.ThrowOnReturn(MessagingClient.DLL_getStreamParam(m_oHandle, sName, ref lKey, ref sName2));
-            oValue = new MoReceiveStream(lKey, sName2);
+            String sFileName = "";
+            MessagingClient.ThrowOnReturn(MessagingClient.DLL_getStreamParam(m_oHandle, sName, ref lKey, ref sFileName));
+            oValue = new MoReceiveStream(lKey, sFileName);
         }
 
         /**

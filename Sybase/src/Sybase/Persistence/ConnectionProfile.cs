@@ -16,7 +16,7 @@ namespace Sybase.Persistence
         /// One lock shared by all profiles, so Find, Save and Delete on any profile name run one at
         /// a time within the process.
         /// </summary>
-        static private Object _obj = new Object();
+        static private Object _profileFileLock = new Object();
 
         private LoginCredentials _cred;
         private LoginCertificate _cert;
@@ -107,7 +107,7 @@ namespace Sybase.Persistence
         */
         public static ConnectionProfile Find(String name)
         {
-            lock (_obj)
+            lock (_profileFileLock)
             {
                 // The profile file name is the bare name plus ".scp", resolved against the current
                 // directory.
@@ -170,7 +170,7 @@ namespace Sybase.Persistence
         */
         public void Save()
         {
-            lock (_obj)
+            lock (_profileFileLock)
             {
                 // open the properties file
                 StreamWriter pw = new StreamWriter(GetFileName(_name));
@@ -206,7 +206,7 @@ namespace Sybase.Persistence
         */
         public void Delete()
         {
-            lock (_obj)
+            lock (_profileFileLock)
             {
                 FileInfo f = new FileInfo(GetFileName(_name));
                 // FileInfo.Delete does not throw when the file is absent, so deleting an unsaved

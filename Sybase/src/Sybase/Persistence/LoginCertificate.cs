@@ -87,10 +87,10 @@ namespace Sybase.Persistence
             String[] subject = this._subjectCN.Split(new char[] { ',' });
             foreach (String s in subject)
             {
-                String s1 = s.Trim();
-                if (s1.StartsWith("CN="))
+                String rdn = s.Trim();
+                if (rdn.StartsWith("CN="))
                 {
-                    this._subjectCN = s1.Substring(3);
+                    this._subjectCN = rdn.Substring(3);
                     break;
                 }
             }
@@ -99,10 +99,10 @@ namespace Sybase.Persistence
             String[] issuer = this._issuerCN.Split(new char[] { ',' });
             foreach (String s in issuer)
             {
-                String s1 = s.Trim();
-                if (s1.StartsWith("CN="))
+                String rdn = s.Trim();
+                if (rdn.StartsWith("CN="))
                 {
-                    this._issuerCN = s1.Substring(3);
+                    this._issuerCN = rdn.Substring(3);
                     break;
                 }
             }

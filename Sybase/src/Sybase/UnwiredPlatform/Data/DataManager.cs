@@ -161,13 +161,13 @@ namespace Sybase.UnwiredPlatform.Data
                 // unique constraint on name then makes the second insert fail.
                 if (rows == 0)
                 {
-                    using (ULCommand cmd1 = conn.CreateCommand())
+                    using (ULCommand insertCmd = conn.CreateCommand())
                     {
-                        cmd1.CommandText = "insert into property (uagid,name,value) values (?,?,?) ";
-                        cmd1.Parameters.Add(String.Empty, conn.GetNewUUID());
-                        cmd1.Parameters.Add(String.Empty, name);
-                        cmd1.Parameters.Add("value", val);
-                        cmd1.ExecuteNonQuery();
+                        insertCmd.CommandText = "insert into property (uagid,name,value) values (?,?,?) ";
+                        insertCmd.Parameters.Add(String.Empty, conn.GetNewUUID());
+                        insertCmd.Parameters.Add(String.Empty, name);
+                        insertCmd.Parameters.Add("value", val);
+                        insertCmd.ExecuteNonQuery();
                     }
                 }
             }

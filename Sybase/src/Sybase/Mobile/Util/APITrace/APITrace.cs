@@ -23,12 +23,12 @@ namespace Sybase.Mobile.Util.APITrace
 		private volatile bool work = true;
         
 		/// <summary>
-		/// Two queues used as a double buffer: callers enqueue into lP, and the log thread drains
-		/// lT and swaps the two when lT is empty.
+		/// Two queues used as a double buffer: callers enqueue into callerQueue, and the log thread drains
+		/// writerQueue and swaps the two when writerQueue is empty.
 		/// </summary>
-		private static Queue lP, lT;
+		private static Queue callerQueue, writerQueue;
 		private static APITrace instance;
-		private static Object myObject = new Object();
+		private static Object initLock = new Object();
         /// <summary>
         /// Volatile so the unlocked check in Log sees initialization finished on another thread;
         /// Initialize checks again under the lock.
@@ -43,8 +43,8 @@ namespace Sybase.Mobile.Util.APITrace
 
 		private APITrace(Queue inQueue, Queue outQueue)
 		{
-			lP = inQueue;
-			lT = outQueue;
+			callerQueue = inQueue;
+			writerQueue = outQueue;
 		}
 
 		public static int MocaLogLevel
@@ -79,7 +79,7 @@ namespace Sybase.Mobile.Util.APITrace
 		/// <exception cref="ApplicationException"/>
 		private static void Initialize()
 		{
-		    lock (myObject) 
+		    lock (initLock) 
 		    {
                 if (initialized)
                     return;
@@ -125,11 +125,11 @@ namespace Sybase.Mobile.Util.APITrace
 
 		private static void Offer(String msg)
 		{
-            Queue q = lP;
+            Queue q = callerQueue;
             lock(q.SyncRoot)
             {
                 // The writer thread stops itself after idling, so a new message restarts it.
-                // Callers already hold lP's lock, so only one of them restarts it.
+                // Callers already hold callerQueue's lock, so only one of them restarts it.
                 if (instance.isStop == 1)
                 {
                     lock (instance)
@@ -154,10 +154,10 @@ namespace Sybase.Mobile.Util.APITrace
 
 		private static String Poll()
 		{
-            lock(lT.SyncRoot)
+            lock(writerQueue.SyncRoot)
             {
-                if (lT.Count > 0)
-                    return lT.Dequeue().ToString();
+                if (writerQueue.Count > 0)
+                    return writerQueue.Dequeue().ToString();
                 return null;
             }
 		}
@@ -173,22 +173,22 @@ namespace Sybase.Mobile.Util.APITrace
 					    WriteToMoca(top);
 					else
 					{
-					    // Swaps only when lT is empty and while holding both locks, so no entry is
+					    // Swaps only when writerQueue is empty and while holding both locks, so no entry is
 					    // lost or written out of order between the two buffers.
-					    lock (lT.SyncRoot)
+					    lock (writerQueue.SyncRoot)
 					    {
-					        if (lT.Count == 0)
+					        if (writerQueue.Count == 0)
 					        {
-					            lock (lP.SyncRoot)
+					            lock (callerQueue.SyncRoot)
 					            {
 					                // More than switchSize (20) pending entries triggers a swap at
 					                // once; otherwise the swap waits until about 20 idle passes of
 					                // 500 ms each.
-					                if (lP.Count > switchSize)
+					                if (callerQueue.Count > switchSize)
 					                {
-					                    Queue tmp = lT;
-					                    lT = lP;
-					                    lP = tmp;
+					                    Queue tmp = writerQueue;
+					                    writerQueue = callerQueue;
+					                    callerQueue = tmp;
 					                    count = 0;
 					                }
 					                else
@@ -199,13 +199,13 @@ namespace Sybase.Mobile.Util.APITrace
 					                        // After about 20 idle passes, roughly 10 seconds, with
 					                        // nothing pending, the thread ends; Offer starts it
 					                        // again.
-					                        if (lP.Count == 0)
+					                        if (callerQueue.Count == 0)
 					                            instance.work = false;
 					                        else
 					                        {
-					                            Queue tmp = lT;
-					                            lT = lP;
-					                            lP = tmp;
+					                            Queue tmp = writerQueue;
+					                            writerQueue = callerQueue;
+					                            callerQueue = tmp;
 					                            count = 0;
 					                        }
 					                    }
@@ -219,12 +219,12 @@ namespace Sybase.Mobile.Util.APITrace
 
 			    // Flushes what is left in both buffers before setting isStop, so Offer does not
 			    // start a second writer while entries remain.
-			    while (lT.Count > 0)
-			        WriteToMoca((String) lT.Dequeue());
-                lock (lP.SyncRoot)
+			    while (writerQueue.Count > 0)
+			        WriteToMoca((String) writerQueue.Dequeue());
+                lock (callerQueue.SyncRoot)
                 {
-				    while (lP.Count > 0)
-				        WriteToMoca(Convert.ToString((String) lP.Dequeue()));
+				    while (callerQueue.Count > 0)
+				        WriteToMoca(Convert.ToString((String) callerQueue.Dequeue()));
 				    instance.isStop = 1;
 				}
 			}

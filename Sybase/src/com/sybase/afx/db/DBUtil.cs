@@ -34,13 +34,13 @@ namespace com.sybase.afx.db
 			// Collation is appended as raw text after the other creation parameters.
 			createParams.UTF8Encoding = true;
 			createParams.PageSize = pageSize;
-			String cp2 = createParams.ToString();
+			String createParamsText = createParams.ToString();
 			if (collation != null)
 			{
-				cp2 += ";collation=" + collation;
+				createParamsText += ";collation=" + collation;
 			}
 
-			ULDatabaseManager.CreateDatabase(cp.ToString(), cp2);
+			ULDatabaseManager.CreateDatabase(cp.ToString(), createParamsText);
 		}
 	}
 }

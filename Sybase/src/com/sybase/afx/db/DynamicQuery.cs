@@ -1736,10 +1736,10 @@ namespace com.sybase.afx.db {
                         // from just above 12:00:00.006 up to 12:00:00.010. The cast assumes the
                         // bound value is a System.DateTime, which holds when the string was
                         // converted by the dateTime or time branch in Append.
-                        System.DateTime value2 = ((System.DateTime)_value).AddMilliseconds(-4);
+                        System.DateTime lowerBound = ((System.DateTime)_value).AddMilliseconds(-4);
                         
                         p = _parent._command.CreateParameter();
-                        p.Value = value2;
+                        p.Value = lowerBound;
                         CommandUtil.AddParameter(_parent.GetConnectionProfile(), _parent._command, name, p);
                     }
                 }

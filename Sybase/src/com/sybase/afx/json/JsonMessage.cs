@@ -90,10 +90,10 @@ private JsonInputStream __contentstream;
         }
         public override string ToString()
         {
-            JsonObject object1 = new JsonObject();
-            object1.Add((object)"headers", (object)GetHeaders());
-            object1.Add((object)"content", GetContent());
-            return object1.ToString();
+            JsonObject jsonObject = new JsonObject();
+            jsonObject.Add((object)"headers", (object)GetHeaders());
+            jsonObject.Add((object)"content", GetContent());
+            return jsonObject.ToString();
         }
         public JsonMessage FinishInit()
         {
