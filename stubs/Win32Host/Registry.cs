@@ -105,7 +105,7 @@ namespace Win32Host
                 }
                 switch (v.Kind)
                 {
-                    case RegistryValueKind.Binary: return (object)Convert.FromBase64String(v.Data);
+                    case RegistryValueKind.Binary: return Convert.FromBase64String(v.Data);
                     case RegistryValueKind.DWord: return Int32.Parse(v.Data);
                     default: return v.Data;
                 }

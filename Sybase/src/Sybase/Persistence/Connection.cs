@@ -71,7 +71,7 @@ namespace Sybase.Persistence
             {
                 // The Guid is boxed to Object, so it is never null and this check cannot fail; the
                 // name passed to the guard reads "Name", not "Id".
-                Guard.ArgumentNotNull((Object)value, "Name");
+                Guard.ArgumentNotNull(value, "Name");
                 _profileID = value;
             }
         }
@@ -151,7 +151,7 @@ namespace Sybase.Persistence
             {
                 // An int boxed to Object is never null, so any port value, including zero or a
                 // negative number, is accepted.
-                Guard.ArgumentNotNull((Object)value, "MobiLinkPort");
+                Guard.ArgumentNotNull(value, "MobiLinkPort");
                 _mlPort = value;
             }
         }
@@ -230,7 +230,7 @@ namespace Sybase.Persistence
             set
             {
                 // Boxed value type, so no port value is rejected here.
-                Guard.ArgumentNotNull((Object)value, "AfariaPort");
+                Guard.ArgumentNotNull(value, "AfariaPort");
                 _afariaPort = value;
             }
         }
@@ -257,7 +257,7 @@ namespace Sybase.Persistence
             set
             {
                 // Boxed value type, so no port value is rejected here.
-                Guard.ArgumentNotNull((Object)value, "AfariaAuthorizationPort");
+                Guard.ArgumentNotNull(value, "AfariaAuthorizationPort");
                 _authorizationServerPort = value;
             }
         }

@@ -518,7 +518,7 @@ namespace Sybase.Persistence
                 // Builds a new, unsaved profile named "<name>_sync" rather than loading a saved
                 // one. Its constructor never sets packageName, so the check below always copies
                 // it.
-                __syncProfile = new ConnectionProfile((String)(this._name + "_sync"));
+                __syncProfile = new ConnectionProfile(this._name + "_sync");
                 if (__syncProfile.GetProperty("packageName") == null)
                 {
                     __syncProfile.SetProperty("packageName", this.GetProperty("packageName"));

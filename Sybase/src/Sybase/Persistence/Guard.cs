@@ -30,7 +30,7 @@ namespace Sybase.Persistence
 					if (argumentValue[i] == null)
 					{
 						
-						throw new System.ArgumentNullException(((string)(argumentName + "[" + i + "]")));
+						throw new System.ArgumentNullException(argumentName + "[" + i + "]");
 					}
 					
 				};

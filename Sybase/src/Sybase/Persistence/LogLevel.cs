@@ -43,7 +43,7 @@ namespace Sybase.Persistence
 		/// null level throws.
 		/// </summary>
 		public static int ValueOf(String level) {
-			String upperLevel = (String) level.ToUpper();
+			String upperLevel = level.ToUpper();
 			if ("TRACE".Equals(upperLevel)) {
 				return TRACE; 
 			} else if ("DEBUG".Equals(upperLevel)) {

@@ -35,8 +35,8 @@ namespace Sybase.Reflection
         public AttributeMetaDataList Slice(int start, int finish)
         {
             AttributeMetaDataList ret = new AttributeMetaDataList(finish - start);
-            ((AttributeMetaDataList)ret).AddSlice((AttributeMetaDataList)this, start, finish);
-            return (AttributeMetaDataList)ret;
+            ret.AddSlice(this, start, finish);
+            return ret;
         }
     }
 }

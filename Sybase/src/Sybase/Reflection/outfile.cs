@@ -663,7 +663,7 @@ namespace Sybase.Reflection
         /// typed to their own class, which still calls this one.
         /// </summary>
         public DataValue FinishInit() {
-            return (DataValue) this;
+            return this;
         }
         public static DataValue FromJsonObject(com.sybase.afx.json.JsonObject _object, int _flags) {
             if(_object == null) {

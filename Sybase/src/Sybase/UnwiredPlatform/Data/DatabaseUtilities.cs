@@ -41,11 +41,11 @@ namespace Sybase.UnwiredPlatform.Data
             {
                 // Reading this builds the DataManager singleton, which creates the local database
                 // on first run if its file is missing.
-                return ((DataManager)DataManager.Instance).DatabaseCacheSize;
+                return DataManager.Instance.DatabaseCacheSize;
             }
             set 
             {
-                ((DataManager)DataManager.Instance).DatabaseCacheSize = value;
+                DataManager.Instance.DatabaseCacheSize = value;
             }
         }
 
@@ -57,11 +57,11 @@ namespace Sybase.UnwiredPlatform.Data
             get 
             {
                 // Defaults to 4096 until set.
-                return ((DataManager)DataManager.Instance).DatabasePageSize;
+                return DataManager.Instance.DatabasePageSize;
             }
             set
             {
-                ((DataManager)DataManager.Instance).DatabasePageSize = value;
+                DataManager.Instance.DatabasePageSize = value;
             }
         }
 
@@ -74,7 +74,7 @@ namespace Sybase.UnwiredPlatform.Data
             {
                 // Counts open cached data connections plus the local database connection; reading
                 // it opens the local connection if it is closed, so the result is at least one.
-                return ((DataManager)DataManager.Instance).OpenDatabaseConnectionCount;
+                return DataManager.Instance.OpenDatabaseConnectionCount;
             }
         }
 
@@ -86,7 +86,7 @@ namespace Sybase.UnwiredPlatform.Data
             get 
             {
                 // Reports one more than the internal limit of 3, so this returns 4.
-                return ((DataManager)DataManager.Instance).MaximumOpenDatabaseConnections;
+                return DataManager.Instance.MaximumOpenDatabaseConnections;
             }
         }
 
@@ -96,7 +96,7 @@ namespace Sybase.UnwiredPlatform.Data
         /// <param name="profile">mobile application profile to close local database for</param>
         public static void CloseConnection(Profile profile)
         {
-            ((DataManager)DataManager.Instance).CloseCachedDatabaseConnection(profile);
+            DataManager.Instance.CloseCachedDatabaseConnection(profile);
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace Sybase.UnwiredPlatform.Data
         /// </summary>
         public static void CloseAllConnections() 
         {
-            ((DataManager)DataManager.Instance).CloseAllCachedDatabaseConnections();
+            DataManager.Instance.CloseAllCachedDatabaseConnections();
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace Sybase.UnwiredPlatform.Data
         /// </summary>
         public static void DeleteAllDatabases() 
         {
-            ((DataManager)DataManager.Instance).DeleteAllDatabases();
+            DataManager.Instance.DeleteAllDatabases();
         }
     }
 }

@@ -411,7 +411,7 @@ namespace com.sybase.afx.db
 					"data.Length:" + data.Length + " + position " + _position + " is exceeded the Length of the Value:" + this.Length, args);
 			}
 
-			int writeln = (int)data.Length;
+			int writeln = data.Length;
 			_resultSet.SetInt32(1, (int)(_position + writeln));//LENGTH_Col
 			_resultSet.AppendBytes(0, data, 0, writeln); //BLOB_Col
 			_position += writeln;

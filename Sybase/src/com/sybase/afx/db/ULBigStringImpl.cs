@@ -71,7 +71,7 @@ namespace com.sybase.afx.db {
 				Close();
 			}
 
-			_ulConn = (ULConnection) GetConnection(false);
+			_ulConn = GetConnection(false);
 			
 			try {
 			using (ULCommand cmd = _ulConn.CreateCommand()) {
@@ -237,7 +237,7 @@ namespace com.sybase.afx.db {
 			}
 
 			_isNull = false;
-			_ulConn = (ULConnection) GetConnection(true);
+			_ulConn = GetConnection(true);
 
 			try {
 			using (ULCommand cmd = _ulConn.CreateCommand()) {

@@ -91,8 +91,8 @@ private JsonInputStream __contentstream;
         public override string ToString()
         {
             JsonObject jsonObject = new JsonObject();
-            jsonObject.Add((object)"headers", (object)GetHeaders());
-            jsonObject.Add((object)"content", GetContent());
+            jsonObject.Add("headers", GetHeaders());
+            jsonObject.Add("content", GetContent());
             return jsonObject.ToString();
         }
         public JsonMessage FinishInit()

@@ -39,7 +39,7 @@ namespace com.sybase.sup.client.sellario
                         try
                         {
                             bool preMaterial = binary.IsMaterialized();
-                            int size = (int)binary.GetSize();
+                            int size = binary.GetSize();
                             byte[] baRead = new byte[size];
                             binary.ReadStream(baRead, size);
                             string json = "{}";
