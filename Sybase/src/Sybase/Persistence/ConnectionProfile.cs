@@ -425,8 +425,7 @@ namespace Sybase.Persistence
         {
             // No sanitizing, so a name containing path separators points the file at another
             // directory.
-            String filename = name + ".scp";
-            return filename;
+            return name + ".scp";
         }
         /**
         * Save the value to the profile.

@@ -1015,8 +1015,7 @@ namespace Sybase.Persistence
 						// NullReferenceException.
 						object entityMetadataObj = packageMetaData.GetType().GetMethod("GetEntity", new System.Type[] { typeof(System.String) }).Invoke(packageMetaData, new object[]{ entity });
 						object attrMetadataObj = entityMetadataObj.GetType().GetMethod("GetAttribute").Invoke(entityMetadataObj, new object[]{ item.Attribute});
-						Sybase.Reflection.DataType dataType = (Sybase.Reflection.DataType) attrMetadataObj.GetType().GetProperty("DataType").GetValue(attrMetadataObj, null); 
-						return dataType;		
+						return (Sybase.Reflection.DataType) attrMetadataObj.GetType().GetProperty("DataType").GetValue(attrMetadataObj, null);
 					}					
 					else
 					{

@@ -103,8 +103,7 @@ namespace com.sybase.afx.db
                 else
                     _conn = (ConnectionWrapper)_lock.AcquireWriteLock();
             }
-            SQLiteConnection _sqliteConn = (SQLiteConnection)_conn.GetConnection();
-            return _sqliteConn;
+            return (SQLiteConnection)_conn.GetConnection();
         }
 
         public override int ReadByte()

@@ -43,8 +43,7 @@ namespace com.sybase.afx.db
 				return false;
 			}
 			profile.InitTrace();
-			bool enabled = profile.GetBoolean("enableTrace", false);
-			return enabled;
+			return profile.GetBoolean("enableTrace", false);
 		}
 
 		/// <param name="profile">*E-SQL</param>

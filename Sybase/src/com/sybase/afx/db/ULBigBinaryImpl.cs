@@ -52,8 +52,7 @@ namespace com.sybase.afx.db
 			{
 				_conn = (ConnectionWrapper)_lock.AcquireWriteLock();
 			}
-			ULConnection connection = (ULConnection)_conn.GetConnection();
-			return connection;
+			return (ULConnection)_conn.GetConnection();
 		}
 
 		private void ReleaseConnection()

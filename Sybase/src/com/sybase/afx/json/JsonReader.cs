@@ -16,8 +16,7 @@ public abstract class JsonReader
         }
         PushbackReader r = new PushbackReader(str);
         // Only the first value is read, and trailing characters after it are ignored.
-        Object o = Read(r);
-        return o;
+        return Read(r);
     }
 
     public static Object Read(PushbackReader input)

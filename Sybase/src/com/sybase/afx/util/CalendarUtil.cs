@@ -51,8 +51,7 @@ namespace com.sybase.afx.util
             {
                   try
                   {
-                        DateTime ret = DateTime.Parse(s, NumberValue.EN_US_CultureInfo.DateTimeFormat);
-                        return ret;
+                        return DateTime.Parse(s, NumberValue.EN_US_CultureInfo.DateTimeFormat);
                   }
                   catch (Exception e)
                   {
@@ -69,8 +68,7 @@ namespace com.sybase.afx.util
             {
                   try
                   {
-                        DateTime ret = DateTime.Parse(s, NumberValue.EN_US_CultureInfo.DateTimeFormat);
-                        return ret;
+                        return DateTime.Parse(s, NumberValue.EN_US_CultureInfo.DateTimeFormat);
                   }
                   catch (Exception e)
                   {
