@@ -31,7 +31,7 @@ namespace Sybase.Persistence
 			int dot = com.sybase.afx.util.StringUtil.IndexOf(item, ".");
 			if (dot == - 1)
 			{
-				throw new PersistenceException(21040, "Column must include a alias");
+				throw new PersistenceException(PersistenceException.COLUMN_MUST_INCLUDE_ALIAS, "Column must include a alias");
 			}
 			__alias = com.sybase.afx.util.StringUtil.Substring2(item, 0, dot);
 			__attribute = com.sybase.afx.util.StringUtil.Substring(item, dot + 1);

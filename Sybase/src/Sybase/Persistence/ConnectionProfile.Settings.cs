@@ -523,7 +523,7 @@ namespace Sybase.Persistence
             }
             catch (System.Exception ex)
             {
-                throw new PersistenceException(21026, "Connection profile error: InitTrace failed. ", ex);
+                throw new PersistenceException(PersistenceException.INIT_TRACE_FAILED, "Connection profile error: InitTrace failed. ", ex);
             }
             try
             {
@@ -579,7 +579,7 @@ namespace Sybase.Persistence
             }
             catch (Exception ex)
             {
-                throw new PersistenceException(21026, "Connection profile error: InitTrace failed. ", ex);
+                throw new PersistenceException(PersistenceException.INIT_TRACE_FAILED, "Connection profile error: InitTrace failed. ", ex);
             }
         }
 

@@ -260,7 +260,7 @@ namespace Sybase.Persistence
             String value = GetProperty(name);
             if (value == null)
             {
-                throw new PersistenceException(21024, "Property '" + name + "' is not defined for connection profile: " + _name, name, _name);
+                throw new PersistenceException(PersistenceException.PROFILE_PROPERTY_NOT_DEFINED, "Property '" + name + "' is not defined for connection profile: " + _name, name, _name);
             }
             return value;
         }
@@ -413,7 +413,7 @@ namespace Sybase.Persistence
         */
         private PersistenceException badValue(String name, String value)
         {
-            return new PersistenceException(21025, "Property '" + name + "' has invalid value '" + value + "' for connection profile: " + _name, name, value, _name);
+            return new PersistenceException(PersistenceException.INVALID_PROFILE_PROPERTY_VALUE, "Property '" + name + "' has invalid value '" + value + "' for connection profile: " + _name, name, value, _name);
         }
 
         /*

@@ -820,7 +820,7 @@ namespace Sybase.Persistence
 				// GroupBy, or such names are rejected.
 				if(this.__entityAlias != null && selectItem.Alias == null && !checkGroupByAlias(item)) 
 				{					
-					throw new PersistenceException(21038, "the attribute after GROUP BY must have alias :" + rawItem, new object[]{ rawItem });
+					throw new PersistenceException(PersistenceException.ATTRIBUTE_MUST_HAVE_ALIAS, "the attribute after GROUP BY must have alias :" + rawItem, new object[]{ rawItem });
 				}
 					
 				this.__groupByAttributes.Add(selectItem);

@@ -46,7 +46,7 @@ namespace com.sybase.afx.db {
                 }
             }
             if (connectionObject == null){
-                throw new PersistenceException(21037, "ASSERTION FAILURE: no connection payload available");
+                throw new PersistenceException(PersistenceException.NO_PAYLOAD_AVAILABLE, "ASSERTION FAILURE: no connection payload available");
             }
                 return connectionObject;
         }

@@ -73,37 +73,37 @@ namespace com.sybase.afx.db
 		/// </summary>
 		public virtual void BeforeFirst()
 		{
-			throw new PersistenceException(21035, "Operation BeforeFirst  not support.", "BeforeFirst");
+			throw new PersistenceException(PersistenceException.OPERATION_NOT_SUPPORT, "Operation BeforeFirst  not support.", "BeforeFirst");
 		}
 
 		public virtual void AfterLast()
 		{
-			throw new PersistenceException(21035, "Operation AfterLast  not support.", "AfterLast");
+			throw new PersistenceException(PersistenceException.OPERATION_NOT_SUPPORT, "Operation AfterLast  not support.", "AfterLast");
 		}
 
 		public virtual bool First()
 		{
-			throw new PersistenceException(21035, "Operation First  not support.", "First");
+			throw new PersistenceException(PersistenceException.OPERATION_NOT_SUPPORT, "Operation First  not support.", "First");
 		}
 
 		public virtual bool Last()
 		{
-			throw new PersistenceException(21035, "Operation Last  not support.", "Last");
+			throw new PersistenceException(PersistenceException.OPERATION_NOT_SUPPORT, "Operation Last  not support.", "Last");
 		}
 
 		public virtual bool Previous()
 		{
-			throw new PersistenceException(21035, "Operation Previous  not support.", "Previous");
+			throw new PersistenceException(PersistenceException.OPERATION_NOT_SUPPORT, "Operation Previous  not support.", "Previous");
 		}
 
 		public virtual bool Relative(int delta)
 		{
-			throw new PersistenceException(21035, "Operation Relative  not support.", "Relative");
+			throw new PersistenceException(PersistenceException.OPERATION_NOT_SUPPORT, "Operation Relative  not support.", "Relative");
 		}
 
 		public virtual bool Absolute(int index)
 		{
-			throw new PersistenceException(21035, "Operation Absolute  not support.", "Absolute");
+			throw new PersistenceException(PersistenceException.OPERATION_NOT_SUPPORT, "Operation Absolute  not support.", "Absolute");
 		}
 
 		/// <summary>
@@ -121,7 +121,7 @@ namespace com.sybase.afx.db
 		/// </summary>
 		public virtual int GetRowCount()
 		{
-			throw new PersistenceException(21035, "Operation GetRowCount  not support.", "GetRowCount");
+			throw new PersistenceException(PersistenceException.OPERATION_NOT_SUPPORT, "Operation GetRowCount  not support.", "GetRowCount");
 		}
 
 		public virtual bool GetBoolean(int index, string name)

@@ -97,7 +97,7 @@ namespace com.sybase.afx.db
 			if (refCount > 0)
 				return false;
 			if (refCount < 0)
-				throw new PersistenceException(21039,
+				throw new PersistenceException(PersistenceException.TRANSACTION_ALREADY_COMMITTED,
 					"transaction already committed or rollbacked"); 
 
 			return true;

@@ -63,7 +63,7 @@ namespace com.sybase.sup.client.sellario
                 case PimStore.PimCalendar:
                     return Sybase.MessagingClientLib.PimStoreManager.pimStore.Calendar;
                 default:
-                    throw new PersistenceException(21032, "Not supported PimStore Type:" + store, new object[] { store });
+                    throw new PersistenceException(PersistenceException.UNSUPPORTED_PIMSTORE, "Not supported PimStore Type:" + store, new object[] { store });
             }
         }
 
