@@ -69,7 +69,7 @@ namespace Sybase.Mobile {
                     return _instance;
                 }
                 else {
-                    throw new ApplicationRuntimeException(14873, "The instance id requested does not match the id of the active instance, only a single instance per process is allowed.");
+                    throw new ApplicationRuntimeException(ApplicationError.INSTANCE_NAME_MISMATCH, "The instance id requested does not match the id of the active instance, only a single instance per process is allowed.");
                 }
             }
         }
@@ -90,10 +90,10 @@ namespace Sybase.Mobile {
         /// </summary>
         private void CheckConnectionPropertiesConfigured() {
             if ((this.initFlag == false)) {
-                throw new ApplicationRuntimeException(14823, "Application has not been initialized.");
+                throw new ApplicationRuntimeException(ApplicationError.APPLICATION_NOT_INITIALIZED, "Application has not been initialized.");
             }
             if ((MessagingClient.GetInstance().IsConfigured() == false)) {
-                throw new ConnectionPropertyException(14830, "Application connection properties are missing.");
+                throw new ConnectionPropertyException(ApplicationError.CONNECTION_PROPERTIES_MISSING, "Application connection properties are missing.");
             }
         }
 
@@ -118,11 +118,11 @@ namespace Sybase.Mobile {
             }
             set {
                 if ((this.applicationIdentifier != null && this.applicationIdentifier != value)) {
-                    throw new ApplicationRuntimeException(14821, "The value does not match the current set value. The application identifier can not be changed once set.");
+                    throw new ApplicationRuntimeException(ApplicationError.APPLICATION_IDENTIFIER_NOT_CHANGED, "The value does not match the current set value. The application identifier can not be changed once set.");
                 }
                 else {
                     if ((value == null)) {
-                        throw new ApplicationRuntimeException(14820, "The application identifier can not be null.");
+                        throw new ApplicationRuntimeException(ApplicationError.APPLICATION_IDENTIFIER_ISNULL, "The application identifier can not be null.");
                     }
                     else {
                         this.applicationIdentifier = value;
@@ -179,7 +179,7 @@ namespace Sybase.Mobile {
                     }
                 }
                 else {
-                    throw new ApplicationRuntimeException(14801, "Application identifier is missing.");
+                    throw new ApplicationRuntimeException(ApplicationError.APPLICATION_IDENTIFIER_MISSING, "Application identifier is missing.");
                 }
             }
         }
@@ -290,7 +290,7 @@ namespace Sybase.Mobile {
                         
                     }
                     else {
-                        throw new ConnectionPropertyException(14853, "Registration username is invalid");
+                        throw new ConnectionPropertyException(ApplicationError.REGISTRATION_WRONG_USER_FOR_DEVICE, "Registration username is invalid");
                     }
 
                     client.SetConnectionProperties(this.connectionProperties.ServerName,
@@ -325,7 +325,7 @@ namespace Sybase.Mobile {
                         if ((startTime + ((timeout * TimeSpan.TicksPerSecond)) < System.DateTime.Now.Ticks)) {
                             Object[] args = {timeout};
                             this.registrationStatus = RegistrationState.REGISTER_FAILED;
-                            throw new ApplicationTimeoutException(14824, ("Unable to register application within " + timeout + " seconds."), args);
+                            throw new ApplicationTimeoutException(ApplicationError.APPLICATION_REGISTER_TIMEOUT, ("Unable to register application within " + timeout + " seconds."), args);
                         }
                         Thread.Sleep(100);
                     }
@@ -405,7 +405,7 @@ namespace Sybase.Mobile {
                         if ((startTime + ((timeout * TimeSpan.TicksPerSecond)) < System.DateTime.Now.Ticks)) {
                             Object[] args = {timeout};
                             this.registrationStatus = RegistrationState.REGISTER_FAILED;
-                            throw new ApplicationTimeoutException(14828, ("Unable to unregister application within " + timeout + " seconds."), args);
+                            throw new ApplicationTimeoutException(ApplicationError.APPLICATION_UNREGISTER_TIMEOUT, ("Unable to unregister application within " + timeout + " seconds."), args);
                         }
                         Thread.Sleep(100);
                     }
@@ -450,7 +450,7 @@ namespace Sybase.Mobile {
                 MessagingClient.SetHTTPSClientCertificateListener(new HTTPSCommunicationListener());
             }
             catch (MessagingClientException ex) {
-                throw new ApplicationTimeoutException(14874, "Failed to set the challenge listeners.", ex);
+                throw new ApplicationTimeoutException(ApplicationError.SET_LISTENER_FAILED, "Failed to set the challenge listeners.", ex);
             }
         }
 
@@ -480,7 +480,7 @@ namespace Sybase.Mobile {
                         if ((startTime + ((timeout * TimeSpan.TicksPerSecond)) < System.DateTime.Now.Ticks)) {
                             Object[] args = {timeout};
                             this.connectionStatus = ConnectionState.NOT_INITIALIZED;
-                            throw new ApplicationTimeoutException(14876, ("Unable to connect to server within " + timeout + " seconds yet."), args);
+                            throw new ApplicationTimeoutException(ApplicationError.APPLICATION_CONNECT_TIMEOUT, ("Unable to connect to server within " + timeout + " seconds yet."), args);
                         }
                         Thread.Sleep(100);
                     }
@@ -535,7 +535,7 @@ namespace Sybase.Mobile {
                         if ((startTime + ((timeout * TimeSpan.TicksPerSecond)) < System.DateTime.Now.Ticks)) {
                             Object[] args = {timeout};
                             this.connectionStatus = ConnectionState.ERROR;
-                            throw new ApplicationTimeoutException(14877, ("Unable to disconnect from server within " + timeout + " seconds."), args);
+                            throw new ApplicationTimeoutException(ApplicationError.APPLICATION_DISCONNECT_TIMEOUT, ("Unable to disconnect from server within " + timeout + " seconds."), args);
                         }
                         Thread.Sleep(100);
                     }

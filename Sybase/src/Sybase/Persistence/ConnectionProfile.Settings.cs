@@ -136,7 +136,7 @@ namespace Sybase.Persistence
                     if (!type.Equals("http", StringComparison.InvariantCultureIgnoreCase) &&
                         !type.Equals("https", StringComparison.InvariantCultureIgnoreCase))
                     {
-                        throw new ConnectionPropertyException(14840, "Network protocol should only be \"http\" or \"https\".");
+                        throw new ConnectionPropertyException(ApplicationError.INVALID_NETWORK_PROTOCOL, "Network protocol should only be \"http\" or \"https\".");
                     }
                 }
                 // The original untrimmed string is stored, not the trimmed entries.
@@ -531,7 +531,7 @@ namespace Sybase.Persistence
             }
             catch (Exception ex)
             {
-                throw new ApplicationRuntimeException(14823, "Application has not been initialized.", ex);
+                throw new ApplicationRuntimeException(ApplicationError.APPLICATION_NOT_INITIALIZED, "Application has not been initialized.", ex);
             }
 
             try
