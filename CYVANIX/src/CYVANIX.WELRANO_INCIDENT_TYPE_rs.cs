@@ -95,10 +95,10 @@ namespace CYVANIX.intrnl
 
         var _key0 = entity._pk();
 
-        var obj0 = WELRANO_INCIDENT_TYPE.Find(_key0);
+        var current = WELRANO_INCIDENT_TYPE.Find(_key0);
         WELRANO_INCIDENT_TYPE oldRelationship0 = null;
-        if(obj0 != null)
-          oldRelationship0 = obj0.DownloadState;
+        if(current != null)
+          oldRelationship0 = current.DownloadState;
 
 
         if (_exception == null)
@@ -107,25 +107,25 @@ namespace CYVANIX.intrnl
             WELRANO_INCIDENT_TYPE.GetCallbackHandler().OnReplaySuccess(entity);
             // Only a row still pending this exact submission is touched. A newer pending counter
             // means later local changes, and those must stay pending.
-            if (obj0 != null && obj0.IsPending)
+            if (current != null && current.IsPending)
             {
-                long pending0 = obj0.ReplayPending;
+                long pending0 = current.ReplayPending;
                 if (pending0 == replayCounter0)
                 {
                   // Pending equals the row's current counter only when nothing changed since the
                   // replay was queued, so the pending state can be dropped entirely.
-                  if (pending0 == obj0.ReplayCounter)
+                  if (pending0 == current.ReplayCounter)
                   {
                     /// All the relationships are in sync.
-                    obj0._cancelPending2(false);
+                    current._cancelPending2(false);
                   }
                   else
                   {
                     // The row changed after submission, so only the pending markers are cleared
                     // and the newer local edits are kept.
-                    obj0.ReplayPending = 0L;
-                    obj0.ReplayFailure = 0L;
-                    obj0.__update(true);
+                    current.ReplayPending = 0L;
+                    current.ReplayFailure = 0L;
+                    current.__update(true);
                   }
                 }
             }
@@ -135,10 +135,10 @@ namespace CYVANIX.intrnl
 
           // The failure is recorded on the stored row if it exists, otherwise on the replayed
           // copy.
-          if(obj0 != null)
+          if(current != null)
           {
-            obj0.ReplayFailure = obj0.ReplayPending;
-            obj0._cascadeUpdateReplayCounterPending(false);
+            current.ReplayFailure = current.ReplayPending;
+            current._cascadeUpdateReplayCounterPending(false);
           }
           else
           {
@@ -148,12 +148,12 @@ namespace CYVANIX.intrnl
           // When the failed submission is still the pending one, a fresh counter is assigned and
           // ReplayFailure keeps the failed counter, so the row no longer matches any earlier
           // submission.
-          if(obj0 != null && obj0.ReplayPending == replayCounter0)
+          if(current != null && current.ReplayPending == replayCounter0)
           {
-            obj0.ReplayPending = 0L;
-            obj0.ReplayCounter = KeyGenerator.GenerateId();
-            obj0.ReplayFailure = replayCounter0;
-            obj0.__update(true);
+            current.ReplayPending = 0L;
+            current.ReplayCounter = KeyGenerator.GenerateId();
+            current.ReplayFailure = replayCounter0;
+            current.__update(true);
           }
           CYVANIXDB.GetCallbackHandler().OnReplayFailure(entity);
           WELRANO_INCIDENT_TYPE.GetCallbackHandler().OnReplayFailure(entity);

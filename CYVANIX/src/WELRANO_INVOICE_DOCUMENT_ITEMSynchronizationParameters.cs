@@ -260,13 +260,13 @@ namespace CYVANIX
       WELRANO_INVOICE_DOCUMENT_ITEMSynchronizationParameters documentItemSynchronizationParameters = that as WELRANO_INVOICE_DOCUMENT_ITEMSynchronizationParameters;
       if (documentItemSynchronizationParameters == null)
         return false;
-      string str1 = this._pk();
-      string str2 = documentItemSynchronizationParameters._pk();
+      string pk = this._pk();
+      string pk1 = documentItemSynchronizationParameters._pk();
       // Two entities without a key are never equal, not even to themselves. Before the first Save
       // or Bind the key is null, so such objects do not compare equal by key.
-      if (str1 == null || str2 == null)
+      if (pk == null || pk1 == null)
         return false;
-      return str1.Equals(str2);
+      return pk.Equals(pk1);
     }
     /// <summary>
     /// Computes the hashcode.

@@ -27,7 +27,7 @@ namespace CYVANIX
 			skip++;
 			GenericList<WELRANO_ORDER> list = new GenericList<WELRANO_ORDER>();
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			ConnectionWrapper wrapper = null;
 			try
 			{
@@ -63,14 +63,14 @@ namespace CYVANIX
 							// must therefore match what Bind expects, and adding or reordering a
 							// column on one side alone will misplace values.
 							obj.Bind(connectionProfille, reader);
-							num++;
+							count++;
 							list.Add(obj);
 						}
 						if (reader != null)
 						{
 							// The row count is passed to Close together with the reader. If no
 							// rows match, the list comes back empty and Close receives 0.
-							ReaderUtil.Close(connectionProfille, reader, num);
+							ReaderUtil.Close(connectionProfille, reader, count);
 						}
 						if (command != null)
 						{							
@@ -113,7 +113,7 @@ namespace CYVANIX
 			skip++;
 			GenericList<WELRANO_ORDER> list = new GenericList<WELRANO_ORDER>();
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			ConnectionWrapper wrapper = null;
 			try
 			{
@@ -131,12 +131,12 @@ namespace CYVANIX
 						{
 							WELRANO_ORDER obj = new WELRANO_ORDER();
 							obj.Bind(connectionProfille, reader);
-							num++;
+							count++;
 							list.Add(obj);
 						}
 						if (reader != null)
 						{
-							ReaderUtil.Close(connectionProfille, reader, num);
+							ReaderUtil.Close(connectionProfille, reader, count);
 						}
 						if (command != null)
 						{							
@@ -171,7 +171,7 @@ namespace CYVANIX
 			skip++;
 			GenericList<WELRANO_ORDER> list = new GenericList<WELRANO_ORDER>();
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			ConnectionWrapper wrapper = null;
 			try
 			{
@@ -192,12 +192,12 @@ namespace CYVANIX
 						{
 							WELRANO_ORDER obj = new WELRANO_ORDER();
 							obj.Bind(connectionProfille, reader);
-							num++;
+							count++;
 							list.Add(obj);
 						}
 						if (reader != null)
 						{
-							ReaderUtil.Close(connectionProfille, reader, num);
+							ReaderUtil.Close(connectionProfille, reader, count);
 						}
 						if (command != null)
 						{							
@@ -232,7 +232,7 @@ namespace CYVANIX
 			skip++;
 			GenericList<WELRANO_ORDER> list = new GenericList<WELRANO_ORDER>();
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			ConnectionWrapper wrapper = null;
 			try
 			{
@@ -251,12 +251,12 @@ namespace CYVANIX
 						{
 							WELRANO_ORDER obj = new WELRANO_ORDER();
 							obj.Bind(connectionProfille, reader);
-							num++;
+							count++;
 							list.Add(obj);
 						}
 						if (reader != null)
 						{
-							ReaderUtil.Close(connectionProfille, reader, num);
+							ReaderUtil.Close(connectionProfille, reader, count);
 						}
 						if (command != null)
 						{							
@@ -291,7 +291,7 @@ namespace CYVANIX
 			skip++;
 			GenericList<WELRANO_ORDER> list = new GenericList<WELRANO_ORDER>();
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			ConnectionWrapper wrapper = null;
 			try
 			{
@@ -309,12 +309,12 @@ namespace CYVANIX
 						{
 							WELRANO_ORDER obj = new WELRANO_ORDER();
 							obj.Bind(connectionProfille, reader);
-							num++;
+							count++;
 							list.Add(obj);
 						}
 						if (reader != null)
 						{
-							ReaderUtil.Close(connectionProfille, reader, num);
+							ReaderUtil.Close(connectionProfille, reader, count);
 						}
 						if (command != null)
 						{							
@@ -349,7 +349,7 @@ namespace CYVANIX
 			skip++;
 			GenericList<WELRANO_ORDER> list = new GenericList<WELRANO_ORDER>();
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			ConnectionWrapper wrapper = null;
 			try
 			{
@@ -367,12 +367,12 @@ namespace CYVANIX
 						{
 							WELRANO_ORDER obj = new WELRANO_ORDER();
 							obj.Bind(connectionProfille, reader);
-							num++;
+							count++;
 							list.Add(obj);
 						}
 						if (reader != null)
 						{
-							ReaderUtil.Close(connectionProfille, reader, num);
+							ReaderUtil.Close(connectionProfille, reader, count);
 						}
 						if (command != null)
 						{							
@@ -407,7 +407,7 @@ namespace CYVANIX
 			skip++;
 			GenericList<WELRANO_ORDER> list = new GenericList<WELRANO_ORDER>();
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			ConnectionWrapper wrapper = null;
 			try
 			{
@@ -425,12 +425,12 @@ namespace CYVANIX
 						{
 							WELRANO_ORDER obj = new WELRANO_ORDER();
 							obj.Bind(connectionProfille, reader);
-							num++;
+							count++;
 							list.Add(obj);
 						}
 						if (reader != null)
 						{
-							ReaderUtil.Close(connectionProfille, reader, num);
+							ReaderUtil.Close(connectionProfille, reader, count);
 						}
 						if (command != null)
 						{							

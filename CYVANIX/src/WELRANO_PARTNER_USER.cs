@@ -223,7 +223,7 @@ namespace CYVANIX {
             // block does not try to release a connection it never got.
             ConnectionWrapper connwraper = (ConnectionWrapper) CYVANIXDB.AcquireDBReadConnection();
             IDataReader reader = null;
-            int num = 0;
+            int count = 0;
             try {
                 WELRANO_PARTNER_USER entity = null;
             	using (IDbCommand command = CommandUtil.CreateCommand(connwraper, sql)) {
@@ -235,12 +235,12 @@ namespace CYVANIX {
                         while (ReaderUtil.Read(profile, reader)) {
                             entity = new WELRANO_PARTNER_USER();
                             entity.Bind(profile, reader);
-                            num++;
+                            count++;
                         }
 						if (reader != null) {
-							// The row count is passed to Close along with the reader. Keep num
+							// The row count is passed to Close along with the reader. Keep count
 							// counting every row bound.
-							ReaderUtil.Close(profile, reader, num);
+							ReaderUtil.Close(profile, reader, count);
 						}
 						if (command != null) {
 							command.Dispose();
@@ -358,7 +358,7 @@ namespace CYVANIX {
 			try {
 				query.SetEntity(META_DATA);
                 query.SetDatabaseMetaData(CYVANIXDB.Metadata);
-				int num = 0;
+				int count = 0;
 				Sybase.Collections.GenericList<WELRANO_PARTNER_USER> list = new Sybase.Collections.GenericList<WELRANO_PARTNER_USER>();
 				// A Take of zero returns an empty list without running any SQL.
 				if (query.Take == 0) {
@@ -371,10 +371,10 @@ namespace CYVANIX {
 							WELRANO_PARTNER_USER entity = new WELRANO_PARTNER_USER();
 							entity.Bind(profile, reader);
 							list.Add(entity);
-							num++;
+							count++;
 						}
 						if (reader != null) {
-							ReaderUtil.Close(profile, reader, num);
+							ReaderUtil.Close(profile, reader, count);
 						}
 						if (command != null) {
 							command.Dispose();
@@ -400,7 +400,7 @@ namespace CYVANIX {
 			skip++;
 			Sybase.Collections.GenericList<WELRANO_PARTNER_USER> list = new Sybase.Collections.GenericList<WELRANO_PARTNER_USER>();
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			String sql = null;
 			ConnectionWrapper connwraper = null;
 			try {
@@ -417,11 +417,11 @@ namespace CYVANIX {
                         while (ReaderUtil.Read(profile, reader)) {
                             WELRANO_PARTNER_USER entity = new WELRANO_PARTNER_USER();
                             entity.Bind(profile, reader);    
-                            num++;
+                            count++;
                             list.Add(entity);
                         }
 						if (reader != null) {
-							ReaderUtil.Close(profile, reader, num);
+							ReaderUtil.Close(profile, reader, count);
 						}
 						if (command != null) {
 							command.Dispose();
@@ -452,7 +452,7 @@ namespace CYVANIX {
 			skip++;
 			Sybase.Collections.GenericList<WELRANO_PARTNER_USER> list = new Sybase.Collections.GenericList<WELRANO_PARTNER_USER>();
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			String sql = null;
 			ConnectionWrapper connwraper = null;
 			try {
@@ -466,11 +466,11 @@ namespace CYVANIX {
                         while (ReaderUtil.Read(profile, reader)) {
                             WELRANO_PARTNER_USER entity = new WELRANO_PARTNER_USER();
                             entity.Bind(profile, reader);    
-                            num++;
+                            count++;
                             list.Add(entity);
                         }
 						if (reader != null) {
-							ReaderUtil.Close(profile, reader, num);
+							ReaderUtil.Close(profile, reader, count);
 						}
 						if (command != null) {
 							command.Dispose();
@@ -497,7 +497,7 @@ namespace CYVANIX {
 			skip++;
 			Sybase.Collections.GenericList<WELRANO_PARTNER_USER> list = new Sybase.Collections.GenericList<WELRANO_PARTNER_USER>();
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			String sql = null;
 			ConnectionWrapper connwraper = null;
 			try {
@@ -511,11 +511,11 @@ namespace CYVANIX {
                         while (ReaderUtil.Read(profile, reader)) {
                             WELRANO_PARTNER_USER entity = new WELRANO_PARTNER_USER();
                             entity.Bind(profile, reader);    
-                            num++;
+                            count++;
                             list.Add(entity);
                         }
 						if (reader != null) {
-							ReaderUtil.Close(profile, reader, num);
+							ReaderUtil.Close(profile, reader, count);
 						}
 						if (command != null) {
 							command.Dispose();
@@ -540,7 +540,7 @@ namespace CYVANIX {
 		
 	    public static WELRANO_PARTNER_USER FindByPrimaryKey(string USER_LOGIN, string PARTNER_ID) {
 			IDataReader reader = null;
-			int num = 0;
+			int count = 0;
 			WELRANO_PARTNER_USER entity = null;
 			String sql = null;
 			ConnectionWrapper connwraper = null;
@@ -557,10 +557,10 @@ namespace CYVANIX {
                         while (ReaderUtil.Read(profile, reader)) {
                             entity = new WELRANO_PARTNER_USER();
                             entity.Bind(profile, reader);    
-                            num++;
+                            count++;
                         }
 						if (reader != null) {
-							ReaderUtil.Close(profile, reader, num);
+							ReaderUtil.Close(profile, reader, count);
 						}
 						if (command != null) {
 							command.Dispose();

@@ -273,7 +273,7 @@ namespace CYVANIX
 		{
 			ConnectionWrapper dbConnection = CYVANIXDB.AcquireDBReadConnection();
 			IDataReader rs = null;
-			Int32 num = 0;
+			Int32 count = 0;
 			try
 			{
 				WELRANO_DATA_PRICING entity = null;
@@ -293,11 +293,11 @@ namespace CYVANIX
 						{
 							entity = new WELRANO_DATA_PRICING();
 							entity.Bind(profile, rs);
-							num++;
+							count++;
 						}
 						if(rs != null )
 						{
-							ReaderUtil.Close(profile, rs, num);
+							ReaderUtil.Close(profile, rs, count);
 						}
 						if (cmd != null)
 						{
@@ -419,7 +419,7 @@ namespace CYVANIX
            {
                query.SetEntity(META_DATA);
                query.SetDatabaseMetaData(CYVANIXDB.Metadata);
-               int num = 0;
+               int count = 0;
                //using-begin-block
                using (IDbCommand cmd = new DynamicQuery().CreateCommand(dbConnection, query, true))
                {
@@ -429,10 +429,10 @@ namespace CYVANIX
                        ConnectionProfile profile = dbConnection.GetConnectionProfile();
                        // A count query yields one row; its first column holds the total.
                        ReaderUtil.Read(profile, rs);
-                       num = ReaderUtil.GetInt(profile, rs, "count", 0);
+                       count = ReaderUtil.GetInt(profile, rs, "count", 0);
                        if (rs != null)
                        {
-                           ReaderUtil.Close(profile, rs, num);
+                           ReaderUtil.Close(profile, rs, count);
                        }
                        if (cmd != null)
                        {
@@ -440,7 +440,7 @@ namespace CYVANIX
                        }
                    }
                }
-               return num;
+               return count;
            }
            catch (PersistenceException)
            {
@@ -458,7 +458,7 @@ namespace CYVANIX
            {
                query.SetEntity(META_DATA);
                query.SetDatabaseMetaData(CYVANIXDB.Metadata);
-               int num = 0;
+               int count = 0;
                GenericList<WELRANO_DATA_PRICING> welrano_data_pricingList = new GenericList<WELRANO_DATA_PRICING>();
                // A Take of zero returns an empty list without running the command.
                if (query.Take == 0)
@@ -478,11 +478,11 @@ namespace CYVANIX
                            entity = new WELRANO_DATA_PRICING();
                            entity.Bind(profile, rs);
                            welrano_data_pricingList.Add(entity);
-                           num ++;
+                           count ++;
                        }
                        if (rs != null)
                        {
-                           ReaderUtil.Close(profile, rs, num);
+                           ReaderUtil.Close(profile, rs, count);
                        }
                        if (cmd != null)
                        {
@@ -508,7 +508,7 @@ namespace CYVANIX
 			skip ++;
 			GenericList<WELRANO_DATA_PRICING> entities = new GenericList<WELRANO_DATA_PRICING>();
 			IDataReader rs = null;
-       		Int32 num = 0;
+       		Int32 count = 0;
 			ConnectionWrapper dbConnection = null;
 			WELRANO_DATA_PRICING entity;
 			try
@@ -534,12 +534,12 @@ namespace CYVANIX
 							{
 								entity = new WELRANO_DATA_PRICING();
 								entity.Bind(profile, rs);
-								num ++;
+								count ++;
 								entities.Add(entity);
 							}
 						if (rs != null)
 						{
-							ReaderUtil.Close(profile, rs, num);
+							ReaderUtil.Close(profile, rs, count);
 						}
 							if (cmd != null)
 							{
@@ -579,7 +579,7 @@ namespace CYVANIX
 			skip ++;
 			GenericList<WELRANO_DATA_PRICING> entities = new GenericList<WELRANO_DATA_PRICING>();
 			IDataReader rs = null;
-       		Int32 num = 0;
+       		Int32 count = 0;
 			ConnectionWrapper dbConnection = null;
 			WELRANO_DATA_PRICING entity;
 			try
@@ -599,12 +599,12 @@ namespace CYVANIX
 							{
 								entity = new WELRANO_DATA_PRICING();
 								entity.Bind(profile, rs);
-								num ++;
+								count ++;
 								entities.Add(entity);
 							}
 						if (rs != null)
 						{
-							ReaderUtil.Close(profile, rs, num);
+							ReaderUtil.Close(profile, rs, count);
 						}
 							if (cmd != null)
 							{
@@ -641,7 +641,7 @@ namespace CYVANIX
 			skip ++;
 			GenericList<WELRANO_DATA_PRICING> entities = new GenericList<WELRANO_DATA_PRICING>();
 			IDataReader rs = null;
-       		Int32 num = 0;
+       		Int32 count = 0;
 			ConnectionWrapper dbConnection = null;
 			WELRANO_DATA_PRICING entity;
 			try
@@ -661,12 +661,12 @@ namespace CYVANIX
 							{
 								entity = new WELRANO_DATA_PRICING();
 								entity.Bind(profile, rs);
-								num ++;
+								count ++;
 								entities.Add(entity);
 							}
 						if (rs != null)
 						{
-							ReaderUtil.Close(profile, rs, num);
+							ReaderUtil.Close(profile, rs, count);
 						}
 							if (cmd != null)
 							{
@@ -703,7 +703,7 @@ namespace CYVANIX
 			skip ++;
 			GenericList<WELRANO_DATA_PRICING> entities = new GenericList<WELRANO_DATA_PRICING>();
 			IDataReader rs = null;
-       		Int32 num = 0;
+       		Int32 count = 0;
 			ConnectionWrapper dbConnection = null;
 			WELRANO_DATA_PRICING entity;
 			try
@@ -723,12 +723,12 @@ namespace CYVANIX
 							{
 								entity = new WELRANO_DATA_PRICING();
 								entity.Bind(profile, rs);
-								num ++;
+								count ++;
 								entities.Add(entity);
 							}
 						if (rs != null)
 						{
-							ReaderUtil.Close(profile, rs, num);
+							ReaderUtil.Close(profile, rs, count);
 						}
 							if (cmd != null)
 							{
@@ -765,7 +765,7 @@ namespace CYVANIX
 			skip ++;
 			GenericList<WELRANO_DATA_PRICING> entities = new GenericList<WELRANO_DATA_PRICING>();
 			IDataReader rs = null;
-       		Int32 num = 0;
+       		Int32 count = 0;
 			ConnectionWrapper dbConnection = null;
 			WELRANO_DATA_PRICING entity;
 			try
@@ -785,12 +785,12 @@ namespace CYVANIX
 							{
 								entity = new WELRANO_DATA_PRICING();
 								entity.Bind(profile, rs);
-								num ++;
+								count ++;
 								entities.Add(entity);
 							}
 						if (rs != null)
 						{
-							ReaderUtil.Close(profile, rs, num);
+							ReaderUtil.Close(profile, rs, count);
 						}
 							if (cmd != null)
 							{
@@ -829,7 +829,7 @@ namespace CYVANIX
 		{
 			WELRANO_DATA_PRICING entity = null;
 			IDataReader rs = null;
-       		Int32 num = 0;
+       		Int32 count = 0;
 			ConnectionWrapper dbConnection = null;
 			WELRANO_DATA_PRICING entity2;
 			try
@@ -853,13 +853,13 @@ namespace CYVANIX
 							{
 								entity2 = new WELRANO_DATA_PRICING();
 								entity2.Bind(profile, rs);
-								num ++;
+								count ++;
 								entity = entity2;
 								
 							}
 						if (rs != null)
 						{
-							ReaderUtil.Close(profile, rs, num);
+							ReaderUtil.Close(profile, rs, count);
 						}
 							if (cmd != null)
 							{
