@@ -381,15 +381,11 @@ namespace CYVANIX
 		public static WELRANO_DATA_PRICING_KEY Find(long? _id)
 		{
 			// Reading .Value on a null id throws InvalidOperationException before any query runs.
-			long? xtempvar_7 = _id;
-			WELRANO_DATA_PRICING_KEY _tracing_result = Find(xtempvar_7.Value);
-			return _tracing_result;
+			return Find(_id.Value);
 		}
 		public static WELRANO_DATA_PRICING_KEY Load(long? _id)
 		{
-				long? xtempvar_8 = _id;
-			WELRANO_DATA_PRICING_KEY _tracing_result = Load(xtempvar_8.Value);
-			return _tracing_result;
+			return Load(_id.Value);
 		}
 		
 		
