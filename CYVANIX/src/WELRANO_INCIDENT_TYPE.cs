@@ -369,8 +369,8 @@ namespace CYVANIX {
 					}
 				}
 				return obj;
-			} catch (DataException e123) {
-				throw new PersistenceException(21012, e123.ToString(), e123);
+			} catch (DataException e) {
+				throw new PersistenceException(21012, e.ToString(), e);
 			} finally {
 				CYVANIXDB.ReleaseDBConnection();
 			}
@@ -603,8 +603,8 @@ namespace CYVANIX {
 				}
 			} catch (PersistenceException) {
 				throw;
-			} catch (DataException e123) {
-				throw new PersistenceException(21012, e123.ToString(), e123);
+			} catch (DataException e) {
+				throw new PersistenceException(21012, e.ToString(), e);
 			} finally {
 				CYVANIXDB.ReleaseDBConnection();
 			}
@@ -706,8 +706,8 @@ namespace CYVANIX {
 				}
 				_isNew = false;
 				_isDeleted = true;
-			} catch (DataException e123) {
-				throw new PersistenceException(21012, e123.ToString(), e123);
+			} catch (DataException e) {
+				throw new PersistenceException(21012, e.ToString(), e);
 			} finally {
 				CYVANIXDB.ReleaseDBConnection();
 			}
@@ -750,8 +750,8 @@ namespace CYVANIX {
 				_isNew = false;
 				_isDirty = false;
 				_isDeleted = false;
-			} catch (DataException e123) {
-				throw new PersistenceException(21012, e123.ToString(), e123);
+			} catch (DataException e) {
+				throw new PersistenceException(21012, e.ToString(), e);
 			} finally {
 				CYVANIXDB.ReleaseDBConnection();
 			}
@@ -923,8 +923,8 @@ namespace CYVANIX {
 				// The cached original state is now outdated, so the next access reloads it from
 				// the _os table.
 				__originalStateValid = false;
-			} catch (DataException e123) {
-				throw new PersistenceException(21012, e123.ToString(), e123);
+			} catch (DataException e) {
+				throw new PersistenceException(21012, e.ToString(), e);
 			} finally {
 				CYVANIXDB.ReleaseDBConnection();
 			}
@@ -1363,8 +1363,8 @@ namespace CYVANIX {
 					} 
 				} 
 				sql = null;
-			} catch (DataException e123) {
-				throw new PersistenceException(21012, e123.ToString(), e123);
+			} catch (DataException e) {
+				throw new PersistenceException(21012, e.ToString(), e);
 			} finally {
 				if (_conn != null) CYVANIXDB.ReleaseDBConnection();
 			}
@@ -1438,8 +1438,8 @@ namespace CYVANIX {
 					} 
 				} 
 				_selectClause = null;
-			} catch (DataException e123) {
-				throw new PersistenceException(21012, e123.ToString(), e123);
+			} catch (DataException e) {
+				throw new PersistenceException(21012, e.ToString(), e);
 			} finally {
 				if (_conn != null) CYVANIXDB.ReleaseDBConnection();
 			}
