@@ -159,12 +159,12 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             // removed from both level boxes, so only the customer level is left.
             if (CALVITORApp.Settings.PartnerId.StartsWith("PR"))
             {
-                object obj1 = null, obj2 = null;
+                object level1Item = null, level2Item = null;
                 foreach (var item in cbLevel1.Items)
                 {
                     if ((item as ComboBoxItem).Tag.Equals("PARTNER_PARENT_ID"))
                     {
-                        obj1 = item;
+                        level1Item = item;
                         break;
                     }
                 }
@@ -173,23 +173,23 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 {
                     if ((item as ComboBoxItem).Tag.Equals("PARTNER_PARENT_ID"))
                     {
-                        obj2 = item;
+                        level2Item = item;
                         break;
                     }
                 }
 
-                cbLevel1.Items.Remove(obj1);
-                cbLevel2.Items.Remove(obj2);
+                cbLevel1.Items.Remove(level1Item);
+                cbLevel2.Items.Remove(level2Item);
             }
 
             if (CALVITORApp.Settings.PartnerId.StartsWith("PR"))
             {
-                object obj1 = null, obj2 = null;
+                object level1Item = null, level2Item = null;
                 foreach (var item in cbLevel1.Items)
                 {
                     if ((item as ComboBoxItem).Tag.Equals("PARTNER_CHILDREN_ID"))
                     {
-                        obj1 = item;
+                        level1Item = item;
                         break;
                     }
                 }
@@ -198,13 +198,13 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
                 {
                     if ((item as ComboBoxItem).Tag.Equals("PARTNER_CHILDREN_ID"))
                     {
-                        obj2 = item;
+                        level2Item = item;
                         break;
                     }
                 }
 
-                cbLevel1.Items.Remove(obj1);
-                cbLevel2.Items.Remove(obj2);
+                cbLevel1.Items.Remove(level1Item);
+                cbLevel2.Items.Remove(level2Item);
             }
             isLoaded = true;
         }
