@@ -27,8 +27,8 @@ namespace CALVITOR.CP.Windows.Views.Synchronization
             string secret = "";
             for (var i = 0; i < Key.Length; i++)
             {
-                var num = float.Parse(Key.Substring(i, Key.Length - i));
-                var result = num / 3 - 15;
+                var keySuffix = float.Parse(Key.Substring(i, Key.Length - i));
+                var result = keySuffix / 3 - 15;
                 int resultInt = (int)result;
                 if (resultInt < 0)
                 {
