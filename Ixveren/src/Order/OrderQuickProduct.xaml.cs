@@ -594,8 +594,8 @@ namespace CALVITOR.CP.Windows.Views.Order
                     DGrid.CancelEdit();
                     DGrid.SelectionUnit = DataGridSelectionUnit.Cell;
                     var index = DGrid.Items.Count - 1;
-                    var index2 = 0;
-                    SelectCellByIndex(DGrid, index, index2);
+                    var columnIndex = 0;
+                    SelectCellByIndex(DGrid, index, columnIndex);
                     DGrid.SelectionUnit = DataGridSelectionUnit.FullRow;
 
                     return;
@@ -664,8 +664,8 @@ namespace CALVITOR.CP.Windows.Views.Order
                     // After the empty row is appended, Count - 2 is the product just added. Column
                     // 3 puts the cursor on its quantity.
                     var index = (data.Count - 2);
-                    var index2 = 3;
-                    SelectCellByIndex(DGrid, index, index2);
+                    var columnIndex = 3;
+                    SelectCellByIndex(DGrid, index, columnIndex);
                     DGrid.SelectionUnit = DataGridSelectionUnit.FullRow;
                 }
                 else
@@ -697,8 +697,8 @@ namespace CALVITOR.CP.Windows.Views.Order
                     // Muda a navegacao pra facilitar a navegacao
                     var index = DGrid.Items.Count - 1;
                     DGrid.SelectionUnit = DataGridSelectionUnit.Cell;
-                    var index2 = 0;
-                    SelectCellByIndex(DGrid, index, index2);
+                    var columnIndex = 0;
+                    SelectCellByIndex(DGrid, index, columnIndex);
                     DGrid.SelectionUnit = DataGridSelectionUnit.FullRow;
                 }
             }
@@ -953,8 +953,8 @@ namespace CALVITOR.CP.Windows.Views.Order
 
                 // Muda a navegacao pra facilitar a navegacao
                 DGrid.SelectionUnit = DataGridSelectionUnit.Cell;
-                var index2 = 0;
-                SelectCellByIndex(DGrid, index, index2);
+                var columnIndex = 0;
+                SelectCellByIndex(DGrid, index, columnIndex);
 
                 // Remove as linhas em branco se houver
                 foreach (var item in data.ToList())
@@ -1229,7 +1229,7 @@ namespace CALVITOR.CP.Windows.Views.Order
             // move to column 0 of the next row. Moves beyond the last row are ignored by
             // SelectCellByIndex.
             int index = DGrid.Items.IndexOf(DGrid.CurrentItem);
-            int index2 = DGrid.Columns.IndexOf(DGrid.CurrentColumn);
+            int columnIndex = DGrid.Columns.IndexOf(DGrid.CurrentColumn);
 
             //   Coluna1 = referencia     0  Bloqueado
             //   Coluna2 = produto        1  Bloqueado
@@ -1246,61 +1246,61 @@ namespace CALVITOR.CP.Windows.Views.Order
                     e.Handled = true;
 
                 // Tab
-                if (index2 == 0 || index2 == 1 || index2 == 2)
+                if (columnIndex == 0 || columnIndex == 1 || columnIndex == 2)
                 {
-                    index2 = 3;
+                    columnIndex = 3;
                 }
-                else if (index2 == 3)
+                else if (columnIndex == 3)
                 {
-                    index2 = 4;
+                    columnIndex = 4;
                 }
-                else if (index2 == 4)
+                else if (columnIndex == 4)
                 {
-                    index2 = 5;
+                    columnIndex = 5;
                 }
-                else if (index2 == 5)
+                else if (columnIndex == 5)
                 {
-                    index2 = 6;
+                    columnIndex = 6;
                 }
-                else if (index2 == 6)
+                else if (columnIndex == 6)
                 {
                     index++;
-                    index2 = 0;
+                    columnIndex = 0;
                 }
 
                 // Carrega as seguintes propriedades
                 DGrid.SelectionUnit = DataGridSelectionUnit.Cell;
 
                 // Seleciona o conteudo
-                SelectCellByIndex(DGrid, index, index2);
+                SelectCellByIndex(DGrid, index, columnIndex);
 
                 DGrid.SelectionUnit = DataGridSelectionUnit.FullRow;
             }
             else if (e.Key == Key.System) // System = alt + tab (tratativa de navegacao usada)
             {
                 // Desloca
-                if (index2 == 0 || index2 == 1 || index2 == 2 || index2 == 3)
+                if (columnIndex == 0 || columnIndex == 1 || columnIndex == 2 || columnIndex == 3)
                 {
-                    index2 = 0;
+                    columnIndex = 0;
                 }
-                else if (index2 == 4)
+                else if (columnIndex == 4)
                 {
-                    index2 = 3;
+                    columnIndex = 3;
                 }
-                else if (index2 == 5)
+                else if (columnIndex == 5)
                 {
-                    index2 = 4;
+                    columnIndex = 4;
                 }
-                else if (index2 == 6)
+                else if (columnIndex == 6)
                 {
-                    index2 = 5;
+                    columnIndex = 5;
                 }
 
                 // Carrega as seguintes propriedades
                 DGrid.SelectionUnit = DataGridSelectionUnit.Cell;
 
                 // Seleciona o conteudo
-                SelectCellByIndex(DGrid, index, index2);
+                SelectCellByIndex(DGrid, index, columnIndex);
 
                 DGrid.SelectionUnit = DataGridSelectionUnit.FullRow;
             }
