@@ -82,7 +82,7 @@ namespace CALVITOR.CP.Controls.UserControls
             // Valida teclas desabilitadas
             try
             {
-                TextBox obj = (TextBox)sender;
+                TextBox textBox = (TextBox)sender;
                 List<string> symbols = MaskSymbols();
                 //Ser for precionado ENTER e for valido ocorre uma interrupção para o disparo do evento LostFocus
                 if (e.Key == Key.Return)
@@ -106,11 +106,11 @@ namespace CALVITOR.CP.Controls.UserControls
 
                 if (e.Key == Key.Back || e.Key == Key.Delete)
                 {
-                    int charIndexer = obj.CaretIndex;
+                    int charIndexer = textBox.CaretIndex;
 
                     // Skips caret at either end, so that charIndexer - 1 and, for Delete,
                     // charIndexer stay inside the text.
-                    if (obj.Text.Length != charIndexer && charIndexer != 0)
+                    if (textBox.Text.Length != charIndexer && charIndexer != 0)
                     {
                         //Ajuste para tecla Delete
                         if (e.Key == Key.Delete)
@@ -119,12 +119,12 @@ namespace CALVITOR.CP.Controls.UserControls
                         // When the character to be removed is a fixed symbol, the caret first
                         // steps over it, so the key removes the neighbouring digit instead and the
                         // symbol stays.
-                        if (symbols.Contains(Convert.ToString(obj.Text[charIndexer - 1])))
+                        if (symbols.Contains(Convert.ToString(textBox.Text[charIndexer - 1])))
                         {
                             if (e.Key == Key.Back)
-                                obj.CaretIndex--;
+                                textBox.CaretIndex--;
                             else if (e.Key == Key.Delete)
-                                obj.CaretIndex++;
+                                textBox.CaretIndex++;
 
                         }
                     }
@@ -157,22 +157,22 @@ namespace CALVITOR.CP.Controls.UserControls
         {
             try
             {
-                TextBox obj = (TextBox)sender;
+                TextBox textBox = (TextBox)sender;
                 List<string> symbols = MaskSymbols();
                 // For a mask such as "(999)", this gives 1, so typing with the caret at 0 lands
                 // after the "(".
                 int interator = FirstCharacterIndex();
 
-                string CurrentString = obj.Text;
+                string CurrentString = textBox.Text;
                 //Verificar se o tamanho do campo não atingiu o limite, ou se a String foi vazia.
                 if (MaxLengthExceeded(CurrentString, symbols) || InputString.Equals(""))
                 {
-                    obj.Text = RebuildMask(CurrentString, symbols);
+                    textBox.Text = RebuildMask(CurrentString, symbols);
                     return;
                 }
 
                 //Quantidade de caracteres
-                int charCount = obj.CaretIndex;
+                int charCount = textBox.CaretIndex;
 
                 //Ajuste para limite esquerdo
                 if (charCount == 0 && charCount != interator) 
@@ -200,23 +200,23 @@ namespace CALVITOR.CP.Controls.UserControls
                 }
 
                 //Reconstruir mascara
-                obj.Text = RebuildMask(CurrentString, symbols);
+                textBox.Text = RebuildMask(CurrentString, symbols);
 
                 // After inserting, the caret moves past any symbols that follow. Example with
                 // "(99) 9999": after the second digit it skips ")" and " " and lands at index 5.
                 charCount++;
 
-                if (charCount < obj.Text.Length)
+                if (charCount < textBox.Text.Length)
                 {
                     //Verica se o proximo caracter é um simbolo 
                     //e repoe cursor para proxima posição liberada do texto
-                    while ((symbols.Contains(Convert.ToString(obj.Text[charCount]))
+                    while ((symbols.Contains(Convert.ToString(textBox.Text[charCount]))
                         || Convert.ToString(this.Mask[charCount]) == " "))
                     {
                         charCount++;
                     }
                 }
-                obj.CaretIndex = charCount;
+                textBox.CaretIndex = charCount;
 
             }
             catch { }

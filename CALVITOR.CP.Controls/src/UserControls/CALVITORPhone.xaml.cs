@@ -73,7 +73,7 @@ namespace CALVITOR.CP.Controls.UserControls
             // Valida teclas desabilitadas
             try
             {
-                TextBox obj = (TextBox)sender;
+                TextBox textBox = (TextBox)sender;
                 List<string> symbols = MaskSymbols(GetMask());
                 //Ser for precionado ENTER e for valido ocorre uma interrupção para o disparo do evento LostFocus
                 if (e.Key == Key.Return)
@@ -95,9 +95,9 @@ namespace CALVITOR.CP.Controls.UserControls
 
                 if (e.Key == Key.Back || e.Key == Key.Delete)
                 {
-                    int charIndexer = obj.CaretIndex;
+                    int charIndexer = textBox.CaretIndex;
 
-                    if (obj.Text.Length != charIndexer && charIndexer != 0)
+                    if (textBox.Text.Length != charIndexer && charIndexer != 0)
                     {
                         //Ajuste para tecla Delete
                         if (e.Key == Key.Delete)
@@ -105,12 +105,12 @@ namespace CALVITOR.CP.Controls.UserControls
 
                         // Symbols include "(", ")" and "-"; the caret steps over them so that
                         // deleting does not remove the formatting.
-                        if (symbols.Contains(Convert.ToString(obj.Text[charIndexer - 1])))
+                        if (symbols.Contains(Convert.ToString(textBox.Text[charIndexer - 1])))
                         {
                             if (e.Key == Key.Back)
-                                obj.CaretIndex--;
+                                textBox.CaretIndex--;
                             else if (e.Key == Key.Delete)
-                                obj.CaretIndex++;
+                                textBox.CaretIndex++;
 
                         }
                     }
@@ -164,20 +164,20 @@ namespace CALVITOR.CP.Controls.UserControls
         {
             try
             {
-                TextBox obj = (TextBox)sender;
+                TextBox textBox = (TextBox)sender;
                 List<string> symbols = MaskSymbols(Mask);
                 int interator = FirstCharacterIndex(Mask);
 
-                string CurrentString = obj.Text;
+                string CurrentString = textBox.Text;
                 //Verificar se o tamanho do campo não atingiu o limite, ou se a String foi vazia.
                 if (MaxLengthExceeded(CurrentString, symbols, Mask) || InputString.Equals(""))
                 {
-                    obj.Text = RebuildMask(CurrentString, symbols, Mask);
+                    textBox.Text = RebuildMask(CurrentString, symbols, Mask);
                     return;
                 }
 
                 //Quantidade de caracteres
-                int charCount = obj.CaretIndex;
+                int charCount = textBox.CaretIndex;
 
                 //Ajuste para limite esquerdo
                 if (charCount == 0 && charCount != interator) 
@@ -205,23 +205,23 @@ namespace CALVITOR.CP.Controls.UserControls
                 }
 
                 //Reconstruir mascara
-                obj.Text = RebuildMask(CurrentString, symbols, Mask);
+                textBox.Text = RebuildMask(CurrentString, symbols, Mask);
 
                 // Example with "(99) 99999-9999": after the second digit the caret is at 3 and
                 // skips ")" and " " to land at index 5.
                 charCount++;
 
-                if (charCount < obj.Text.Length)
+                if (charCount < textBox.Text.Length)
                 {
                     //Verica se o proximo caracter é um simbolo 
                     //e repoe cursor para proxima posição liberada do texto
-                    while ((symbols.Contains(Convert.ToString(obj.Text[charCount]))
+                    while ((symbols.Contains(Convert.ToString(textBox.Text[charCount]))
                         || Convert.ToString(Mask[charCount]) == " "))
                     {
                         charCount++;
                     }
                 }
-                obj.CaretIndex = charCount;
+                textBox.CaretIndex = charCount;
 
             }
             catch { }
