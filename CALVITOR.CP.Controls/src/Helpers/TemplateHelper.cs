@@ -28,9 +28,9 @@ namespace CALVITOR.CP.Controls.Helpers
             {
 
                 //Read template
-                StreamReader str = new StreamReader(templatePath);
-                htmlString = str.ReadToEnd();
-                str.Close();
+                StreamReader reader = new StreamReader(templatePath);
+                htmlString = reader.ReadToEnd();
+                reader.Close();
 
                 //fill-up htmlString
                 if (additional != null)
