@@ -386,10 +386,10 @@ namespace CALVITOR.CP.Windows
 
         public static byte[] LoadImageFromPath(string folderPath, string fileName)
         {
-            string st = System.IO.Path.Combine(folderPath, fileName);
+            string filePath = System.IO.Path.Combine(folderPath, fileName);
 
-            if (File.Exists(st))
-                return File.ReadAllBytes(st);
+            if (File.Exists(filePath))
+                return File.ReadAllBytes(filePath);
 
             // A missing file yields an empty array, not null.
             return new byte[0];
