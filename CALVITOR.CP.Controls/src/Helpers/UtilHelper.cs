@@ -59,8 +59,7 @@ namespace CALVITOR.CP.Controls.Helpers
         {
             value = double.Parse(value, new CultureInfo("en-US")).ToString("E" + precision.ToString(), new CultureInfo("en-US"));
             var signIndex = value.Length - 3;
-            var resultado =  value.Substring(0, signIndex) + int.Parse(value.Substring(signIndex, value.Length - signIndex)).ToString("D2");
-            return resultado;
+            return value.Substring(0, signIndex) + int.Parse(value.Substring(signIndex, value.Length - signIndex)).ToString("D2");
         }
 
         public static decimal Round_Up(decimal value)

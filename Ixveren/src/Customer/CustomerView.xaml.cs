@@ -923,8 +923,7 @@ namespace CALVITOR.CP.Windows.Views.Customer
         public string GetMarkerInfo(string id)
         {
             var TempHelper = new TemplateHelper();
-            string retorno = TempHelper.ConvertToJsonStringfy(this.BuildContentString(id));
-            return retorno;
+            return TempHelper.ConvertToJsonStringfy(this.BuildContentString(id));
         }
     }
 }

@@ -62,8 +62,7 @@ namespace CALVITOR.CP.Windows.Util
         {
             var pathFile = this.RetrieveMessagePath(message, extention);
             // Throws if the file is missing; call FileExist first.
-            var buffer = System.IO.File.ReadAllBytes(pathFile);
-            return buffer;
+            return System.IO.File.ReadAllBytes(pathFile);
         }
 
         public string SaveMessageBytes(byte[] buffer, Message message, string extention)
@@ -112,8 +111,7 @@ namespace CALVITOR.CP.Windows.Util
             {
                 fileName = string.Concat(message.Message_Id, "_", message.Document_Zmi_Id, "_", message.Document_Zmi_Version, ".", extention);
             }
-            var pathFile = System.IO.Path.Combine(App.AppTempPath, fileName);
-            return pathFile;
+            return System.IO.Path.Combine(App.AppTempPath, fileName);
         }
 
         public string RetrieveMessagePrexifPath(Message message, string extention)
@@ -129,8 +127,7 @@ namespace CALVITOR.CP.Windows.Util
             {
                 filePrefix = string.Concat(message.Message_Id, "_", message.Document_Zmi_Id, "_");
             }
-            var pathFile = System.IO.Path.Combine(App.AppTempPath, filePrefix);
-            return pathFile;
+            return System.IO.Path.Combine(App.AppTempPath, filePrefix);
         }
     }
 }
