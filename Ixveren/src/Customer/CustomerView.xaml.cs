@@ -268,7 +268,7 @@ namespace CALVITOR.CP.Windows.Views.Customer
                 {
                     // Selection here is by reference. It only takes effect because DoWork replaced
                     // SelectedCustomer with the instance held in AllCustomers.
-                    lvCustomers.SelectedItem = (CALVITORApp.SelectedCustomer as CALVITOR.Model.Customer);
+                    lvCustomers.SelectedItem = CALVITORApp.SelectedCustomer;
                     OpenSelectedCustomerDetails();
                 }
 
@@ -561,7 +561,7 @@ namespace CALVITOR.CP.Windows.Views.Customer
             }
             if (!IsMap)
             {
-                var customer = CALVITORManager.Application().SelectedCustomer as Customer;
+                var customer = CALVITORManager.Application().SelectedCustomer;
                 if (CALVITORManager.Application().SelectedCustomer != null)
                 {
                     // This matches on both Customer_Id and Mobile_Id, because a customer not yet

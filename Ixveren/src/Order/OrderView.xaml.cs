@@ -1182,7 +1182,7 @@ namespace CALVITOR.CP.Windows.Views.Order
 
                         new BLLOrder(CALVITORApp).SaveAndSubmit(CALVITORManager.Application().Settings, customer, aprov);
 
-                        ((BLLSynchronization)new BLLSynchronization(CALVITORApp)).SynchronizeGroup("SyncOrder", true);
+                        new BLLSynchronization(CALVITORApp).SynchronizeGroup("SyncOrder", true);
 
                         msg = "ORDEM DE VENDA CRIADA COM SUCESSO.";
                         if (!string.IsNullOrEmpty(aprov))

@@ -156,7 +156,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.InactiveLocked
                         // The chosen partner is kept together with every partner that
                         // FindSupervisors returns for it, so rows of all those partners stay in
                         // the result.
-                        List<Partner> partnerList = new BLLPartner(CALVITORApp).FindSupervisors(CALVITORApp, (string)cbPartner, false);
+                        List<Partner> partnerList = new BLLPartner(CALVITORApp).FindSupervisors(CALVITORApp, cbPartner, false);
                         List<string> partners = new List<string> { cbPartner };
                         partnerList.ForEach(x => partners.Add(x.Partner_Id));
                         items = items.FindAll(x => partners.Contains(x.Partner_Id));

@@ -192,7 +192,6 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.OrderAnalytic
                 {
                     //pedidos que nao tem itens não deve mostrar na linha
                     List<OrderItem> itens =
-                        (List<OrderItem>)
                         new BLLOrderItems(CALVITORApp).FindByOrder(o);
 
                     // Orders with no items are dropped from the list and from every count below.
@@ -214,7 +213,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.OrderAnalytic
                     }
 
                     //Muda a cor para branca, pois ainda esta processando
-                    else if (o.Status_Order_Desc.ToUpper().Equals(((string)"AGUARDANDO SINCRONIZAÇÃO").ToUpper())
+                    else if (o.Status_Order_Desc.ToUpper().Equals("AGUARDANDO SINCRONIZAÇÃO".ToUpper())
                              || o.Status_Order_Desc.Trim() == "ERRO")
                     {
                         o.Status_Billing_Color_Hex = "#FFFFFF";

@@ -270,7 +270,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Position {
 
             // Export does nothing while a search is still running or when the last search returned
             // no rows.
-            if (((Visibility)ucLoader.Visibility == Visibility.Visible) || (list.Count == 0)) return;
+            if ((ucLoader.Visibility == Visibility.Visible) || (list.Count == 0)) return;
 
             var reportData = new BLLReportPosition(CALVITORApp, BuildParam()).BuildReportDictionary(SearchTime, list, Title);
             // The millisecond timestamp keeps each exported file name distinct, for example

@@ -338,7 +338,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Ranking
                     return;
                 }
 
-                string historicJSONData = (string)e.Result.ToString();
+                string historicJSONData = e.Result.ToString();
 
                 if (CALVITORManager.IsOnDebugMode())
                     CALVITORManager.LOG("\n\nshowChart(" + historicJSONData.ToString() + ");\n\n");
