@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using CALVITOR.Model;
+using CALVITOR.Model.Enum;
 using System.Linq;
 
 namespace CALVITOR.CP.Windows.Views.Settings
@@ -71,7 +72,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
 
             if (btnSend.IsEnabled)
             {
-                btnSend.IsEnabled = !new BLLReturns(CALVITORApp).HasReturnTemp("OPERAT_PREP_CUST");
+                btnSend.IsEnabled = !new BLLReturns(CALVITORApp).HasReturnTemp(ReturnsEntity.OPERAT_PREP_CUST);
             }
         }
 
@@ -88,7 +89,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
                 (new BLLCustomer(CALVITORApp)).submitPrepostoForCustomer(customers);
                 // After submitting, Send stays disabled while the submission's return is still
                 // pending.
-                btnSend.IsEnabled = !(new BLLReturns(CALVITORApp).HasReturnTemp("OPERAT_PREP_CUST"));
+                btnSend.IsEnabled = !(new BLLReturns(CALVITORApp).HasReturnTemp(ReturnsEntity.OPERAT_PREP_CUST));
                 CALVITORManager.ShowTempMessage(true, "DADOS ENVIADOS COM SUCESSO ...", this);
             }
             catch (Exception exc)

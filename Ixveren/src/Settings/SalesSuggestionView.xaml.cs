@@ -10,6 +10,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
     using CALVITOR.CP.CrossCutting.Log;
     using CALVITOR.CP.Model;
     using CALVITOR.Model;
+    using CALVITOR.Model.Enum;
     using CALVITOR.Model.ViewModels;
 
     public partial class SalesSuggestionView : UserControl
@@ -173,7 +174,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
                 new BLLPartnerSuggestion(CALVITORApp).SendSuggestions(CALVITORApp.Settings, CALVITORApp.SelectedSalesOrganization, TopList);
 
                 // Sending stays disabled while a temporary "OPERAT_PREP_SUGG" return is pending.
-                btnSend.IsEnabled = !(new BLLReturns(CALVITORApp).HasReturnTemp("OPERAT_PREP_SUGG"));
+                btnSend.IsEnabled = !(new BLLReturns(CALVITORApp).HasReturnTemp(ReturnsEntity.OPERAT_PREP_SUGG));
 
                 CALVITORManager.ShowTempMessage(true, "SUGESTÕES ENVIADAS COM SUCESSO.", this);
             }
@@ -223,7 +224,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
                 btnSend.IsEnabled = Context.Partners.ToList().FindAll(x => x.IsChanged).Count > 0;
 
             if (btnSend.IsEnabled)
-                btnSend.IsEnabled = !(new BLLReturns(CALVITORApp).HasReturnTemp("OPERAT_PREP_SUGG"));
+                btnSend.IsEnabled = !(new BLLReturns(CALVITORApp).HasReturnTemp(ReturnsEntity.OPERAT_PREP_SUGG));
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ using System.Linq;
 
 using CALVITOR.BLL;
 using CALVITOR.Model;
+using CALVITOR.Model.Enum;
 using CALVITOR.CP.BLL;
 using CALVITOR.CP.Model;
 using CALVITOR.CP.Controls.Views.PersonalMessageBox;
@@ -72,7 +73,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
             // ControlsVisibility is the only switch between the empty state and the edit state.
             this.ControlsVisibility = (this.DataContext == null) ? Visibility.Collapsed : Visibility.Visible;
 
-            this.btnSend.IsEnabled = !new BLLReturns(this.CALVITORApp).HasReturnTemp("OPERAT_AUTH");
+            this.btnSend.IsEnabled = !new BLLReturns(this.CALVITORApp).HasReturnTemp(ReturnsEntity.OPERAT_AUTH);
             List<string> authorizations = new List<string>();
 
             if (this.DataContext != null)
@@ -109,7 +110,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
         private void CheckBox_Checked(object sender, RoutedEventArgs e)
         {
             this.btnSend.IsEnabled = true;
-            this.btnSend.IsEnabled = !new BLLReturns(this.CALVITORApp).HasReturnTemp("OPERAT_AUTH");
+            this.btnSend.IsEnabled = !new BLLReturns(this.CALVITORApp).HasReturnTemp(ReturnsEntity.OPERAT_AUTH);
         }
         private void btnSend_Click(object sender, RoutedEventArgs e)
         {
@@ -148,7 +149,7 @@ namespace CALVITOR.CP.Windows.Views.Settings
 
                 // Sending is re-enabled only when no "OPERAT_AUTH" return is pending, so a second
                 // submit waits until that return is cleared.
-                this.btnSend.IsEnabled = !new BLLReturns(this.CALVITORApp).HasReturnTemp("OPERAT_AUTH");
+                this.btnSend.IsEnabled = !new BLLReturns(this.CALVITORApp).HasReturnTemp(ReturnsEntity.OPERAT_AUTH);
 
                 App.Loader.Complete(true);
 

@@ -4,7 +4,7 @@ using System.Windows.Media.Imaging; using System.Windows.Input; using System.Thr
 using System.Windows.Media; using System.IO;
 using CALVITOR.CP.Controls.Resources; using CALVITOR.CP.Controls.UserControls;
 using CALVITOR.BLL; using CALVITOR.CP.CrossCutting.Log; using System.Text.RegularExpressions;
-using CALVITOR.CP.BLL; using CALVITOR.CP.Model; using CALVITOR.Model;
+using CALVITOR.CP.BLL; using CALVITOR.CP.Model; using CALVITOR.Model; using CALVITOR.Model.Enum;
 
 namespace CALVITOR.CP.Windows.Views.Accompaniment.Returns
 {
@@ -112,7 +112,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Returns
                     try
                     {
                         // Only orders with message code 0 are looked up.
-                        if (item.Entity.Equals("ORDER") && item.Message_Code == 0)
+                        if (item.Entity.Equals(ReturnsEntity.ORDER) && item.Message_Code == 0)
                         {
                             if (item.Entity_Value == "")
                                 continue;
