@@ -865,14 +865,14 @@ namespace CALVITOR.CP.Windows.Views.Order
             decimal val = 0;
             // Parses the pt-BR currency text shown in the cell (for example "R$ 1.234,56") into a
             // bare number for editing. Unparsable text becomes 0.
-            bool isInt = decimal.TryParse(txt.Text, System.Globalization.NumberStyles.AllowCurrencySymbol |
+            bool isDecimal = decimal.TryParse(txt.Text, System.Globalization.NumberStyles.AllowCurrencySymbol |
                                             System.Globalization.NumberStyles.AllowDecimalPoint |
                                             System.Globalization.NumberStyles.AllowThousands |
                                             System.Globalization.NumberStyles.AllowLeadingSign |
                                             System.Globalization.NumberStyles.AllowLeadingWhite |
                                             System.Globalization.NumberStyles.AllowTrailingWhite |
                                             System.Globalization.NumberStyles.AllowTrailingSign, new System.Globalization.CultureInfo("pt-BR"), out val);
-            if (!isInt)
+            if (!isDecimal)
                 val = 0;
 
             (sender as TextBox).Text = val.ToString();
@@ -885,7 +885,7 @@ namespace CALVITOR.CP.Windows.Views.Order
             decimal val = 0;
             // Unlike the GotFocus parse, this one uses the current culture, so the edit text must
             // follow the machine's number format.
-            bool isInt = decimal.TryParse(txt.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out val);
+            bool isDecimal = decimal.TryParse(txt.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out val);
 
 
             // Pinta a cor original
@@ -893,7 +893,7 @@ namespace CALVITOR.CP.Windows.Views.Order
             DataGridRow row = (DataGridRow)DGrid.ItemContainerGenerator.ContainerFromItem(product);
             System.Windows.Controls.DataGridCell cell = GetCell(DGrid, row, 4);
 
-            if (isInt)
+            if (isDecimal)
             {
                 if (product != null && product.OrderItem != null)
                 {
@@ -1042,7 +1042,7 @@ namespace CALVITOR.CP.Windows.Views.Order
             TextBox txt = sender as TextBox;
             decimal val = 0;
             // Parsed with the current culture. Empty text counts as a 0% discount.
-            bool isInt = decimal.TryParse(txt.Text, out val);
+            bool isDecimal = decimal.TryParse(txt.Text, out val);
 
             ProductQk product = DGrid.CurrentCell.Item as ProductQk;
             DataGridRow row = (DataGridRow)DGrid.ItemContainerGenerator.ContainerFromItem(product);
@@ -1050,11 +1050,11 @@ namespace CALVITOR.CP.Windows.Views.Order
 
             if (txt.Text == "")
             {
-                isInt = true;
+                isDecimal = true;
                 val = 0;
             }
 
-            if (isInt)
+            if (isDecimal)
             {
                 if (product != null && product.OrderItem != null)
                 {
@@ -1080,8 +1080,8 @@ namespace CALVITOR.CP.Windows.Views.Order
         {
             TextBox txt = sender as TextBox;
             decimal val = 0;
-            bool isInt = decimal.TryParse(txt.Text, out val);
-            if (!isInt)
+            bool isDecimal = decimal.TryParse(txt.Text, out val);
+            if (!isDecimal)
                 txt.Text = "";
             else
                 txt.Text = val.ToString();
@@ -1093,7 +1093,7 @@ namespace CALVITOR.CP.Windows.Views.Order
         {
             TextBox txt = sender as TextBox;
             decimal val = 0;
-            bool isInt = decimal.TryParse(txt.Text, out val);
+            bool isDecimal = decimal.TryParse(txt.Text, out val);
 
             ProductQk product = DGrid.CurrentCell.Item as ProductQk;
             DataGridRow row = (DataGridRow)DGrid.ItemContainerGenerator.ContainerFromItem(product);
@@ -1101,11 +1101,11 @@ namespace CALVITOR.CP.Windows.Views.Order
 
             if (txt.Text == "")
             {
-                isInt = true;
+                isDecimal = true;
                 val = 0;
             }
 
-            if (isInt)
+            if (isDecimal)
             {
                 // The guard here is a non-zero multiple rather than a present OrderItem, as in the
                 // discount handler.
