@@ -14,6 +14,7 @@ using CALVITOR.CP.Controls.Validations;
 using CALVITOR.CP.CrossCutting.Log;
 using CALVITOR.CP.Model;
 using CALVITOR.Model;
+using CALVITOR.Model.Enum;
 using CALVITOR.Model.Reports.ViewModels;
 using OrderType = CALVITOR.Model.OrderType;
 using PriceList = CALVITOR.Model.PriceList;
@@ -141,7 +142,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.Simulator
                     Type_Document = "",
                     Type_Order = "VENDA",
                     OrderType = OrderType.FindAll().Find(x => x.Order_Type_Id.Equals("VENDA")),
-                    Status_Order = "0",
+                    Status_Order = OrderStatus.Temp,
                     Partner_Id = CALVITORApp.Settings.PartnerId,
                     Partner = new BLLPartner(CALVITORApp).FindById(CALVITORApp.Settings.PartnerId)
                 };
