@@ -298,7 +298,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
 
             BuildHeader();
 
-            Dictionary<string, object> obj = BuildParam();
+            Dictionary<string, object> param = BuildParam();
 
             ucLoader.Visibility = Visibility.Visible;
 
@@ -313,7 +313,7 @@ namespace CALVITOR.CP.Windows.Views.Accompaniment.ABCCurve
             backgroundWorker.RunWorkerCompleted += backgroundWorker_RunWorkerCompleted;
 
             // Call the background worker passsing the argument
-            backgroundWorker.RunWorkerAsync(obj);
+            backgroundWorker.RunWorkerAsync(param);
 
         }
 
