@@ -68,9 +68,7 @@ namespace CALVITOR.CP.Controls.Helpers
             public string ShowWebBrowser(Dictionary<string, object> fieldValues, string htmlPath)
             {
                 TemplateHelper templateHelper = new TemplateHelper();
-                string text = templateHelper.GenerateHTML(fieldValues, htmlPath);
-
-                return text;
+                return templateHelper.GenerateHTML(fieldValues, htmlPath);
             }
 
             /// <summary>

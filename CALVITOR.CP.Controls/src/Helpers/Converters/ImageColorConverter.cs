@@ -200,9 +200,7 @@ namespace CALVITOR.CP.Controls.Helpers.Converters
                 BmpBitmapEncoder enc = new BmpBitmapEncoder();
                 enc.Frames.Add(BitmapFrame.Create(bitmapImage));
                 enc.Save(outStream);
-                Bitmap bitmap = new Bitmap(new Bitmap(outStream));
-
-                return bitmap;
+                return new Bitmap(new Bitmap(outStream));
             }
         }
         #endregion
