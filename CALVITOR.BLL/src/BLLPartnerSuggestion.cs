@@ -110,11 +110,11 @@ namespace CALVITOR.BLL
                 query.Select("s.*");
                 query.From("WELRANO_PARTNER_SUGGESTION", "s");
 				CompositeTest composite = new CompositeTest();
-				composite.Operator = 20;
-                composite.Add(new AttributeTest("s.SALES_ORGANIZATION_ID", salesOrg, 3));
+				composite.Operator = CompositeTest.AND;
+                composite.Add(new AttributeTest("s.SALES_ORGANIZATION_ID", salesOrg, AttributeTest.EQUAL));
                 // Stored months are two-digit text, e.g. month 7 is searched for as "07".
                 composite.Add(new AttributeTest("s.MONTH", (month > 9 ? month.ToString() : ("0" + month.ToString())), 3));
-				composite.Add(new AttributeTest("s.YEAR", year, 3));
+				composite.Add(new AttributeTest("s.YEAR", year, AttributeTest.EQUAL));
                 query.Where(composite);
                 query.OrderBy("s.MOBILE_ID", 2);
                 relevantSuggestions = WELRANO_PARTNER_SUGGESTION.FindWithQuery(query);

@@ -392,7 +392,7 @@ namespace CALVITOR.BLL
             // recent order that contains the product. It returns 0 when there is none.
             query.OrderBy("o.DATE_CREATION", 2);
             query.SetTake(1);
-            query.Where(new AttributeTest("i.PRODUCT_ID", idProduct, 3));
+            query.Where(new AttributeTest("i.PRODUCT_ID", idProduct, AttributeTest.EQUAL));
 
             var results = CYVANIX.CYVANIXDB.ExecuteQuery(query);
             if (results.Count == 0)
@@ -493,19 +493,19 @@ namespace CALVITOR.BLL
 
                 Query query = new Query();
                 CompositeTest compositeTest = new CompositeTest();
-                compositeTest.Operator = 20;
+                compositeTest.Operator = CompositeTest.AND;
                 // The sales organization comes from the active order when there is one, otherwise
                 // from the customer.
                 if (customer.ActiveOrder == null)
                 {
-                    compositeTest.Add(new AttributeTest("SALES_ORGANIZATION_ID", customer.Sales_Organization_Id, 3));
+                    compositeTest.Add(new AttributeTest("SALES_ORGANIZATION_ID", customer.Sales_Organization_Id, AttributeTest.EQUAL));
                 }
                 else {
-                    compositeTest.Add(new AttributeTest("SALES_ORGANIZATION_ID", customer.ActiveOrder.Sales_Organization_Id, 3));
+                    compositeTest.Add(new AttributeTest("SALES_ORGANIZATION_ID", customer.ActiveOrder.Sales_Organization_Id, AttributeTest.EQUAL));
                 }
                 if (customer.ActiveOrder != null)
                 {
-                    compositeTest.Add(new AttributeTest("CENTER_SUPPLIER_ID", customer.ActiveOrder.Center_Supplier_Id, 3));
+                    compositeTest.Add(new AttributeTest("CENTER_SUPPLIER_ID", customer.ActiveOrder.Center_Supplier_Id, AttributeTest.EQUAL));
                 }
                 else
                 {
@@ -521,7 +521,7 @@ namespace CALVITOR.BLL
                     centers.ForEach(x => centers2.Add(x));
                     if (centers2.Count > 0)
                     {
-                        compositeTest.Add(new AttributeTest("CENTER_SUPPLIER_ID", centers2, 19));
+                        compositeTest.Add(new AttributeTest("CENTER_SUPPLIER_ID", centers2, AttributeTest.IN));
                     }
                     else
                     {
@@ -633,7 +633,7 @@ namespace CALVITOR.BLL
                 {
                     return new List<Product>();
                 }
-                compositeTest.Add(new AttributeTest("BUSINESS_SECTOR_ID", businessSectors, 19));
+                compositeTest.Add(new AttributeTest("BUSINESS_SECTOR_ID", businessSectors, AttributeTest.IN));
                 query.TestCriteria = compositeTest;
                 List<WELRANO_PRODUCT> prodList = WELRANO_PRODUCT.FindWithQuery(query);
                 if (customer.ActiveOrder != null)

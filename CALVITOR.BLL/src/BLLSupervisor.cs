@@ -129,11 +129,11 @@ namespace CALVITOR.BLL
             queryMobId.Select("t.AUTHORIZATION_ID, t.MOBILE_ID");
             queryMobId.From("WELRANO_AUTHORIZATION", "t");
             var composite = new CompositeTest();
-            composite.SetOperator(20);
+            composite.SetOperator(CompositeTest.AND);
             composite.Add(AttributeTest.NotNull("t.MOBILE_ID"));
             // Combined with the NotNull test, this keeps only rows that carry a non-empty
             // MOBILE_ID.
-            composite.Add(new AttributeTest("t.MOBILE_ID", "", 4));
+            composite.Add(new AttributeTest("t.MOBILE_ID", "", AttributeTest.NOT_EQUAL));
             queryMobId.Where(composite);
             List<WELRANO_AUTHORIZATION> authorizations = WELRANO_AUTHORIZATION.FindWithQuery(queryMobId);
 
@@ -195,10 +195,10 @@ namespace CALVITOR.BLL
             queryAutNotInsert.Select("t.*");
             queryAutNotInsert.From("WELRANO_AUTHORIZATION", "t");
             composite = new CompositeTest();
-            composite.SetOperator(20);
-            composite.Add(new AttributeTest("AUTHORIZATION_ID", "", 3));
+            composite.SetOperator(CompositeTest.AND);
+            composite.Add(new AttributeTest("AUTHORIZATION_ID", "", AttributeTest.EQUAL));
             // Restricts the delete to unconfirmed rows whose MOBILE_ID is in the matched list.
-            composite.Add(new AttributeTest("MOBILE_ID", oList, 19));
+            composite.Add(new AttributeTest("MOBILE_ID", oList, AttributeTest.IN));
             queryAutNotInsert.Where(composite);
             authorizations = WELRANO_AUTHORIZATION.FindWithQuery(queryAutNotInsert);
 

@@ -77,9 +77,9 @@ namespace CALVITOR.CP.BLL
                 q.From("WELRANO_ORDER", "t");
 
                 CompositeTest cpt = new CompositeTest();
-                cpt.SetOperator(20);
+                cpt.SetOperator(CompositeTest.AND);
                 cpt.Add(
-                   new AttributeTest("MOBILE_ID", id, 3)
+                   new AttributeTest("MOBILE_ID", id, AttributeTest.EQUAL)
                    );
                 q.Where(cpt);
                 var pedido = WELRANO_ORDER.FindWithQuery(q).FirstOrDefault();

@@ -34,13 +34,13 @@ namespace CALVITOR.CP.BLL
                 CompositeTest compositeTest = new CompositeTest();
                 // The operator code 20 combines the tests below, and code 3 is the comparison each
                 // AttributeTest uses; both are Sybase Unwired Platform query constants.
-                compositeTest.SetOperator(20);
-                compositeTest.Add(new AttributeTest("SALES_ORGANIZATION_ID", order.Sales_Organization_Id, 3));
+                compositeTest.SetOperator(CompositeTest.AND);
+                compositeTest.Add(new AttributeTest("SALES_ORGANIZATION_ID", order.Sales_Organization_Id, AttributeTest.EQUAL));
                 // When the order has no center supplier, products from every supplier in the sales
                 // organization are returned.
                 if (!String.IsNullOrEmpty(order.Center_Supplier_Id))
                 {
-                    compositeTest.Add(new AttributeTest("CENTER_SUPPLIER_ID", order.Center_Supplier_Id, 3));
+                    compositeTest.Add(new AttributeTest("CENTER_SUPPLIER_ID", order.Center_Supplier_Id, AttributeTest.EQUAL));
                 }
                 welranoQuery.Where(compositeTest);
 

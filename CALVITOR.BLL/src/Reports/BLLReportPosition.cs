@@ -1086,9 +1086,9 @@ namespace CALVITOR.BLL.Reports
         private decimal getTotalInvoiceItem(WELRANO_BRAND brand, String invoice, String partner)
         {
             CompositeTest aux = new CompositeTest();
-            aux.SetOperator(20);
-            aux.Add(new AttributeTest("BRAND_ID", brand.BRAND_ID, 3));
-            aux.Add(new AttributeTest("INVOICE_DOCUMENT_ID", invoice, 3));
+            aux.SetOperator(CompositeTest.AND);
+            aux.Add(new AttributeTest("BRAND_ID", brand.BRAND_ID, AttributeTest.EQUAL));
+            aux.Add(new AttributeTest("INVOICE_DOCUMENT_ID", invoice, AttributeTest.EQUAL));
 
             if (partner.Length > 0)
             {
@@ -1099,11 +1099,11 @@ namespace CALVITOR.BLL.Reports
                     {
                         list_partner.Add(a);
                     }
-                    aux.Add(new AttributeTest("PARTNER_ID", list_partner, 19));
+                    aux.Add(new AttributeTest("PARTNER_ID", list_partner, AttributeTest.IN));
                 }
                 else
                 {
-                    aux.Add(new AttributeTest("PARTNER_ID", partner, 3));
+                    aux.Add(new AttributeTest("PARTNER_ID", partner, AttributeTest.EQUAL));
                 }
             }
             Query query4 = new Query();
@@ -1128,10 +1128,10 @@ namespace CALVITOR.BLL.Reports
         private decimal getTotalOrderItem(WELRANO_BRAND brand, String orderId, String partner)
         {
             CompositeTest aux = new CompositeTest();
-            aux.SetOperator(20);
+            aux.SetOperator(CompositeTest.AND);
 
-            aux.Add(new AttributeTest("BRAND_ID", brand.BRAND_ID, 3));
-            aux.Add(new AttributeTest("ORDER_ID", orderId, 3));
+            aux.Add(new AttributeTest("BRAND_ID", brand.BRAND_ID, AttributeTest.EQUAL));
+            aux.Add(new AttributeTest("ORDER_ID", orderId, AttributeTest.EQUAL));
 
             if (partner.Length > 0)
             {
@@ -1142,11 +1142,11 @@ namespace CALVITOR.BLL.Reports
                     {
                         list_partner.Add(a);
                     }
-                    aux.Add(new AttributeTest("PARTNER_ID", list_partner, 19));
+                    aux.Add(new AttributeTest("PARTNER_ID", list_partner, AttributeTest.IN));
                 }
                 else
                 {
-                    aux.Add(new AttributeTest("PARTNER_ID", partner, 3));
+                    aux.Add(new AttributeTest("PARTNER_ID", partner, AttributeTest.EQUAL));
                 }
             }
 
@@ -1203,22 +1203,22 @@ namespace CALVITOR.BLL.Reports
             try
             {
                 CompositeTest testes = new CompositeTest();
-                testes.SetOperator(20);
-                testes.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, 3));
-                testes.Add(new AttributeTest(hierarchyField, null, 2));
-                testes.Add(new AttributeTest(hierarchyField, "", 4));
+                testes.SetOperator(CompositeTest.AND);
+                testes.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
+                testes.Add(new AttributeTest(hierarchyField, null, AttributeTest.NOT_NULL));
+                testes.Add(new AttributeTest(hierarchyField, "", AttributeTest.NOT_EQUAL));
                 if (chkCompetence)
                 {
                     // Moves dpCompetence back to the first day of its month and writes it back to
                     // the field. Later period matching in periods.Contains compares against month
                     // starts, so a competence such as day 17 becomes day 1 of the same month.
                     dpCompetence = dpCompetence.AddDays(-1 * (dpCompetence.Day - 1));
-                    testes.Add(new AttributeTest("PERIOD", dpCompetence, 3));
+                    testes.Add(new AttributeTest("PERIOD", dpCompetence, AttributeTest.EQUAL));
                 }
                 else
                 {
-                    testes.Add(new AttributeTest(dateField, dpSince, 12));
-                    testes.Add(new AttributeTest(dateField, dpUntil, 10));
+                    testes.Add(new AttributeTest(dateField, dpSince, AttributeTest.GREATER_EQUAL));
+                    testes.Add(new AttributeTest(dateField, dpUntil, AttributeTest.LESS_EQUAL));
                 }
 
                 string attrTpDocument = (entity.Equals("WELRANO_ORDER_ITEM")) ? "TYPE_DOCUMENT" : "ORDER_TYPE_DOCUMENT";
@@ -1226,19 +1226,19 @@ namespace CALVITOR.BLL.Reports
                 {
                     // An order item is included when its STATUS_ORDER equals any one of the three
                     // listed statuses.
-                    CompositeTest testsStOrder = new CompositeTest() { Operator = 21 };
-                    testsStOrder.Add(new AttributeTest("STATUS_ORDER", OrderStatus.Released, 3));
-                    testsStOrder.Add(new AttributeTest("STATUS_ORDER", OrderStatus.Financial, 3));
-                    testsStOrder.Add(new AttributeTest("STATUS_ORDER", OrderStatus.Commercial, 3));
+                    CompositeTest testsStOrder = new CompositeTest() { Operator = CompositeTest.OR };
+                    testsStOrder.Add(new AttributeTest("STATUS_ORDER", OrderStatus.Released, AttributeTest.EQUAL));
+                    testsStOrder.Add(new AttributeTest("STATUS_ORDER", OrderStatus.Financial, AttributeTest.EQUAL));
+                    testsStOrder.Add(new AttributeTest("STATUS_ORDER", OrderStatus.Commercial, AttributeTest.EQUAL));
 
                     testes.Add(testsStOrder);
                 }
                 var doEntity = (entity.Equals("WELRANO_ORDER_ITEM")) ? "POSITION_AUART" : "POSITION_FKART";
-                CompositeTest joinTpDocument = new CompositeTest() { Operator = 21 };
+                CompositeTest joinTpDocument = new CompositeTest() { Operator = CompositeTest.OR };
                 // When no setup keys exist for the document type, no type filter is added and all
                 // document types are read.
                 var keys = new BLLSetup().FindKey(doEntity);
-                keys.ForEach(x => joinTpDocument.Add(new AttributeTest(attrTpDocument, x, 3)));
+                keys.ForEach(x => joinTpDocument.Add(new AttributeTest(attrTpDocument, x, AttributeTest.EQUAL)));
 
                 if (keys.Count > 0)
                     testes.Add(joinTpDocument);

@@ -107,8 +107,8 @@ namespace CALVITOR.BLL.Reports
                 var composite = new CompositeTest();
                 // Operator code 20 and comparison code 3 are passed as given to the Sybase query
                 // classes.
-                composite.SetOperator(20);
-                composite.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, 3));
+                composite.SetOperator(CompositeTest.AND);
+                composite.Add(new AttributeTest("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
 
 
                 q.Where(composite);

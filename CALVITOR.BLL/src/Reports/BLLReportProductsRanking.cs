@@ -73,10 +73,10 @@ namespace CALVITOR.BLL.Reports
             query.From("WELRANO_REPORT_PRODUCT_MONTH_RANKING", "p");
 
             CompositeTest ct = new CompositeTest();
-            ct.SetOperator(20);
-            ct.Add(new AttributeTest("p.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, 3));
-            ct.Add(new AttributeTest("p.MONTH", orderBy.Substring(4, 2), 3));
-            ct.Add(new AttributeTest("p.YEAR", orderBy.Substring(0, 4), 3));
+            ct.SetOperator(CompositeTest.AND);
+            ct.Add(new AttributeTest("p.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
+            ct.Add(new AttributeTest("p.MONTH", orderBy.Substring(4, 2), AttributeTest.EQUAL));
+            ct.Add(new AttributeTest("p.YEAR", orderBy.Substring(0, 4), AttributeTest.EQUAL));
 
             query.TestCriteria = ct;
             query.GroupBy("p.PRODUCT_ID, p.PRODUCT_NAME, p.MONTH, p.YEAR, p.MONTH_INDEX");
@@ -152,8 +152,8 @@ namespace CALVITOR.BLL.Reports
                 query.From("WELRANO_REPORT_PRODUCT_RANKING", "p");
 
                 CompositeTest ct = new CompositeTest();
-                ct.SetOperator(20);
-                ct.Add(new AttributeTest("p.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, 3));
+                ct.SetOperator(CompositeTest.AND);
+                ct.Add(new AttributeTest("p.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
 
                 query.TestCriteria = ct;
                 // The query's product order is replaced by the sort on billed value after the
@@ -293,9 +293,9 @@ namespace CALVITOR.BLL.Reports
                 query.From("WELRANO_REPORT_PRODUCT_MONTH_RANKING", "p");
 
                 CompositeTest ct = new CompositeTest();
-                ct.SetOperator(20);
-                ct.Add(new AttributeTest("p.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, 3));
-                ct.Add(new AttributeTest("p.PRODUCT_ID", productId, 3));
+                ct.SetOperator(CompositeTest.AND);
+                ct.Add(new AttributeTest("p.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, AttributeTest.EQUAL));
+                ct.Add(new AttributeTest("p.PRODUCT_ID", productId, AttributeTest.EQUAL));
 
                 query.TestCriteria = ct;
                 query.OrderBy("p.PRODUCT_ID", 1);
