@@ -252,7 +252,7 @@ namespace CALVITOR.BLL
                 {
                     retorno += "\tPREPOSTO: " + partner.NAME + " \r\n";
                 }
-                else if (!((CALVITOR.CP.Model.CALVITORSettings)CALVITORApp.Settings).PartnerId.StartsWith("PR"))
+                else if (!CALVITORApp.Settings.PartnerId.StartsWith("PR"))
                 {
                     retorno += "\tREPRESENTANTE: " + ((partner != null) ? partner.NAME : customer.PARTNER_ID) + " \r\n";
                 }

@@ -23,7 +23,7 @@ namespace CALVITOR.BLL
         /// </summary>
         public Partner FindFather(string partner_Id, string salesOrg)
         {
-            var validHie = WELRANO_HIERARCHY.FindByPARTNER_CHILDREN_ID(partner_Id).FindAll(x => { return x.SALES_ORGANIZATION_ID == salesOrg; }).ToList() as List<WELRANO_HIERARCHY>;
+            var validHie = WELRANO_HIERARCHY.FindByPARTNER_CHILDREN_ID(partner_Id).FindAll(x => { return x.SALES_ORGANIZATION_ID == salesOrg; }).ToList();
 
             Partner p = null;
             if (validHie.Count > 0)
@@ -37,13 +37,13 @@ namespace CALVITOR.BLL
         public List<string> FindAllSalesOrganizations()
         {
              // Distinct sales organization ids across all hierarchy rows, in first-seen order.
-             return WELRANO_HIERARCHY.FindAll().GroupBy(x => { return x.SALES_ORGANIZATION_ID; }).Select(x => { return x.First().SALES_ORGANIZATION_ID; }).ToList() as List<string>;
+             return WELRANO_HIERARCHY.FindAll().GroupBy(x => { return x.SALES_ORGANIZATION_ID; }).Select(x => { return x.First().SALES_ORGANIZATION_ID; }).ToList();
         }
 
         public List<string> FindAllBusinessSectors()
         {
              // Distinct divisions across all hierarchy rows, in first-seen order.
-             return WELRANO_HIERARCHY.FindAll().GroupBy(x => { return x.DIVISION; }).Select(x => { return x.First().DIVISION; }).ToList() as List<string>;
+             return WELRANO_HIERARCHY.FindAll().GroupBy(x => { return x.DIVISION; }).Select(x => { return x.First().DIVISION; }).ToList();
         }
 
         public List<CALVITOR.Model.Hierarchy> FindBySalesOrganization(string salesOrganization)

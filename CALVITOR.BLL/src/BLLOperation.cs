@@ -24,7 +24,7 @@ namespace CALVITOR.BLL
             foreach (var welrano in mbos)
             {
                 // Every record gets a CREATED_BY row first, taken from the partner id.
-                inTables.Add(tableInWithIndex(auxInt, tabType, "CREATED_BY", ((CALVITORSettings)CALVITORApp.Settings).PartnerId));
+                inTables.Add(tableInWithIndex(auxInt, tabType, "CREATED_BY", CALVITORApp.Settings.PartnerId));
                 foreach (PropertyInfo prop in welrano.GetType().GetProperties())
                 {
                     if (!prop.CanWrite || PropertiesException.Contains(prop.Name)) continue;

@@ -529,7 +529,7 @@ namespace CALVITOR.BLL
                     foreach (var lastOrderItem in filterLastOrderItens)
                     {
                         qtd += Convert.ToInt32(lastOrderItem.QUANTITY_PURCHASED);
-                        value = (decimal)lastOrderItem.VALUE;
+                        value = lastOrderItem.VALUE;
                     }
 
                     suggestion.LastOrderQuantity = qtd;
@@ -644,7 +644,7 @@ namespace CALVITOR.BLL
                         {
                             // Items are matched to their draft by MOBILE_ID, because drafts have
                             // no ERP order id yet.
-                            WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>((int)CompositeTest.AND, (EntityFilter.NOT_DELETED | EntityFilter.NOT_CREATED), new SupQueryParam("MOBILE_ID", orderTmp.MOBILE_ID, AttributeTest.EQUAL))).ForEach(x => x.Delete());
+                            WELRANO_ORDER_ITEM.FindWithQuery(SuppQuery<WELRANO_ORDER_ITEM>(CompositeTest.AND, (EntityFilter.NOT_DELETED | EntityFilter.NOT_CREATED), new SupQueryParam("MOBILE_ID", orderTmp.MOBILE_ID, AttributeTest.EQUAL))).ForEach(x => x.Delete());
                             orderTmp.Delete();
                         }
                     }
@@ -697,7 +697,7 @@ namespace CALVITOR.BLL
                 query.Join("WELRANO_PAYMENT_CONDITION", "p", "o.PAYMENT_CONDITION_ID", "p.PAYMENT_CONDITION_ID");
 
 
-                CompositeTest condition = new CompositeTest { Operator = (int)CompositeTest.AND };
+                CompositeTest condition = new CompositeTest { Operator = CompositeTest.AND };
 
                 condition.Add(new AttributeTest("o.ORDER_ID", "", AttributeTest.NOT_EQUAL));
                 condition.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, AttributeTest.EQUAL));
@@ -706,16 +706,16 @@ namespace CALVITOR.BLL
                 // Only orders whose document type is in ORDER_DOC_TYPE_VEND and whose status is
                 // Released, Financial or Commercial count as bought. Each product is listed once.
                 var documentTypes = new BLLSetup().FindKey("ORDER_DOC_TYPE_VEND");
-                CompositeTest joinDocType = new CompositeTest() { Operator = (int)CompositeTest.OR };
+                CompositeTest joinDocType = new CompositeTest() { Operator = CompositeTest.OR };
                 documentTypes.ForEach(x => joinDocType.Add(new AttributeTest("o.TYPE_DOCUMENT", x, AttributeTest.EQUAL)));
 
-                CompositeTest joinPartners = new CompositeTest() { Operator = (int)CompositeTest.OR };
+                CompositeTest joinPartners = new CompositeTest() { Operator = CompositeTest.OR };
 
                 joinPartners.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Released, AttributeTest.EQUAL));
                 joinPartners.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Financial, AttributeTest.EQUAL));
                 joinPartners.Add(new AttributeTest("o.STATUS_ORDER", OrderStatus.Commercial, AttributeTest.EQUAL));
 
-                CompositeTest testOrder = new CompositeTest() { Operator = (int)CompositeTest.AND };
+                CompositeTest testOrder = new CompositeTest() { Operator = CompositeTest.AND };
                 testOrder.Add(condition);
                 testOrder.Add(joinPartners);
                 testOrder.Add(joinDocType);
@@ -1501,7 +1501,7 @@ namespace CALVITOR.BLL
                 query.Join("WELRANO_PAYMENT_CONDITION", "p", "o.PAYMENT_CONDITION_ID", "p.PAYMENT_CONDITION_ID");
 
 
-                CompositeTest condition = new CompositeTest { Operator = (int)CompositeTest.AND };
+                CompositeTest condition = new CompositeTest { Operator = CompositeTest.AND };
 
                 condition.Add(new AttributeTest("o.ORDER_ID", "", AttributeTest.NOT_EQUAL));
                 condition.Add(new AttributeTest("i.PRODUCT_ID", productID, AttributeTest.EQUAL));
@@ -1534,17 +1534,17 @@ namespace CALVITOR.BLL
 
                 // The second pass fetches every row of those orders, so quantities from several
                 // item rows add up into one entry per order.
-                condition = new CompositeTest { Operator = (int)CompositeTest.AND };
+                condition = new CompositeTest { Operator = CompositeTest.AND };
 
                 condition.Add(new AttributeTest("o.ORDER_ID", "", AttributeTest.NOT_EQUAL));
                 condition.Add(new AttributeTest("i.PRODUCT_ID", productID, AttributeTest.EQUAL));
                 condition.Add(new AttributeTest("o.CUSTOMER_ID", customer.Customer_Id, AttributeTest.EQUAL));
 
-                CompositeTest testOrder = new CompositeTest() { Operator = (int)CompositeTest.AND };
+                CompositeTest testOrder = new CompositeTest() { Operator = CompositeTest.AND };
                 testOrder.Add(condition);
 
 
-                CompositeTest joinPartners = new CompositeTest() { Operator = (int)CompositeTest.OR };
+                CompositeTest joinPartners = new CompositeTest() { Operator = CompositeTest.OR };
                 orderIds.ForEach(x => joinPartners.Add(new AttributeTest("o.ORDER_ID", x, AttributeTest.EQUAL)));
 
                 // With no matching orders the id filter is skipped. The query then returns the

@@ -63,11 +63,11 @@ namespace CALVITOR.BLL
 			try
 			{
 				var partnerWelrano = base.Save(partner);
-				partnerWelrano.PARTNER_ID = ((CALVITORSettings)settings).PartnerId;
+				partnerWelrano.PARTNER_ID = settings.PartnerId;
 
 				// The generated id is used both as the operation id and as the key of the returns
 				// entry.
-				var op_id = MobileIdHelper.NewIdMobile(((CALVITORSettings)settings).PartnerId);
+				var op_id = MobileIdHelper.NewIdMobile(settings.PartnerId);
 				Thread.Sleep(10);
 				List<object> objs = new List<object>() { partnerWelrano };
 				List<List<Tuple<string, object>>> pars = new List<List<Tuple<string, object>>>();
@@ -88,7 +88,7 @@ namespace CALVITOR.BLL
 				{
 					PARTNER_ID = "",
 					SALES_ORGANIZATION_ID = salesOrg,
-					PARTNER_PARENT_ID = ((CALVITORSettings)settings).PartnerId,
+					PARTNER_PARENT_ID = settings.PartnerId,
 					PARTNER_CHILDREN_ID = partnerWelrano.PARTNER_ID
 				}.Save();
 
@@ -365,11 +365,11 @@ namespace CALVITOR.BLL
 			{
 				// A user name equal to "SUPADMIN", ignoring case, is accepted without a
 				// lookup.
-				if (((CALVITORSettings)CALVITORApp.Settings).UserName.ToUpper().Equals("supAdmin".ToUpper()))
+				if (CALVITORApp.Settings.UserName.ToUpper().Equals("supAdmin".ToUpper()))
 					return true;
 
 				// The key is the upper-cased user name together with the configured partner id.
-				var user = CYVANIX.WELRANO_PARTNER_USER.FindByPrimaryKey(((CALVITORSettings)CALVITORApp.Settings).UserName.ToUpper(), ((CALVITORSettings)CALVITORApp.Settings).PartnerId);
+				var user = CYVANIX.WELRANO_PARTNER_USER.FindByPrimaryKey(CALVITORApp.Settings.UserName.ToUpper(), CALVITORApp.Settings.PartnerId);
 				return user != null;
 			}
 			catch (Exception ex)
