@@ -77,8 +77,7 @@ namespace CALVITOR.CP.BLL
         {
             try
             {
-                var ret = FindMessagesByType(typeMsg, 1).LastOrDefault();
-                return ret;
+                return FindMessagesByType(typeMsg, 1).LastOrDefault();
             }
             catch (Exception ex)
             {

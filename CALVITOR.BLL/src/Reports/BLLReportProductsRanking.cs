@@ -128,8 +128,7 @@ namespace CALVITOR.BLL.Reports
                 // BuildString then fills that side with a zero entry.
                 welrano_pr.AddRange(welrano_cmr.FindAll(x => productIds.Contains(x.PRODUCT_ID)));
                 string title = "COMPARATIVO MENSAL";
-                string result = BuildString(productIds, welrano_pr, title);
-                return result;
+                return BuildString(productIds, welrano_pr, title);
             }
             catch (Exception e)
             {
