@@ -540,9 +540,9 @@ namespace CALVITOR.BLL
                     decimal range6 = 0;
                     decimal range12 = 0;
                     decimal range24 = 0;
-                    var list6 = new List<string>();
-                    var list12 = new List<string>();
-                    var list24 = new List<string>();
+                    var orderIds6 = new List<string>();
+                    var orderIds12 = new List<string>();
+                    var orderIds24 = new List<string>();
                     foreach (var item in dados.FindAll(x => x.PRODUCT_ID == product.Product_Id).ToList())
                     {
                         // The creation date is read from the first row found for the same order.
@@ -554,17 +554,17 @@ namespace CALVITOR.BLL
                         // dropped anything older than 24 months.
                         if (order.DATE_CREATION >= month6)
                         {
-                            list6.Add(item.ORDER_ID);
+                            orderIds6.Add(item.ORDER_ID);
                             range6 += Convert.ToInt32(item.QUANTITY_PURCHASED);
                         }
                         if (order.DATE_CREATION >= month12)
                         {
-                            list12.Add(item.ORDER_ID);
+                            orderIds12.Add(item.ORDER_ID);
                             range12 += Convert.ToInt32(item.QUANTITY_PURCHASED);
                         }
                         if (order.DATE_CREATION >= month24)
                         {
-                            list24.Add(item.ORDER_ID);
+                            orderIds24.Add(item.ORDER_ID);
                             range24 += Convert.ToInt32(item.QUANTITY_PURCHASED);
                         }
                     }
@@ -572,16 +572,16 @@ namespace CALVITOR.BLL
                     // Distinct order ids are kept so an order with several rows of the product
                     // counts once in the divisor. The quantities added above still include every
                     // row.
-                    list6 = list6.GroupBy(x => x).Select(x => x.First()).ToList();
-                    list12 = list12.GroupBy(x => x).Select(x => x.First()).ToList();
-                    list24 = list24.GroupBy(x => x).Select(x => x.First()).ToList();
+                    orderIds6 = orderIds6.GroupBy(x => x).Select(x => x.First()).ToList();
+                    orderIds12 = orderIds12.GroupBy(x => x).Select(x => x.First()).ToList();
+                    orderIds24 = orderIds24.GroupBy(x => x).Select(x => x.First()).ToList();
 
                     // The average quantity per distinct order falls in each window and is rounded
                     // half away from zero. Example: 25 units over 2 orders gives 12.5, which
                     // becomes 13. An empty window gives 0 instead of dividing by zero.
-                    suggestion.Average6 = Math.Round(list6.Count > 0 ? range6 / list6.Count : 0, 0, MidpointRounding.AwayFromZero);
-                    suggestion.Average12 = Math.Round(list12.Count > 0 ? range12 / list12.Count : 0, 0, MidpointRounding.AwayFromZero);
-                    suggestion.Average24 = Math.Round(list24.Count > 0 ? range24 / list24.Count : 0, 0, MidpointRounding.AwayFromZero);
+                    suggestion.Average6 = Math.Round(orderIds6.Count > 0 ? range6 / orderIds6.Count : 0, 0, MidpointRounding.AwayFromZero);
+                    suggestion.Average12 = Math.Round(orderIds12.Count > 0 ? range12 / orderIds12.Count : 0, 0, MidpointRounding.AwayFromZero);
+                    suggestion.Average24 = Math.Round(orderIds24.Count > 0 ? range24 / orderIds24.Count : 0, 0, MidpointRounding.AwayFromZero);
 
                     dynamic propModel = new System.Dynamic.ExpandoObject();
                     propModel.Order = customer.ActiveOrder;
