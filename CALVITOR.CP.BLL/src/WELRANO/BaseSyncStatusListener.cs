@@ -23,63 +23,63 @@ namespace CALVITOR.CP.BLL.WELRANO {
             switch (statusData.State) {
                 case SyncStatusState.UPLOADING_DATA:
                 {
-                    string Str1 = "Data uploading [" + partialTime + "]. " + statusData.CurrentWELRANO + ": (S>" + statusData.SentBytes + " R<" + statusData.ReceivedBytes + ")";
+                    string statusText = "Data uploading [" + partialTime + "]. " + statusData.CurrentWELRANO + ": (S>" + statusData.SentBytes + " R<" + statusData.ReceivedBytes + ")";
                     break;
 
                 }
                 case SyncStatusState.UPLOAD_DATA_DONE:
                 {
-                    string Str1 = "Data uploading done [" + partialTime + "]." + statusData.CurrentWELRANO + ": (S>" + statusData.SentBytes + " R<" + statusData.ReceivedBytes + ")";
+                    string statusText = "Data uploading done [" + partialTime + "]." + statusData.CurrentWELRANO + ": (S>" + statusData.SentBytes + " R<" + statusData.ReceivedBytes + ")";
                     break;
 
                 }
                 case SyncStatusState.UPLOAD_ACK_RECEIVED:
                 {
-                    string Str1 = "Data uploading acknowledgement received ACK [" + partialTime + "].";
+                    string statusText = "Data uploading acknowledgement received ACK [" + partialTime + "].";
                     break;
 
                 }
                 case SyncStatusState.DOWNLOADING_DATA:
                 {
-                    string Str1 = "Data downloading [" + partialTime + "]. " + statusData.CurrentWELRANO + ": (S>" + statusData.SentBytes + " R<" + statusData.ReceivedBytes + ")";
+                    string statusText = "Data downloading [" + partialTime + "]. " + statusData.CurrentWELRANO + ": (S>" + statusData.SentBytes + " R<" + statusData.ReceivedBytes + ")";
                     break;
 
                 }
                 case SyncStatusState.DOWNLOAD_DATA_DONE:
                 {
-                    string Str1 = "Data downloading done [" + partialTime + "].";
+                    string statusText = "Data downloading done [" + partialTime + "].";
                     break;
 
                 }
 
                 case SyncStatusState.DISCONNECTING:
                 {
-                    string Str1 = "Sync disconnecting [" + partialTime + "].";
+                    string statusText = "Sync disconnecting [" + partialTime + "].";
                     break;
 
                 }
 
                 case SyncStatusState.SYNC_DONE:
                 {
-                    string Str1 = "Sync done [" + partialTime + "].";
+                    string statusText = "Sync done [" + partialTime + "].";
                     break;
 
                 }
                 case SyncStatusState.SYNC_CANCELED:
                 {
-                    string Str1 = "Sync canceled [" + partialTime + "].";
+                    string statusText = "Sync canceled [" + partialTime + "].";
                     break;
 
                 }
                 case SyncStatusState.STARTING_FILE_SYNC:
                 {
-                    string Str1 = "File sync starting [" + partialTime + "].";
+                    string statusText = "File sync starting [" + partialTime + "].";
                     break;
 
                 }
                 default:
                 {
-                    string Str1 = "STATE" + statusData.State + "[" + partialTime + "]";
+                    string statusText = "STATE" + statusData.State + "[" + partialTime + "]";
                     break;
 
                 }
