@@ -131,20 +131,20 @@ namespace CALVITOR.BLL
 				// the texts instead of adding more chunks.
 				DeleteAll(order);
 				
-				var obSetup1 = new BLLSetup().FindKey("ORDER_TEXT_OBSCOM");
-				var obsId1 = obSetup1.FirstOrDefault();
+				var comercialObsSetup = new BLLSetup().FindKey("ORDER_TEXT_OBSCOM");
+				var comercialObsId = comercialObsSetup.FirstOrDefault();
 
-				var obSetup2 = new BLLSetup().FindKey("ORDER_TEXT_OBSINV");
-				var obsId2 = obSetup2.FirstOrDefault();
+				var invoiceObsSetup = new BLLSetup().FindKey("ORDER_TEXT_OBSINV");
+				var invoiceObsId = invoiceObsSetup.FirstOrDefault();
 
-				var obSetup3 = new BLLSetup().FindKey("ORDER_TEXT_OBSTRA");
-				var obsId3 = obSetup3.FirstOrDefault();
+				var shippingObsSetup = new BLLSetup().FindKey("ORDER_TEXT_OBSTRA");
+				var shippingObsId = shippingObsSetup.FirstOrDefault();
 
 				// The save order does not matter, because reading filters by observation id and
 				// sorts by sequence.
-				SaveObsById(obsId1, order, order.ComercialObs);
-				SaveObsById(obsId3, order, order.ShippingObs);
-				SaveObsById(obsId2, order, order.InvoiceObs);
+				SaveObsById(comercialObsId, order, order.ComercialObs);
+				SaveObsById(shippingObsId, order, order.ShippingObs);
+				SaveObsById(invoiceObsId, order, order.InvoiceObs);
 
 			}
 			catch (Exception ex)
