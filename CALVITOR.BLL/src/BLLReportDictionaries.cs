@@ -294,20 +294,20 @@ namespace CALVITOR.BLL
                     numberInt = long.Parse(customer.Address_Street_Number).ToString("N0");
 
                 string address = customer.Address_Street + ", " + numberInt;
-                string l1 = "SEM CONTATO";
-                string l2 = " ";
+                string contactLabel = "SEM CONTATO";
+                string contactPhones = " ";
 
                 if (lastContact != null)
                 {
-                    l1 = lastContact.Name;
-                    l2 = lastContact.Phone + " | " + lastContact.Phone_Mobile;
+                    contactLabel = lastContact.Name;
+                    contactPhones = lastContact.Phone + " | " + lastContact.Phone_Mobile;
                 }
 
                 dictionary.Add("#customerId#", customer.Customer_Id);
                 dictionary.Add("#NameCompany#", customer.Name_Company);
                 dictionary.Add("#Address#", address);
-                dictionary.Add("#ContactLabel#", l1);
-                dictionary.Add("#Phone#", l2);
+                dictionary.Add("#ContactLabel#", contactLabel);
+                dictionary.Add("#Phone#", contactPhones);
 
                 if (string.IsNullOrEmpty(customer.Last_Order_Id))
                 {
@@ -391,10 +391,10 @@ namespace CALVITOR.BLL
                 foreach (var b in billingDocuments)
                 {
                     // TrimStart('0') turns "010" into "10" but turns "000" into an empty string.
-                    var n = b.Part_Number.TrimStart('0');
-                    var c = b.Part_Total.TrimStart('0');
+                    var partNumber = b.Part_Number.TrimStart('0');
+                    var partTotal = b.Part_Total.TrimStart('0');
 
-                    dictionary.Add(string.Format("#DUP_PARCEL_{0}#", index), n + "/" + c);
+                    dictionary.Add(string.Format("#DUP_PARCEL_{0}#", index), partNumber + "/" + partTotal);
                     dictionary.Add(string.Format("#DUP_VALUE_{0}#", index), b.Value_Total.ToString("c"));
                     // A missing due date gives a null value here, not "", unlike the padded rows
                     // below.
