@@ -86,8 +86,8 @@ namespace CALVITOR.BLL
                 ignores += conf[0].SyncDocuments ? "" : "SyncDocument;";
                 // Whether the network is available is passed to the login, which receives it
                 // together with the ignore list.
-                var g = CALVITOR.CP.Controls.Helpers.NetworkHelper.IsNetworkAvailable();
-                if (!welranoConnection.Login(g, ignores))
+                var networkAvailable = CALVITOR.CP.Controls.Helpers.NetworkHelper.IsNetworkAvailable();
+                if (!welranoConnection.Login(networkAvailable, ignores))
                 {
                     throw new Exception("onlinelogin_fail");
                 }
@@ -464,14 +464,14 @@ namespace CALVITOR.BLL
                 var welranoReportCustomerBlocked = WELRANO_REPORT_CUSTOMER_BLOCKED.GetSubscriptions();
                 welranoReportCustomerBlocked.FindAll(x => partners.Contains(x.PARTNER_ID)).ForEach(x => { WELRANO_REPORT_CUSTOMER_BLOCKED.RemoveSubscription(x); });
 
-                var mItem = CYVANIX_2.WELRANO_REPORT_ABC_CURVE.GetSubscriptions();
-                mItem.FindAll(x => partners.Contains(x.PARTNER_ID)).ForEach(x => { CYVANIX_2.WELRANO_REPORT_ABC_CURVE.RemoveSubscription(x); });
+                var abcCurveSubscriptions = CYVANIX_2.WELRANO_REPORT_ABC_CURVE.GetSubscriptions();
+                abcCurveSubscriptions.FindAll(x => partners.Contains(x.PARTNER_ID)).ForEach(x => { CYVANIX_2.WELRANO_REPORT_ABC_CURVE.RemoveSubscription(x); });
 
                 var welranoReportProductSalAPID = WELRANO_REPORT_PRODUCT_SALES_SUGGESTION.GetSubscriptions();
                 welranoReportProductSalAPID.FindAll(x => partners.Contains(x.PARTNER_ID)).ForEach(x => { WELRANO_REPORT_PRODUCT_SALES_SUGGESTION.RemoveSubscription(x); });
 
-                var mItem2 = CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTER.GetSubscriptions();
-                mItem2.FindAll(x => partners.Contains(x.PARTNER_ID)).ForEach(x => { CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTER.RemoveSubscription(x); });
+                var abcCurveFilterSubscriptions = CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTER.GetSubscriptions();
+                abcCurveFilterSubscriptions.FindAll(x => partners.Contains(x.PARTNER_ID)).ForEach(x => { CYVANIX_2.WELRANO_REPORT_ABC_CURVE_FILTER.RemoveSubscription(x); });
             }
             catch (Exception e)
             {
@@ -664,17 +664,17 @@ namespace CALVITOR.BLL
                 // Later code reads ReadTemp<RepSalesConfig>()[0] in Login, AddGroupWithSalesOrg,
                 // RemoveOldSalesOrgs and VerifyNewPartners. Creating a default entry here when
                 // none exists gives those reads an element at index 0.
-                var t = ReadTemp<RepSalesConfig>();
-                if (t.Count == 0)
-                    t.Add(new RepSalesConfig() { SyncDocuments = false, CalculateImpacts = true });
-                t[0].SyncDocuments = syncDocuments;
-                SaveTemp<RepSalesConfig>(t);
-                long s = 0;
+                var repSalesConfigs = ReadTemp<RepSalesConfig>();
+                if (repSalesConfigs.Count == 0)
+                    repSalesConfigs.Add(new RepSalesConfig() { SyncDocuments = false, CalculateImpacts = true });
+                repSalesConfigs[0].SyncDocuments = syncDocuments;
+                SaveTemp<RepSalesConfig>(repSalesConfigs);
+                long numericPartnerId = 0;
                 // A numeric partner id is left-padded to ten digits, so "12345" becomes
                 // "0000012345". Ids that do not parse as long are kept as they are. This must run
                 // before AddSyncParameters, which subscribes with this id.
-                if (long.TryParse(app.Settings.PartnerId, out s))
-                    app.Settings.PartnerId = s.ToString("D10");
+                if (long.TryParse(app.Settings.PartnerId, out numericPartnerId))
+                    app.Settings.PartnerId = numericPartnerId.ToString("D10");
                 if (Register())
                 {
                     SyncWorker.ReportProgress(5, app.FindResource("creating_database"));
