@@ -440,16 +440,16 @@ namespace CALVITOR.BLL
                 retorno += "\r\n\r\n\tPRODUTOS\r\n";
                 // Width of the product reference column. The header pads "REF." (4 chars) with 16
                 // spaces to reach 20.
-                int i = 20;
+                int refColumnWidth = 20;
                 string iFormat = "\t\t{0}\t{1}\t{2}\t{3} \r\n";
-                retorno += string.Format(iFormat, "REF." + new string(' ', i - 4), "QUANTIDADE", "% ACRES", "% DESC");
+                retorno += string.Format(iFormat, "REF." + new string(' ', refColumnWidth - 4), "QUANTIDADE", "% ACRES", "% DESC");
                 foreach (var item in itens)
                 {
                     string id = CALVITOR.CP.Controls.Helpers.Converters.IdConverter.ConvertId(item.PRODUCT_ID);
                     // Pads each cell to a fixed width: id to 20, quantity to 10, add-on to 7,
                     // discount to 6. For id, quantity and add-on, a value longer than its width
                     // makes the padding count negative, and new string throws.
-                    id += new string(' ', i - id.Length);
+                    id += new string(' ', refColumnWidth - id.Length);
                     string qty = item.QUANTITY_PURCHASED.ToString("N0");
                     qty += new string(' ', 10 - qty.Length);
                     string ad = item.ADDITIONAL.ToString("N2") + "%";
@@ -467,11 +467,11 @@ namespace CALVITOR.BLL
                 {
                     retorno += "\r\n\r\n\tPRODUTOS BONIFICADOS\r\n";
                     iFormat = "\t\t{0}\t{1} \r\n";
-                    retorno += string.Format(iFormat, "REF." + new string(' ', i - 4), "QUANTIDADE");
+                    retorno += string.Format(iFormat, "REF." + new string(' ', refColumnWidth - 4), "QUANTIDADE");
                     foreach (var item in bitens)
                     {
                         string id = CALVITOR.CP.Controls.Helpers.Converters.IdConverter.ConvertId(item.PRODUCT_ID);
-                        id += new string(' ', i - id.Length);
+                        id += new string(' ', refColumnWidth - id.Length);
                         string qty = item.QUANTITY_PURCHASED.ToString("N0");
                         qty += new string(' ', 10 - qty.Length);
 

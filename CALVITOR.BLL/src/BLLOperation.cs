@@ -20,17 +20,17 @@ namespace CALVITOR.BLL
         public void submitOperationType(String mobileId, String type, String tabType, List<Object> mbos, List<List<Tuple<String, Object>>> extra, List<List<Tuple<String, Object>>> other = null, List<WELRANO_OPERATION_TABLE_IN> tableInAd = null)
         {
             List<WELRANO_OPERATION_TABLE_IN> inTables = new List<WELRANO_OPERATION_TABLE_IN>();
-            int auxInt = 0;
+            int mboIndex = 0;
             foreach (var welrano in mbos)
             {
                 // Every record gets a CREATED_BY row first, taken from the partner id.
-                inTables.Add(tableInWithIndex(auxInt, tabType, "CREATED_BY", CALVITORApp.Settings.PartnerId));
+                inTables.Add(tableInWithIndex(mboIndex, tabType, "CREATED_BY", CALVITORApp.Settings.PartnerId));
                 foreach (PropertyInfo prop in welrano.GetType().GetProperties())
                 {
                     if (!prop.CanWrite || PropertiesException.Contains(prop.Name)) continue;
                     Object value = prop.GetValue(welrano, null);
 
-                    WELRANO_OPERATION_TABLE_IN tableIn = tableInWithIndex(auxInt, tabType, prop.Name, value);
+                    WELRANO_OPERATION_TABLE_IN tableIn = tableInWithIndex(mboIndex, tabType, prop.Name, value);
                     if (tableIn != null)
                     {
                         inTables.Add(tableIn);
@@ -41,24 +41,24 @@ namespace CALVITOR.BLL
                 {
                     // When extra is given it needs an entry for every welrano index; a shorter list
                     // throws ArgumentOutOfRangeException. The same holds for other.
-                    foreach (var item in extra[auxInt])
+                    foreach (var item in extra[mboIndex])
                     {
-                        var tableInEx = tableInWithIndex(auxInt, tabType, item.Item1, item.Item2);
+                        var tableInEx = tableInWithIndex(mboIndex, tabType, item.Item1, item.Item2);
                         if (tableInEx != null)
                             inTables.Add(tableInEx);
                     }
                 }
                 if (other != null)
                 {
-                    foreach (var item in other[auxInt])
+                    foreach (var item in other[mboIndex])
                     {
-                        var tableInEx = tableInWithIndex(auxInt, tabType, item.Item1, item.Item2);
+                        var tableInEx = tableInWithIndex(mboIndex, tabType, item.Item1, item.Item2);
                         if (tableInEx != null)
                         {
                             // Rows from "other" override any earlier row with the same item index,
                             // tab and parameter name, so a caller can replace a property value or
                             // CREATED_BY.
-                            var inTableWrong = inTables.Find(x => x.OP_TYPE_ITEM == auxInt.ToString() && x.OP_TYPE_TAB == tabType && x.PARAM == item.Item1);
+                            var inTableWrong = inTables.Find(x => x.OP_TYPE_ITEM == mboIndex.ToString() && x.OP_TYPE_TAB == tabType && x.PARAM == item.Item1);
                             if (inTableWrong != null)
                                 inTables.Remove(inTableWrong);
 
@@ -68,7 +68,7 @@ namespace CALVITOR.BLL
                 }
 
                 // The index ties each row to its position in mbos, extra and other.
-                auxInt++;
+                mboIndex++;
             }
 
             if (tableInAd != null)

@@ -651,7 +651,7 @@ namespace CALVITOR.BLL
                         docs = new BLLDocumentType(CALVITORApp).FindByParams(customer.ActiveOrder, CALVITORApp.Settings).Select(x => x.Document_Type_Id).ToList();
                     }
                     List<string> docsFilteded = docs;
-                    List<string> prodList2 = new List<string>();
+                    List<string> categoryProductIds = new List<string>();
                     bool haveParamsToDoc_type = false;
                     foreach (string type in docsFilteded)
                     {
@@ -680,7 +680,7 @@ namespace CALVITOR.BLL
                                 }
                             }
 
-                            prodList2.AddRange(products_filter);
+                            categoryProductIds.AddRange(products_filter);
                         }
 
                     }
@@ -690,8 +690,8 @@ namespace CALVITOR.BLL
                     if (haveParamsToDoc_type)
                     {
 
-                        prodList2 = prodList2.GroupBy(x => x).Select(x => x.First()).ToList();
-                        prodList = prodList.Where(x => prodList2.Contains(x.PRODUCT_ID)).ToList();
+                        categoryProductIds = categoryProductIds.GroupBy(x => x).Select(x => x.First()).ToList();
+                        prodList = prodList.Where(x => categoryProductIds.Contains(x.PRODUCT_ID)).ToList();
                     }
 
                 }
