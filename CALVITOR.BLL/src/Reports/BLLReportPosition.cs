@@ -1085,10 +1085,10 @@ namespace CALVITOR.BLL.Reports
         /// </summary>
         private decimal getTotalInvoiceItem(WELRANO_BRAND brand, String invoice, String partner)
         {
-            CompositeTest aux = new CompositeTest();
-            aux.SetOperator(CompositeTest.AND);
-            aux.Add(new AttributeTest("BRAND_ID", brand.BRAND_ID, AttributeTest.EQUAL));
-            aux.Add(new AttributeTest("INVOICE_DOCUMENT_ID", invoice, AttributeTest.EQUAL));
+            CompositeTest criteria = new CompositeTest();
+            criteria.SetOperator(CompositeTest.AND);
+            criteria.Add(new AttributeTest("BRAND_ID", brand.BRAND_ID, AttributeTest.EQUAL));
+            criteria.Add(new AttributeTest("INVOICE_DOCUMENT_ID", invoice, AttributeTest.EQUAL));
 
             if (partner.Length > 0)
             {
@@ -1099,20 +1099,20 @@ namespace CALVITOR.BLL.Reports
                     {
                         list_partner.Add(a);
                     }
-                    aux.Add(new AttributeTest("PARTNER_ID", list_partner, AttributeTest.IN));
+                    criteria.Add(new AttributeTest("PARTNER_ID", list_partner, AttributeTest.IN));
                 }
                 else
                 {
-                    aux.Add(new AttributeTest("PARTNER_ID", partner, AttributeTest.EQUAL));
+                    criteria.Add(new AttributeTest("PARTNER_ID", partner, AttributeTest.EQUAL));
                 }
             }
-            Query query4 = new Query();
-            string select_formation4 = "t.VALUE_TOTAL, t.REDUCTION_VALUE";
+            Query query = new Query();
+            string columns = "t.VALUE_TOTAL, t.REDUCTION_VALUE";
 
-            query4.Select(select_formation4);
-            query4.From("WELRANO_INVOICE_DOCUMENT_ITEM", "t");
-            query4.Where(aux);
-            QueryResultSet set = CYVANIXDB.ExecuteQuery(query4);
+            query.Select(columns);
+            query.From("WELRANO_INVOICE_DOCUMENT_ITEM", "t");
+            query.Where(criteria);
+            QueryResultSet set = CYVANIXDB.ExecuteQuery(query);
             decimal salesValue = 0;
             foreach (DataValueList item in set)
             {
@@ -1127,11 +1127,11 @@ namespace CALVITOR.BLL.Reports
         /// </summary>
         private decimal getTotalOrderItem(WELRANO_BRAND brand, String orderId, String partner)
         {
-            CompositeTest aux = new CompositeTest();
-            aux.SetOperator(CompositeTest.AND);
+            CompositeTest criteria = new CompositeTest();
+            criteria.SetOperator(CompositeTest.AND);
 
-            aux.Add(new AttributeTest("BRAND_ID", brand.BRAND_ID, AttributeTest.EQUAL));
-            aux.Add(new AttributeTest("ORDER_ID", orderId, AttributeTest.EQUAL));
+            criteria.Add(new AttributeTest("BRAND_ID", brand.BRAND_ID, AttributeTest.EQUAL));
+            criteria.Add(new AttributeTest("ORDER_ID", orderId, AttributeTest.EQUAL));
 
             if (partner.Length > 0)
             {
@@ -1142,22 +1142,22 @@ namespace CALVITOR.BLL.Reports
                     {
                         list_partner.Add(a);
                     }
-                    aux.Add(new AttributeTest("PARTNER_ID", list_partner, AttributeTest.IN));
+                    criteria.Add(new AttributeTest("PARTNER_ID", list_partner, AttributeTest.IN));
                 }
                 else
                 {
-                    aux.Add(new AttributeTest("PARTNER_ID", partner, AttributeTest.EQUAL));
+                    criteria.Add(new AttributeTest("PARTNER_ID", partner, AttributeTest.EQUAL));
                 }
             }
 
-            Query query4 = new Query();
-            string select_formation4 = "t.VALUE_TOTAL, t.REDUCTION_VALUE";
+            Query query = new Query();
+            string columns = "t.VALUE_TOTAL, t.REDUCTION_VALUE";
 
-            query4.Select(select_formation4);
-            query4.From("WELRANO_ORDER_ITEM", "t");
-            query4.Where(aux);
+            query.Select(columns);
+            query.From("WELRANO_ORDER_ITEM", "t");
+            query.Where(criteria);
 
-            QueryResultSet set = CYVANIXDB.ExecuteQuery(query4);
+            QueryResultSet set = CYVANIXDB.ExecuteQuery(query);
             decimal salesValue = 0;
             foreach (DataValueList item in set)
             {
@@ -1248,8 +1248,8 @@ namespace CALVITOR.BLL.Reports
                 Query query = new Query();
                 // The column order here fixes the indexes read below: 0 hierarchy, 1 value, 2
                 // period, 3 reduction, 4 document id, 5 document type.
-                string select_formation4 = "t." + hierarchyField + ", t." + valueField + ", t.PERIOD, t.REDUCTION_VALUE, t."+keyEntity+", t."+attrTpDocument;
-                query.Select(select_formation4);
+                string columns = "t." + hierarchyField + ", t." + valueField + ", t.PERIOD, t.REDUCTION_VALUE, t."+keyEntity+", t."+attrTpDocument;
+                query.Select(columns);
                 query.From(entity, "t");
                 query.Where(testes);
                 retorno = new List<ReportPosition_VM>();
@@ -1257,28 +1257,28 @@ namespace CALVITOR.BLL.Reports
                 for (int i = 0; i < qrs.Count; i++)
                 {
                     DataValueList item = qrs[i];
-                    ReportPosition_VM aux = new ReportPosition_VM();
-                    aux.HIERARCHY = DataValue.GetString(item[0]);
-                    aux.PERIOD = DataValue.GetDate(item[2]);
-                    aux.SALES_REDUCTION = DataValue.GetDecimal(item[3]);
+                    ReportPosition_VM reportRow = new ReportPosition_VM();
+                    reportRow.HIERARCHY = DataValue.GetString(item[0]);
+                    reportRow.PERIOD = DataValue.GetDate(item[2]);
+                    reportRow.SALES_REDUCTION = DataValue.GetDecimal(item[3]);
                     // IDENTIFIER combines the entity name and the document id, so an order and an
                     // invoice with the same id stay distinguishable.
-                    aux.IDENTIFIER = entity + " - " + DataValue.GetString(item[4]);
-                    aux.ORDER_ID = DataValue.GetString(item[4]);
+                    reportRow.IDENTIFIER = entity + " - " + DataValue.GetString(item[4]);
+                    reportRow.ORDER_ID = DataValue.GetString(item[4]);
                     // Reductions are made positive first, so a value stored as -50 or as 50 both
                     // lower SALES by 50.
-                    aux.SALES_REDUCTION *= aux.SALES_REDUCTION < 0 ? -1 : 1;
+                    reportRow.SALES_REDUCTION *= reportRow.SALES_REDUCTION < 0 ? -1 : 1;
                     if (entity.Equals("WELRANO_ORDER_ITEM"))
                     {
-                        aux.SALES = DataValue.GetDecimal(item[1]);
-                        aux.SALES -= aux.SALES_REDUCTION;
+                        reportRow.SALES = DataValue.GetDecimal(item[1]);
+                        reportRow.SALES -= reportRow.SALES_REDUCTION;
                     }
                     else if (entity.Equals("WELRANO_INVOICE_DOCUMENT"))
                     {
-                        aux.BILLING = DataValue.GetDecimal(item[1]);
-                        aux.BILLING -= aux.SALES_REDUCTION;
+                        reportRow.BILLING = DataValue.GetDecimal(item[1]);
+                        reportRow.BILLING -= reportRow.SALES_REDUCTION;
                     }
-                    retorno.Add(aux);
+                    retorno.Add(reportRow);
                 }
 
             }
@@ -1440,9 +1440,9 @@ namespace CALVITOR.BLL.Reports
                             }
                             if (hieq.Count == 0)
                             {
-                                List<ReportPosition_VM> data2 = root.NodeData as List<ReportPosition_VM>;
-                                data2.Add(report);
-                                root.NodeData = data2;
+                                List<ReportPosition_VM> rootData = root.NodeData as List<ReportPosition_VM>;
+                                rootData.Add(report);
+                                root.NodeData = rootData;
                             }
                             BuildStruct(ref NodeRootItem, hieq, report);
                         }
@@ -1552,7 +1552,7 @@ namespace CALVITOR.BLL.Reports
                 // The arrow is chosen from HasButton and must be added after HasButton is final.
                 column1 = DyncMultiLevelTable.AjustMultiLevelRowArrow(row)  + column1;
 
-                List<ReportPosition_VM> tempList_1 = node.NodeData as List<ReportPosition_VM>;
+                List<ReportPosition_VM> nodeData = node.NodeData as List<ReportPosition_VM>;
 
 
                 WELRANO_SALES_SUGGESTION sugestion = new WELRANO_SALES_SUGGESTION();
@@ -1639,7 +1639,7 @@ namespace CALVITOR.BLL.Reports
 
                 Decimal ValueOrderBy = 0;
 
-                row.Columns = this.BuildRow(tempList_1, column1, list_suggestions, out ValueOrderBy);
+                row.Columns = this.BuildRow(nodeData, column1, list_suggestions, out ValueOrderBy);
                 row.ValueOrderBy1 = ValueOrderBy;
 
                 // When BuildRow returns null because the row has no target and no value, the row
