@@ -31,7 +31,7 @@ namespace CALVITOR.BLL
             {
                 // A row counts only when partner, selected sales organization and action "VIEW"
                 // all match. The first argument 20 is passed unchanged to SuppQuery.
-                var item = WELRANO_AUTHORIZATION.FindWithQuery(SuppQuery<WELRANO_AUTHORIZATION>(20, Sybase.Persistence.EntityFilter.NOT_DELETED,
+                var item = WELRANO_AUTHORIZATION.FindWithQuery(SuppQuery<WELRANO_AUTHORIZATION>(Sybase.Persistence.CompositeTest.AND, Sybase.Persistence.EntityFilter.NOT_DELETED,
                     new SupQueryParam("PARTNER", CALVITORApp.Settings.PartnerId, Sybase.Persistence.AttributeTest.EQUAL),
                     new SupQueryParam("SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization, Sybase.Persistence.AttributeTest.EQUAL),
                     new SupQueryParam("AUTH_ACTION_CODE", "VIEW", Sybase.Persistence.AttributeTest.EQUAL)));

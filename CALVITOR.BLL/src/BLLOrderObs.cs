@@ -26,7 +26,7 @@ namespace CALVITOR.BLL
 									? new SupQueryParam("ORDER_ID", ((CALVITOROrder)order).Order_Id, AttributeTest.EQUAL)
 									: new SupQueryParam("MOBILE_ID", ((CALVITOROrder)order).Mobile_Id, AttributeTest.EQUAL);
 
-				return WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(CompositeTest.AND, 128, orderId));
+				return WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(CompositeTest.AND, EntityFilter.NOT_DELETED, orderId));
 			}
 			catch (Exception ex)
 			{
@@ -49,7 +49,7 @@ namespace CALVITOR.BLL
 					
 				SupQueryParam queryOrderObs_Id = new SupQueryParam("ORDER_OBS_ID", obsId, AttributeTest.EQUAL);
 
-				List<WELRANO_ORDER_OBS> listObs = WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(CompositeTest.AND, 128, orderId, queryOrderObs_Id));
+				List<WELRANO_ORDER_OBS> listObs = WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(CompositeTest.AND, EntityFilter.NOT_DELETED, orderId, queryOrderObs_Id));
 
 				// The chunks are sorted by SEQUENCE_OBS so the concatenated text comes back in the
 				// order it was split.

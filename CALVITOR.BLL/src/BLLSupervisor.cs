@@ -17,8 +17,8 @@ namespace CALVITOR.BLL
 
         public List<string> RetrieveAuthorizations(Partner partner, string salesOrganization)
         {
-            return WELRANO_AUTHORIZATION.FindWithQuery(SuppQuery<WELRANO_AUTHORIZATION>(20, 128, new SupQueryParam("PARTNER",partner.Partner_Id, 3),
-                                                                                            new SupQueryParam("SALES_ORGANIZATION_ID", salesOrganization, 3)))
+            return WELRANO_AUTHORIZATION.FindWithQuery(SuppQuery<WELRANO_AUTHORIZATION>(CompositeTest.AND, EntityFilter.NOT_DELETED, new SupQueryParam("PARTNER",partner.Partner_Id, AttributeTest.EQUAL),
+                                                                                            new SupQueryParam("SALES_ORGANIZATION_ID", salesOrganization, AttributeTest.EQUAL)))
                                                                                             .Select(x => x.AUTH_OBJECT_CODE).ToList();
         }
 
@@ -53,8 +53,8 @@ namespace CALVITOR.BLL
                 var types = new BLLSetup().FindAll();
                 var ret = new List<Object>();
                 var opStatus = new List<Object>();
-				var prevAuths = WELRANO_AUTHORIZATION.FindWithQuery(SuppQuery<WELRANO_AUTHORIZATION>(20, 128, new SupQueryParam("PARTNER", partner.Partner_Id, 3),
-                                                                                                       new SupQueryParam("SALES_ORGANIZATION_ID", salesOrganization, 3)));
+				var prevAuths = WELRANO_AUTHORIZATION.FindWithQuery(SuppQuery<WELRANO_AUTHORIZATION>(CompositeTest.AND, EntityFilter.NOT_DELETED, new SupQueryParam("PARTNER", partner.Partner_Id, AttributeTest.EQUAL),
+                                                                                                       new SupQueryParam("SALES_ORGANIZATION_ID", salesOrganization, AttributeTest.EQUAL)));
                 var mobileId = CALVITOR.CP.Controls.Helpers.MobileIdHelper.NewIdMobile(settings.PartnerId);
 
                 foreach (var entry in dict)

@@ -22,7 +22,7 @@ namespace CALVITOR.BLL
 
         private List<WELRANO_DATA_TAX> FindData(string CONDITION_TYPE, string CONDITION_PRIORITY, string KEY_VALUE)
         {
-            return WELRANO_DATA_TAX.FindWithQuery(SuppQuery<WELRANO_DATA_TAX>(20, 255, new SupQueryParam("CONDITION_TYPE", CONDITION_TYPE), new SupQueryParam("CONDITION_PRIORITY", CONDITION_PRIORITY), new SupQueryParam("KEY_VALUE", KEY_VALUE)));
+            return WELRANO_DATA_TAX.FindWithQuery(SuppQuery<WELRANO_DATA_TAX>(Sybase.Persistence.CompositeTest.AND, Sybase.Persistence.EntityFilter.ALL, new SupQueryParam("CONDITION_TYPE", CONDITION_TYPE), new SupQueryParam("CONDITION_PRIORITY", CONDITION_PRIORITY), new SupQueryParam("KEY_VALUE", KEY_VALUE)));
         }
 
         public List<WELRANO_DATA_TAX> Find(string key, object data, Dictionary<string, string> exceptionCases = null)

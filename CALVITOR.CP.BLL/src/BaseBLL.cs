@@ -341,7 +341,7 @@ namespace CALVITOR.CP.BLL
         /// <summary>
         /// The query operator defaults to 3 when none is given.
         /// </summary>
-        public SupQueryParam(string name, object value, int oper = 3)
+        public SupQueryParam(string name, object value, int oper = AttributeTest.EQUAL)
         {
             AttrName = name;
             AttrValue = value;

@@ -129,7 +129,7 @@ namespace CALVITOR.CP.BLL
                 {
                     // The CNPJ lookup is not limited to the selected sales organization, but it
                     // passes the same channel rule.
-                    customers = WELRANO_CUSTOMER.FindWithQuery(SuppQuery<WELRANO_CUSTOMER>(20, 128, new SupQueryParam("CNPJ", id, Sybase.Persistence.AttributeTest.EQUAL)));
+                    customers = WELRANO_CUSTOMER.FindWithQuery(SuppQuery<WELRANO_CUSTOMER>(Sybase.Persistence.CompositeTest.AND, Sybase.Persistence.EntityFilter.NOT_DELETED, new SupQueryParam("CNPJ", id, Sybase.Persistence.AttributeTest.EQUAL)));
                     if (CALVITORApp.DistributionChannel.Equals("50"))
                     {
                         customers = customers.FindAll(x => x.DISTRIBUTION_CHANNEL_ID.Equals("50"));
