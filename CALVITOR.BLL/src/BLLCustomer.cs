@@ -40,12 +40,12 @@ namespace CALVITOR.BLL
 
                 if (partnerId != null)
                 {
-                    customersTemp = customersTemp.FindAll(c => ((CALVITORCustomer)c).Partner_Id == partnerId);
+                    customersTemp = customersTemp.FindAll(c => c.Partner_Id == partnerId);
                 }
                 customersTemp.AddRange(customers);
 
                 // Sorted by company name, then id, as in the other list loaders.
-                customersTemp = customersTemp.OrderBy(x => ((CALVITORCustomer)x).Name_Company).ThenBy(x => ((CALVITORCustomer)x).Customer_Id).ToList();
+                customersTemp = customersTemp.OrderBy(x => x.Name_Company).ThenBy(x => x.Customer_Id).ToList();
                 
                 return customersTemp;
             }
@@ -65,7 +65,7 @@ namespace CALVITOR.BLL
                 var customers = base.FindAll();
                 var customersTemp = new List<Customer>();
                 customersTemp.AddRange(customers);
-                return customersTemp.OrderBy(x => ((CALVITORCustomer)x).Name_Company).ThenBy(x => ((CALVITORCustomer)x).Customer_Id).ToList();
+                return customersTemp.OrderBy(x => x.Name_Company).ThenBy(x => x.Customer_Id).ToList();
             }
             catch (Exception ex)
             {
@@ -110,13 +110,13 @@ namespace CALVITOR.BLL
                     // Case-insensitive substring match on company name, CNPJ, CPF, id,
                     // neighbourhood, city or state. Null or empty fields never match.
                     resultCustomers = resultCustomers.Where(x =>
-                                !string.IsNullOrEmpty(((CALVITORCustomer)x).Name_Company) && ((CALVITORCustomer)x).Name_Company.ToUpper().Contains(text) ||
-                                !string.IsNullOrEmpty(((CALVITORCustomer)x).CNPJ) && ((CALVITORCustomer)x).CNPJ.ToUpper().Contains(text) ||
+                                !string.IsNullOrEmpty(x.Name_Company) && x.Name_Company.ToUpper().Contains(text) ||
+                                !string.IsNullOrEmpty(x.CNPJ) && x.CNPJ.ToUpper().Contains(text) ||
                                 !string.IsNullOrEmpty(x.CPF) && x.CPF.ToUpper().Contains(text) ||
-                                !string.IsNullOrEmpty(((CALVITORCustomer)x).Customer_Id) && ((CALVITORCustomer)x).Customer_Id.ToUpper().Contains(text) ||
-                                !string.IsNullOrEmpty(((CALVITORCustomer)x).Address_Neighborhood) && ((CALVITORCustomer)x).Address_Neighborhood.ToUpper().Contains(text) ||
-                                !string.IsNullOrEmpty(((CALVITORCustomer)x).Address_City) && ((CALVITORCustomer)x).Address_City.ToUpper().Contains(text) ||
-                                !string.IsNullOrEmpty(((CALVITORCustomer)x).Address_Region_UF) && ((CALVITORCustomer)x).Address_Region_UF.ToUpper().Contains(text)
+                                !string.IsNullOrEmpty(x.Customer_Id) && x.Customer_Id.ToUpper().Contains(text) ||
+                                !string.IsNullOrEmpty(x.Address_Neighborhood) && x.Address_Neighborhood.ToUpper().Contains(text) ||
+                                !string.IsNullOrEmpty(x.Address_City) && x.Address_City.ToUpper().Contains(text) ||
+                                !string.IsNullOrEmpty(x.Address_Region_UF) && x.Address_Region_UF.ToUpper().Contains(text)
                                 ).ToList();
                 }
 
@@ -133,8 +133,8 @@ namespace CALVITOR.BLL
         {
             try
             {
-                var partnerId = ((CALVITORCustomer)customer).Partner_Id;
-                var salesOrganizationId = ((CALVITORCustomer)customer).Sales_Organization_Id;
+                var partnerId = customer.Partner_Id;
+                var salesOrganizationId = customer.Sales_Organization_Id;
 
                 customer.Supervisor = null;
                 customer.Representative = null;
@@ -142,7 +142,7 @@ namespace CALVITOR.BLL
                 // A partner missing from the list passed in, or from storage, falls back to the
                 // last partner found for the sales organization and id. If that also finds none,
                 // the IsRepresentative call below throws.
-                customer.Partner = partners == null ? new BLLPartner(CALVITORApp).FindById(partnerId) : partners.Find(x => ((CALVITORPartner)x).Partner_Id == partnerId);
+                customer.Partner = partners == null ? new BLLPartner(CALVITORApp).FindById(partnerId) : partners.Find(x => x.Partner_Id == partnerId);
 
                 if (customer.Partner == null)
                 {
@@ -160,7 +160,7 @@ namespace CALVITOR.BLL
                 else
                 {
                     customer.Supervisor = customer.Partner;
-                    var id = new BLLPartner(CALVITORApp).FindRepresentative(((CALVITORPartner)customer.Partner).Partner_Id);
+                    var id = new BLLPartner(CALVITORApp).FindRepresentative(customer.Partner.Partner_Id);
                     Partner representative = new BLLPartner(CALVITORApp).FindById(id);
                     customer.Representative = representative;
                 }
@@ -201,7 +201,7 @@ namespace CALVITOR.BLL
                 var query = SuppQuery<WELRANO_CUSTOMER>(CompositeTest.AND, EntityFilter.NOT_DELETED, new SupQueryParam("CNPJ", cnpj, AttributeTest.STARTS_WITH));
                 // Only temporary customers, or customers whose id is the CNPJ, in the selected
                 // sales organization count as duplicates.
-                var costumers = ConvertClass<List<WELRANO_CUSTOMER>, List<Customer>>(WELRANO_CUSTOMER.FindWithQuery(query)).FindAll(x => ((CALVITORCustomer)x).Sales_Organization_Id.Equals(CALVITORApp.SelectedSalesOrganization)).FindAll(x => x.IsCustomerTemp || x.IsCNPJCustomerId);
+                var costumers = ConvertClass<List<WELRANO_CUSTOMER>, List<Customer>>(WELRANO_CUSTOMER.FindWithQuery(query)).FindAll(x => x.Sales_Organization_Id.Equals(CALVITORApp.SelectedSalesOrganization)).FindAll(x => x.IsCustomerTemp || x.IsCNPJCustomerId);
 
                 return costumers.Count == 0;
             }
@@ -222,13 +222,13 @@ namespace CALVITOR.BLL
                 }
 
                 // Customers without a Customer_Id are looked up by CNPJ instead.
-                Customer customerDEtails = string.IsNullOrEmpty(((CALVITORCustomer)customer).Customer_Id) ? base.FindById(((CALVITORCustomer)customer).CNPJ) : base.FindById(((CALVITORCustomer)customer).Customer_Id);
+                Customer customerDEtails = string.IsNullOrEmpty(customer.Customer_Id) ? base.FindById(customer.CNPJ) : base.FindById(customer.Customer_Id);
                 if (customerDEtails == null)
                 {
                     return customerDEtails;
                 }
 
-                var customerPartnersId = ((CALVITORCustomer)customer).Partners_Id;
+                var customerPartnersId = customer.Partners_Id;
                 // The current representative is kept only when the customer stands for several
                 // partners (the grouped list from FindAllOnlyNecessary). CopyPropertyValues below
                 // would otherwise overwrite it with the stored one.
@@ -251,25 +251,25 @@ namespace CALVITOR.BLL
                 {
                     // Temporary customers have no Customer_Id yet, so their contacts are found by
                     // Mobile_Id.
-                    customer.CustomerContacts = new BLLContact(CALVITORApp).FindByCustomerIdMobile(((CALVITORCustomer)customer).Mobile_Id);
+                    customer.CustomerContacts = new BLLContact(CALVITORApp).FindByCustomerIdMobile(customer.Mobile_Id);
                 }
                 else
                 {
-                    customer.CustomerContacts = new BLLContact(CALVITORApp).FindByCustomerId(((CALVITORCustomer)customer).Customer_Id);
+                    customer.CustomerContacts = new BLLContact(CALVITORApp).FindByCustomerId(customer.Customer_Id);
                 }
 
                 LoadPartner(ref customer);
                 customer.SelectedContact = customer.CustomerContacts.LastOrDefault();
 
-                customer.PaymentCondition = new BLLPaymentCondition(CALVITORApp).FindById(((CALVITORCustomer)customer).Payment_Condition_Id);
-                customer.PriceGroup = new BLLPriceGroup(CALVITORApp).FindById(((CALVITORCustomer)customer).Group_Price_Id);
-                customer.PriceList = new BLLPriceList(CALVITORApp).FindById(((CALVITORCustomer)customer).Price_List_Id);
-                customer.SalesGroup = new BLLSalesGroup(CALVITORApp).FindById(((CALVITORCustomer)customer).Sales_Group_Id);
-                customer.SalesOffice = new BLLSalesOffice(CALVITORApp).FindById(((CALVITORCustomer)customer).Sales_Office_Id);
-                customer.SalesRegion = new BLLSalesRegion(CALVITORApp).FindById(((CALVITORCustomer)customer).Sales_Region_Id);
-                customer.SalesTeam = new BLLSalesTeam(CALVITORApp).FindById(((CALVITORCustomer)customer).Sales_Team_Id);
+                customer.PaymentCondition = new BLLPaymentCondition(CALVITORApp).FindById(customer.Payment_Condition_Id);
+                customer.PriceGroup = new BLLPriceGroup(CALVITORApp).FindById(customer.Group_Price_Id);
+                customer.PriceList = new BLLPriceList(CALVITORApp).FindById(customer.Price_List_Id);
+                customer.SalesGroup = new BLLSalesGroup(CALVITORApp).FindById(customer.Sales_Group_Id);
+                customer.SalesOffice = new BLLSalesOffice(CALVITORApp).FindById(customer.Sales_Office_Id);
+                customer.SalesRegion = new BLLSalesRegion(CALVITORApp).FindById(customer.Sales_Region_Id);
+                customer.SalesTeam = new BLLSalesTeam(CALVITORApp).FindById(customer.Sales_Team_Id);
 
-                customer.CenterSupplier = new BLLCenterSupplier(CALVITORApp).FindAll().Find(x => ((CALVITORCenterSupplier)x).Center_Supplier_Id == ((CALVITORCustomer)customer).Center_Supplier_Id);
+                customer.CenterSupplier = new BLLCenterSupplier(CALVITORApp).FindAll().Find(x => x.Center_Supplier_Id == customer.Center_Supplier_Id);
 
                 // Empty placeholders keep callers from meeting null center supplier, contacts, CPF
                 // or CNPJ.
@@ -288,20 +288,20 @@ namespace CALVITOR.BLL
                     customer.CPF = "";
                 }
 
-                if (((CALVITORCustomer)customer).CNPJ == null)
+                if (customer.CNPJ == null)
                 {
-                    ((CALVITORCustomer)customer).CNPJ = "";
+                    customer.CNPJ = "";
                 }
 
-                ((CALVITORCustomer)customer).Partner_Recompense_Factor = RetriveRecompenseFactor(customer.Partner);
+                customer.Partner_Recompense_Factor = RetriveRecompenseFactor(customer.Partner);
 
-                ((CALVITORCustomer)customer).Partners_Id = customerPartnersId;
+                customer.Partners_Id = customerPartnersId;
                 
                 // Restores the representative chosen earlier and makes its id the customer's
                 // Partner_Id, replacing the one loaded from storage.
                 if (representative != null)
                 {
-                    ((CALVITORCustomer)customer).Partner_Id = ((CALVITORPartner)representative).Partner_Id;
+                    customer.Partner_Id = representative.Partner_Id;
                     customer.Representative = representative;
                 }
 
@@ -356,25 +356,25 @@ namespace CALVITOR.BLL
                     // Indexes follow the column order of the Select above. Adding or reordering
                     // columns there needs the same change here.
                     if (r[0] != null)
-                        ((CALVITORCustomer)customerAdd).Customer_Id = DataValue.GetString(r[0]);
+                        customerAdd.Customer_Id = DataValue.GetString(r[0]);
 
                     if (r[1] != null)
-                        ((CALVITORCustomer)customerAdd).Name_Company = DataValue.GetString(r[1]);
+                        customerAdd.Name_Company = DataValue.GetString(r[1]);
 
                     if (r[2] != null)
-                        ((CALVITORCustomer)customerAdd).CNPJ = DataValue.GetString(r[2]);
+                        customerAdd.CNPJ = DataValue.GetString(r[2]);
 
                     if (r[3] != null)
-                        ((CALVITORCustomer)customerAdd).Status_Color_Hex = DataValue.GetString(r[3]);
+                        customerAdd.Status_Color_Hex = DataValue.GetString(r[3]);
 
                     if (r[4] != null)
-                        ((CALVITORCustomer)customerAdd).Address_Neighborhood = DataValue.GetString(r[4]);
+                        customerAdd.Address_Neighborhood = DataValue.GetString(r[4]);
 
                     if (r[5] != null)
-                        ((CALVITORCustomer)customerAdd).Address_City = DataValue.GetString(r[5]);
+                        customerAdd.Address_City = DataValue.GetString(r[5]);
 
                     if (r[6] != null)
-                        ((CALVITORCustomer)customerAdd).Address_Region_UF = DataValue.GetString(r[6]);
+                        customerAdd.Address_Region_UF = DataValue.GetString(r[6]);
 
                     if (r[7] != null)
                         customerAdd.Address_Latitude = DataValue.GetString(r[7]);
@@ -383,58 +383,58 @@ namespace CALVITOR.BLL
                         customerAdd.Address_Longitude = DataValue.GetString(r[8]);
 
                     if (r[9] != null)
-                        ((CALVITORCustomer)customerAdd).Partner_Id = DataValue.GetString(r[9]);
+                        customerAdd.Partner_Id = DataValue.GetString(r[9]);
 
                     if (r[10] != null)
-                        ((CALVITORCustomer)customerAdd).Mobile_Id = DataValue.GetString(r[10]);
+                        customerAdd.Mobile_Id = DataValue.GetString(r[10]);
 
                     if (r[11] != null)
-                        ((CALVITORCustomer)customerAdd).Sales_Office_Id = DataValue.GetString(r[11]);
+                        customerAdd.Sales_Office_Id = DataValue.GetString(r[11]);
 
                     if (r[12] != null)
-                        ((CALVITORCustomer)customerAdd).Last_Order_Id = DataValue.GetString(r[12]);
+                        customerAdd.Last_Order_Id = DataValue.GetString(r[12]);
 
                     // Columns 13 and 14 (date and value of the last order) are read further down,
                     // only when there is a last order id.
                     if (r[15] != null)
-                        ((CALVITORCustomer)customerAdd).Address_Street_Number = DataValue.GetString(r[15]);
+                        customerAdd.Address_Street_Number = DataValue.GetString(r[15]);
 
                     if (r[16] != null)
-                        ((CALVITORCustomer)customerAdd).Address_Street = DataValue.GetString(r[16]);
+                        customerAdd.Address_Street = DataValue.GetString(r[16]);
 
                     if (r[17] != null)
-                        ((CALVITORCustomer)customerAdd).Sales_Organization_Id = DataValue.GetString(r[17]);
+                        customerAdd.Sales_Organization_Id = DataValue.GetString(r[17]);
 
                     if (r[18] != null)
-                        ((CALVITORCustomer)customerAdd).Contact_Id = DataValue.GetString(r[18]);
+                        customerAdd.Contact_Id = DataValue.GetString(r[18]);
 
                     if (r[19] != null)
-                        ((CALVITORCustomer)customerAdd).Status = DataValue.GetString(r[19]);
+                        customerAdd.Status = DataValue.GetString(r[19]);
 
                     if (r[20] != null)
                         customerAdd.Contract_Level = DataValue.GetString(r[20]);
 
                     if (r[21] != null)
-                        ((CALVITORCustomer)customerAdd).Center_Supplier_Id = DataValue.GetString(r[21]);
+                        customerAdd.Center_Supplier_Id = DataValue.GetString(r[21]);
 
                     if (r[22] != null)
-                        ((CALVITORCustomer)customerAdd).Group_Price_Id = DataValue.GetString(r[22]);
+                        customerAdd.Group_Price_Id = DataValue.GetString(r[22]);
 
                     if (r[23] != null)
-                        ((CALVITORCustomer)customerAdd).Sales_Group_Id = DataValue.GetString(r[23]);
+                        customerAdd.Sales_Group_Id = DataValue.GetString(r[23]);
 
                     if (r[24] != null)
-                        ((CALVITORCustomer)customerAdd).Price_List_Id = DataValue.GetString(r[24]);
+                        customerAdd.Price_List_Id = DataValue.GetString(r[24]);
 
                     // Last order date and value are read only when a last order id is present.
                     // Otherwise they keep their defaults even if the row has values.
-                    if (!string.IsNullOrEmpty(((CALVITORCustomer)customerAdd).Last_Order_Id))
+                    if (!string.IsNullOrEmpty(customerAdd.Last_Order_Id))
                     {
                         if (r[13] != null)
-                            ((CALVITORCustomer)customerAdd).Last_Order_Date = (System.DateTime)DataValue.GetDate(r[13]);
+                            customerAdd.Last_Order_Date = DataValue.GetDate(r[13]);
 
                         if (r[14] != null)
-                            ((CALVITORCustomer)customerAdd).Last_Order_Value = DataValue.GetDecimal(r[14]);
+                            customerAdd.Last_Order_Value = DataValue.GetDecimal(r[14]);
                     }
 
                     customers.Add(customerAdd);
@@ -446,19 +446,19 @@ namespace CALVITOR.BLL
                 // example, three rows with the same CNPJ,
                 // partners A and B and one with a Mobile_Id, leave one customer with Partners_Id
                 // [A, B].
-                foreach (var group in customers.GroupBy(x => ((CALVITORCustomer)x).CNPJ, (key, g) => new { CNPJ = key, Customers = g.ToList() }).ToList().FindAll(x => x.Customers.Count > 1 && !string.IsNullOrEmpty(x.CNPJ)))
+                foreach (var group in customers.GroupBy(x => x.CNPJ, (key, g) => new { CNPJ = key, Customers = g.ToList() }).ToList().FindAll(x => x.Customers.Count > 1 && !string.IsNullOrEmpty(x.CNPJ)))
                 {
                     var customerPartnersId = new List<string>();
                     bool find = false;
                     foreach (Customer customer in group.Customers)
                     {
-                        if (!string.IsNullOrEmpty(((CALVITORCustomer)customer).Mobile_Id) && group.Customers.Any(x => string.IsNullOrEmpty(((CALVITORCustomer)x).Mobile_Id)))
+                        if (!string.IsNullOrEmpty(customer.Mobile_Id) && group.Customers.Any(x => string.IsNullOrEmpty(x.Mobile_Id)))
                         {
                             customers.Remove(customer);
                         }
                         else
                         {
-                            customerPartnersId.Add(((CALVITORCustomer)customer).Partner_Id);
+                            customerPartnersId.Add(customer.Partner_Id);
                             if (!find)
                             {
                                 find = true;
@@ -470,10 +470,10 @@ namespace CALVITOR.BLL
                         }
                     }
 
-                    ((CALVITORCustomer)customers.Where(x => ((CALVITORCustomer)x).CNPJ == group.CNPJ).First()).Partners_Id = customerPartnersId;
+                    customers.Where(x => x.CNPJ == group.CNPJ).First().Partners_Id = customerPartnersId;
                 }
 
-                customers = customers.OrderBy(x => ((CALVITORCustomer)x).Name_Company).ThenBy(x => ((CALVITORCustomer)x).Customer_Id).ToList();
+                customers = customers.OrderBy(x => x.Name_Company).ThenBy(x => x.Customer_Id).ToList();
 
                 return customers;
             }
@@ -491,7 +491,7 @@ namespace CALVITOR.BLL
                 // The status colour comes from setup key CUSTOMER_CLR_CREATE, or is empty when
                 // that key has no value.
                 var dbSetupStatus = new BLLSetup().FindKey("CUSTOMER_CLR_CREATE");
-                ((CALVITORCustomer)customer).Status_Color_Hex = dbSetupStatus.Count > 0 ? dbSetupStatus.First() : "";
+                customer.Status_Color_Hex = dbSetupStatus.Count > 0 ? dbSetupStatus.First() : "";
 
                 var welranoCustomer = base.Save(customer);
                 welranoCustomer.Save();
@@ -501,7 +501,7 @@ namespace CALVITOR.BLL
                 {
                     WELRANO_CUSTOMEROtherOperation welranoOtherOperation = new WELRANO_CUSTOMEROtherOperation();
                     BaseBLL.CopyPropertyValues(welranoCustomer, welranoOtherOperation);
-                    welranoOtherOperation.CONTACT_NAME = ((CALVITORCustomerContact)customer.SelectedContact).Name_First;
+                    welranoOtherOperation.CONTACT_NAME = customer.SelectedContact.Name_First;
                     welranoOtherOperation.PARTNER_AUX_ID = customer.Preposto;
                     welranoOtherOperation.CREATED_BY = CALVITORApp.Settings.PartnerId;
                     // Any pending operation for this row is cancelled before saving and submitting
@@ -509,7 +509,7 @@ namespace CALVITOR.BLL
                     welranoOtherOperation.CancelPending();
                     welranoOtherOperation.Save();
                     welranoOtherOperation.SubmitPending();
-                    new BLLReturns(CALVITORApp).Save(((CALVITORCustomer)customer).Mobile_Id, "CUSTOMER", ((CALVITORCustomer)customer).Mobile_Id, ((CALVITORCustomer)customer).Name_Company);
+                    new BLLReturns(CALVITORApp).Save(customer.Mobile_Id, "CUSTOMER", customer.Mobile_Id, customer.Name_Company);
                     new BLLSynchronization(CALVITORApp, false).SynchronizeGroup("SyncCustomer", true);
                 }
 
@@ -537,7 +537,7 @@ namespace CALVITOR.BLL
             {
                 // Reloads the full customer through FindById before changing only its Contact_Id.
                 Customer customer = FindById(customerId);
-                ((CALVITORCustomer)customer).Contact_Id = contactId;
+                customer.Contact_Id = contactId;
                 base.Save(customer);
             }
             catch (Exception ex)
@@ -557,7 +557,7 @@ namespace CALVITOR.BLL
 
                 if (IsPrimary.HasValue && IsPrimary.Value)
                 {
-                    ChangePrimaryContact(((CALVITORCustomer)customer).Customer_Id, ((CALVITORCustomerContact)contact).Customer_Contact_Id);
+                    ChangePrimaryContact(customer.Customer_Id, contact.Customer_Contact_Id);
                 }
             }
             catch (Exception ex)
@@ -571,9 +571,9 @@ namespace CALVITOR.BLL
         {
             try
             {
-                if (((CALVITORCustomer)customer).Contact_Id == ((CALVITORCustomerContact)contact).Customer_Contact_Id)
+                if (customer.Contact_Id == contact.Customer_Contact_Id)
                 {
-                    ChangePrimaryContact(((CALVITORCustomer)customer).Customer_Id, null);
+                    ChangePrimaryContact(customer.Customer_Id, null);
                 }
                 new BLLContact(CALVITORApp).Delete(contact);
             }
@@ -611,10 +611,10 @@ namespace CALVITOR.BLL
 
                 foreach (var modifiedCustomer in modifiedCustomers)
                 {
-                    WELRANO_CUSTOMER old = WELRANO_CUSTOMER.Find(((CALVITORCustomer)modifiedCustomer).Surrogatekey);
+                    WELRANO_CUSTOMER old = WELRANO_CUSTOMER.Find(modifiedCustomer.Surrogatekey);
                     // Falls back to the logged-in partner when no representative is chosen, or
                     // when its id is empty or "-1".
-                    var representativeId = modifiedCustomer.Representative != null && !string.IsNullOrEmpty(((CALVITORPartner)modifiedCustomer.Representative).Partner_Id) && !((CALVITORPartner)modifiedCustomer.Representative).Partner_Id.Equals("-1") ? ((CALVITORPartner)modifiedCustomer.Representative).Partner_Id : CALVITORApp.Settings.PartnerId;
+                    var representativeId = modifiedCustomer.Representative != null && !string.IsNullOrEmpty(modifiedCustomer.Representative.Partner_Id) && !modifiedCustomer.Representative.Partner_Id.Equals("-1") ? modifiedCustomer.Representative.Partner_Id : CALVITORApp.Settings.PartnerId;
                     WELRANO_CUSTOMER customer = ConvertClass<Customer, WELRANO_CUSTOMER>(modifiedCustomer);
                     // Each customer gets a fresh mobile id made from the logged-in partner id. The
                     // short sleep keeps ids made back to back in this loop apart.
@@ -631,14 +631,14 @@ namespace CALVITOR.BLL
                     {
                         mbos.Add(old);
                         extraList.Add(new List<Tuple<string, object>>() { new Tuple<string, object>("DELETE", "X") });
-                        other.Add(new List<Tuple<string, object>>() { new Tuple<string, object>("PARTNER_TYPE", ((CALVITORPartner)modifiedCustomer.OriginalRepresentative).Type) });
+                        other.Add(new List<Tuple<string, object>>() { new Tuple<string, object>("PARTNER_TYPE", modifiedCustomer.OriginalRepresentative.Type) });
                     }
 
                     if (modifiedCustomer.Representative.IsSupervisor())
                     {
                         mbos.Add(customer);
                         extraList.Add(new List<Tuple<string, object>>() { new Tuple<string, object>("INSERT", "X") });
-                        other.Add(new List<Tuple<string, object>>() { new Tuple<string, object>("PARTNER_TYPE", ((CALVITORPartner)modifiedCustomer.Representative).Type) });
+                        other.Add(new List<Tuple<string, object>>() { new Tuple<string, object>("PARTNER_TYPE", modifiedCustomer.Representative.Type) });
                     }
 
                     customers.Add(customer);
@@ -665,8 +665,8 @@ namespace CALVITOR.BLL
                     customer.Save();
                     // The in-memory customer list is updated to match, by Customer_Id or CNPJ, so
                     // the screens show the new partner without reloading.
-                    var customerApp = CALVITORApp.AllCustomers.Find(x => ((CALVITORCustomer)x).Customer_Id == customer.CUSTOMER_ID || ((CALVITORCustomer)x).CNPJ == customer.CNPJ);
-                    ((CALVITORCustomer)customerApp).Partner_Id = customer.PARTNER_ID;
+                    var customerApp = CALVITORApp.AllCustomers.Find(x => x.Customer_Id == customer.CUSTOMER_ID || x.CNPJ == customer.CNPJ);
+                    customerApp.Partner_Id = customer.PARTNER_ID;
                     LoadPartner(ref customerApp, partners);
                 }
 
@@ -700,14 +700,14 @@ namespace CALVITOR.BLL
             {
                 string pr = "";
 
-                pr = ((CALVITORPartner)partner).Recompense_Factor;
+                pr = partner.Recompense_Factor;
 
                 // Partners whose id starts with "PR" take the recompense factor of their
                 // representative rather than their own.
-                if (((CALVITORPartner)partner).Partner_Id.StartsWith("PR"))
+                if (partner.Partner_Id.StartsWith("PR"))
                 {
-                    var representativeId = new BLLPartner(CALVITORApp).FindRepresentative(((CALVITORPartner)partner).Partner_Id);
-                    pr = ((CALVITORPartner)new BLLPartner(CALVITORApp).FindById(representativeId)).Recompense_Factor;
+                    var representativeId = new BLLPartner(CALVITORApp).FindRepresentative(partner.Partner_Id);
+                    pr = new BLLPartner(CALVITORApp).FindById(representativeId).Recompense_Factor;
                 }
 
                 return pr;

@@ -120,7 +120,7 @@ namespace CALVITOR.BLL
             try
             {
                 // Document types that don't allow commission get 0 before any lookup is made.
-                if (!BLLOrder.CanCalculateCommission(((CALVITOROrder)customer.ActiveOrder).Type_Document))
+                if (!BLLOrder.CanCalculateCommission(customer.ActiveOrder.Type_Document))
                 {
                     return 0;
                 }
@@ -313,12 +313,12 @@ namespace CALVITOR.BLL
                 // Only non-bonus items from the active order are taken, and the supplied bonus
                 // items are added after them, so a bonus item already on the order is not counted
                 // twice.
-                orderItems.AddRange(customer.ActiveOrder.OrderItems.ToList().FindAll(x => string.IsNullOrEmpty(((CALVITOROrderItem)x).Bonus)));
+                orderItems.AddRange(customer.ActiveOrder.OrderItems.ToList().FindAll(x => string.IsNullOrEmpty(x.Bonus)));
                 orderItems.AddRange(bonusItems.ToList());
 
                 // Ignora o bonus anterior para recalculo da bonificacao
-                decimal actualBonusDiscount = ((CALVITOROrder)customer.ActiveOrder).Discount_Bonus;
-                ((CALVITOROrder)customer.ActiveOrder).Discount_Bonus = 0;
+                decimal actualBonusDiscount = customer.ActiveOrder.Discount_Bonus;
+                customer.ActiveOrder.Discount_Bonus = 0;
 
                 decimal totalOrderValue = 0;
 
@@ -329,14 +329,14 @@ namespace CALVITOR.BLL
                 for (int i = 0; i < orderItems.Count; i++)
                 {
                     // Bonus items are priced here only when no bonus value was supplied.
-                    if (!string.IsNullOrEmpty(((CALVITOROrderItem)orderItems[i]).Bonus) && bonusValue > 0)
+                    if (!string.IsNullOrEmpty(orderItems[i].Bonus) && bonusValue > 0)
                         continue;
 
                     decimal itemBonusDiscount = 0;
                     decimal bonusPoints = 0;
                     
                     OrderItem oi = orderItems[i];
-                    if(!string.IsNullOrEmpty(((CALVITOROrderItem)orderItems[i]).Bonus))
+                    if(!string.IsNullOrEmpty(orderItems[i].Bonus))
                         itemBonusDiscount = new BLLOrderItems(CALVITORApp).ApplyDiscounts(ref oi, customer, ref bonusPoints, bonusItems.ToList());
                     else
                         itemBonusDiscount = new BLLOrderItems(CALVITORApp).ApplyDiscounts(ref oi, customer, ref bonusPoints, null);
@@ -345,14 +345,14 @@ namespace CALVITOR.BLL
                     orderItems[i] = oi;
 
                     // Items with no purchased quantity add nothing to either total.
-                    if (!string.IsNullOrEmpty(((CALVITOROrderItem)orderItems[i]).Bonus))
-                        bonusProductValue += ((CALVITOROrderItem)orderItems[i]).Quantity_Purchased > 0 ? itemBonusDiscount : 0;
+                    if (!string.IsNullOrEmpty(orderItems[i].Bonus))
+                        bonusProductValue += orderItems[i].Quantity_Purchased > 0 ? itemBonusDiscount : 0;
                     else
-                        totalOrderValue += ((CALVITOROrderItem)orderItems[i]).Quantity_Purchased > 0 ? itemBonusDiscount : 0;
+                        totalOrderValue += orderItems[i].Quantity_Purchased > 0 ? itemBonusDiscount : 0;
                 }
 
                 // Restaura a bonificacao anterior
-                ((CALVITOROrder)customer.ActiveOrder).Discount_Bonus = actualBonusDiscount;
+                customer.ActiveOrder.Discount_Bonus = actualBonusDiscount;
 
                 // The purchase total is handed back to the caller before the percentage is worked
                 // out.

@@ -1026,7 +1026,7 @@ namespace CALVITOR.BLL
                 decimal bonusTotal = 0;
                 decimal itemsTotal = 0;
 
-                ((CALVITOROrder)customer.ActiveOrder).Discount_Bonus = new BLLGenericDataPricing(CALVITORApp).BonificationDiscountForOrder(customer, bonus.ToList(), ref bonusTotal, ref itemsTotal);
+                customer.ActiveOrder.Discount_Bonus = new BLLGenericDataPricing(CALVITORApp).BonificationDiscountForOrder(customer, bonus.ToList(), ref bonusTotal, ref itemsTotal);
 
                 // A 100% bonus discount is stored as 0.
                 if (customer.ActiveOrder.Discount_Bonus == 100)

@@ -22,9 +22,9 @@ namespace CALVITOR.BLL
 			try
 			{
 				// The order is matched on ORDER_ID when it has one, and otherwise on MOBILE_ID.
-				SupQueryParam orderId = ((CALVITOROrder)order).Order_Id != null && ((CALVITOROrder)order).Order_Id.Length > 0
-									? new SupQueryParam("ORDER_ID", ((CALVITOROrder)order).Order_Id, AttributeTest.EQUAL)
-									: new SupQueryParam("MOBILE_ID", ((CALVITOROrder)order).Mobile_Id, AttributeTest.EQUAL);
+				SupQueryParam orderId = order.Order_Id != null && order.Order_Id.Length > 0
+									? new SupQueryParam("ORDER_ID", order.Order_Id, AttributeTest.EQUAL)
+									: new SupQueryParam("MOBILE_ID", order.Mobile_Id, AttributeTest.EQUAL);
 
 				return WELRANO_ORDER_OBS.FindWithQuery(SuppQuery<WELRANO_ORDER_OBS>(CompositeTest.AND, EntityFilter.NOT_DELETED, orderId));
 			}
@@ -39,9 +39,9 @@ namespace CALVITOR.BLL
 		{
 			try
 			{
-				SupQueryParam orderId = ((CALVITOROrder)order).Order_Id != null && ((CALVITOROrder)order).Order_Id.Length > 0
-									? new SupQueryParam("ORDER_ID", ((CALVITOROrder)order).Order_Id, AttributeTest.EQUAL)
-									: new SupQueryParam("MOBILE_ID", ((CALVITOROrder)order).Mobile_Id, AttributeTest.EQUAL);
+				SupQueryParam orderId = order.Order_Id != null && order.Order_Id.Length > 0
+									? new SupQueryParam("ORDER_ID", order.Order_Id, AttributeTest.EQUAL)
+									: new SupQueryParam("MOBILE_ID", order.Mobile_Id, AttributeTest.EQUAL);
 
 				// Only the first setup value for the key is used as the observation id.
 				var obSetup = new BLLSetup().FindKey(setupKey);
@@ -105,9 +105,9 @@ namespace CALVITOR.BLL
 					var newObs = new WELRANO_ORDER_OBS()
 						{
 							ORDER_OBS_ID = obsId,
-							ORDER_ID = ((CALVITOROrder)order).Order_Id ?? "",
-							PARTNER_ID = ((CALVITOROrder)order).Partner_Id,
-							MOBILE_ID = ((CALVITOROrder)order).Mobile_Id,
+							ORDER_ID = order.Order_Id ?? "",
+							PARTNER_ID = order.Partner_Id,
+							MOBILE_ID = order.Mobile_Id,
 							SEQUENCE_OBS = sequence.ToString(),
 							OBSERVATION = item
 						};

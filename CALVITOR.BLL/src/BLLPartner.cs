@@ -79,7 +79,7 @@ namespace CALVITOR.BLL
 				var op_type = new BLLSetup().FindKey("OP_TYPE_NEW_PREP_IN").FirstOrDefault();
 				new BLLOperation(CALVITORApp).submitOperationType(op_id, op_btp, op_type, objs, pars);
 
-				new BLLReturns(CALVITORApp).Save(op_id, "OPERAT_NEW_PREP", op_id, ((CALVITORPartner)partner).Name);
+				new BLLReturns(CALVITORApp).Save(op_id, "OPERAT_NEW_PREP", op_id, partner.Name);
 
 				partnerWelrano.PARTNER_ID = partnerWelrano.CPF_CNPJ.Substring(0, 9);
 				partnerWelrano.Save();
@@ -217,9 +217,9 @@ namespace CALVITOR.BLL
 				{
 					// Partner ids starting with "PR" are looked up directly. All other customers
 					// get the partner with id "-1", or null if that partner is absent.
-					if (((CALVITORCustomer)customer).Partner_Id.StartsWith("PR"))
+					if (customer.Partner_Id.StartsWith("PR"))
 					{
-						customer.Representative = partners.Find(x => x.Partner_Id == ((CALVITORCustomer)customer).Partner_Id);
+						customer.Representative = partners.Find(x => x.Partner_Id == customer.Partner_Id);
 					}
 					else
 					{
@@ -259,15 +259,15 @@ namespace CALVITOR.BLL
 				foreach (var partner in list)
 				{
 					string salesOfficeId = "";
-					var customerPartner = (Model.Customer)CALVITORApp.AllCustomers.Find(x => ((CALVITORCustomer)x).Partner_Id.Equals(((CALVITORPartner)partner).Partner_Id));
+					var customerPartner = CALVITORApp.AllCustomers.Find(x => x.Partner_Id.Equals(partner.Partner_Id));
 					// The sales office comes from the customer record with the same partner id. If
 					// there is none, it is read from WELRANO_CUSTOMER.
-					salesOfficeId = customerPartner != null ? ((CALVITORCustomer)customerPartner).Sales_Office_Id : FindSalesOfficeBtPartnerId(((CALVITORPartner)partner).Partner_Id);
+					salesOfficeId = customerPartner != null ? customerPartner.Sales_Office_Id : FindSalesOfficeBtPartnerId(partner.Partner_Id);
 					if (!string.IsNullOrEmpty(salesOfficeId))
 					{
 						// An id that is not in the sales office list leaves SalesOffice null. An
 						// empty id gets a blank office instead.
-						partner.SalesOffice = listSalesOffices.Find(x => ((CALVITORSalesOffice)x).Sales_Office_Id == salesOfficeId);
+						partner.SalesOffice = listSalesOffices.Find(x => x.Sales_Office_Id == salesOfficeId);
 					}
 					else
 					{

@@ -84,7 +84,7 @@ namespace CALVITOR.BLL
                     // lookup.
                     var supervisors = new BLLPartner(CALVITORApp).FindSupervisors(CALVITORApp, partnerId, false);
 
-                    supervisors.ForEach(x => joinPartners.Add(new AttributeTest("PARTNER_ID", ((Partner)x).Partner_Id, AttributeTest.EQUAL)));
+                    supervisors.ForEach(x => joinPartners.Add(new AttributeTest("PARTNER_ID", x.Partner_Id, AttributeTest.EQUAL)));
                 }
 
                 // With no partner given the OR group stays empty and is left out, since adding it
@@ -109,11 +109,11 @@ namespace CALVITOR.BLL
 
                     // Assumes every converted InvoiceDocument is an CALVITORInvoiceDocument; otherwise
                     // the cast throws.
-                    GenericList<WELRANO_INVOICE_DOCUMENT_ITEM> invoiceItems = WELRANO_INVOICE_DOCUMENT_ITEM.FindByINVOICE_DOCUMENT_ID(((CALVITORInvoiceDocument)item).Invoice_Document_Id);
+                    GenericList<WELRANO_INVOICE_DOCUMENT_ITEM> invoiceItems = WELRANO_INVOICE_DOCUMENT_ITEM.FindByINVOICE_DOCUMENT_ID(item.Invoice_Document_Id);
 
-                    ((CALVITORInvoiceDocument)item).Value_Total = invoiceItems.Sum(x => x.VALUE_TOTAL_NF);
+                    item.Value_Total = invoiceItems.Sum(x => x.VALUE_TOTAL_NF);
 
-                    ((CALVITORInvoiceDocument)item).Quantity_Volume = invoiceItems.Sum(x => x.QUANTITY_VOLUME);
+                    item.Quantity_Volume = invoiceItems.Sum(x => x.QUANTITY_VOLUME);
                 }
 
                 return retList;

@@ -88,7 +88,7 @@ namespace CALVITOR.BLL
 
                     var supervisors = new BLLPartner(CALVITORApp).FindSupervisors(CALVITORApp, partnerId, true);
 
-                    supervisors.ForEach(x => joinPartners.Add(new AttributeTest("PARTNER_ID", ((Partner)x).Partner_Id, AttributeTest.EQUAL)));
+                    supervisors.ForEach(x => joinPartners.Add(new AttributeTest("PARTNER_ID", x.Partner_Id, AttributeTest.EQUAL)));
                 }
 
                 if (joinPartners.Count > 0)
@@ -106,26 +106,26 @@ namespace CALVITOR.BLL
                 retList = ConvertClass<List<WELRANO_ORDER>, List<VM_OrderAnalyticReport>>(orders);
 
                 // This net value is overwritten by the item loop below for every order.
-                retList.ForEach(x => ((CALVITOROrder)x).Value_Net = ((CALVITOROrder)x).Value_Net - ((CALVITOROrder)x).Reduction_Value);
+                retList.ForEach(x => x.Value_Net = x.Value_Net - x.Reduction_Value);
 
                 foreach (var item in retList.ToList())
                 {
                     // Orders not yet given an Order_Id are looked up by Mobile_Id instead, so
                     // locally created orders still get their items.
-                    GenericList<WELRANO_ORDER_ITEM> items = ((CALVITOROrder)item).Order_Id != ""
-                                                   ? WELRANO_ORDER_ITEM.FindByORDER_ID(((CALVITOROrder)item).Order_Id)
-                                                   : WELRANO_ORDER_ITEM.FindByMOBILE_ID_INDEX(((CALVITOROrder)item).Mobile_Id);
+                    GenericList<WELRANO_ORDER_ITEM> items = item.Order_Id != ""
+                                                   ? WELRANO_ORDER_ITEM.FindByORDER_ID(item.Order_Id)
+                                                   : WELRANO_ORDER_ITEM.FindByMOBILE_ID_INDEX(item.Mobile_Id);
 
                     decimal ipi_value = items.Sum(x => x.IPI_VALUE);
                     decimal value_total = items.Sum(x => x.VALUE_TOTAL);
                     decimal ss_value = items.Sum(x => x.ST_VALUE);
                     decimal reduction_value = items.Sum(x => x.REDUCTION_VALUE);
 
-                    ((CALVITOROrder)item).Value_Net = value_total;
-                    ((CALVITOROrder)item).Value_Total = value_total + ipi_value + ss_value - reduction_value;
-                    ((CALVITOROrder)item).IPI_Value = ipi_value;
-                    ((CALVITOROrder)item).ST_Value = ss_value;
-                    ((CALVITOROrder)item).Reduction_Value = reduction_value;
+                    item.Value_Net = value_total;
+                    item.Value_Total = value_total + ipi_value + ss_value - reduction_value;
+                    item.IPI_Value = ipi_value;
+                    item.ST_Value = ss_value;
+                    item.Reduction_Value = reduction_value;
                 }
 
                 return retList;

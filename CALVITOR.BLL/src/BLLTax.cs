@@ -105,8 +105,8 @@ namespace CALVITOR.BLL
                 string taxCode = "";
                 // data may be an Order itself or a dynamic object that carries an Order member.
                 Order order = (data.GetType() == typeof(CALVITOR.Model.Order)) ? data as CALVITOR.Model.Order : ((dynamic)data).Order as CALVITOR.Model.Order;
-                string regionUFTaxDomicile = ((CALVITORCustomer)order.Customer).Address_Region_UF;
-                ((CALVITORCustomer)order.Customer).Address_Region_UF = order.Customer.Tax_Domicile;
+                string regionUFTaxDomicile = order.Customer.Address_Region_UF;
+                order.Customer.Address_Region_UF = order.Customer.Tax_Domicile;
                 string vmobEmpty = new BLLSetup().FindKey("MOB_EMPTY").First();
 
                 // This is cleared so that a caller passing the value by ref gets null on the early
@@ -117,15 +117,15 @@ namespace CALVITOR.BLL
                 others = new Dictionary<string, string>();
                 string taxCodeDomain = "";
 
-                string documentType = ((CALVITOROrder)order).Type_Document;
+                string documentType = order.Type_Document;
                 int conditionPriority = -1;
-                CALVITORApp.DebugMessage.Add("taxesCodes.Count=" + conditionTypes.Count + "\torder.Type_Order=" + ((CALVITOROrder)order).Type_Order);
+                CALVITORApp.DebugMessage.Add("taxesCodes.Count=" + conditionTypes.Count + "\torder.Type_Order=" + order.Type_Order);
 
-                if (((CALVITOROrder)order).Type_Order.ToUpper().Equals("CONSUMO"))
+                if (order.Type_Order.ToUpper().Equals("CONSUMO"))
                 {
                     if (conditionTypes == null || conditionTypes.Count == 0)
                     {
-                        ((CALVITORCustomer)order.Customer).Address_Region_UF = regionUFTaxDomicile;
+                        order.Customer.Address_Region_UF = regionUFTaxDomicile;
                         return dataTax;
                     }
                     taxCode = conditionTypes[0].PARAMETER_VALUE;
@@ -133,7 +133,7 @@ namespace CALVITOR.BLL
 
                     // When the customer's domicile region equals the supplier's region, the code
                     // is always C3, whatever the priority.
-                    if (regionUFTaxDomicile.Equals(((CALVITORCenterSupplier)order.CenterSupplier).Region_UF))
+                    if (regionUFTaxDomicile.Equals(order.CenterSupplier.Region_UF))
                     {
                         taxCode = "C3";
                     }
@@ -144,7 +144,7 @@ namespace CALVITOR.BLL
                         {
                             // The code becomes Z4 unless ICMS_Tax_Pay is exactly "9". Otherwise
                             // the parameter value from the table is kept.
-                            if (String.IsNullOrEmpty(((CALVITORCustomer)order.Customer).ICMS_Tax_Pay) || !((CALVITORCustomer)order.Customer).ICMS_Tax_Pay.Equals("9")) { taxCode = "Z4"; }
+                            if (String.IsNullOrEmpty(order.Customer.ICMS_Tax_Pay) || !order.Customer.ICMS_Tax_Pay.Equals("9")) { taxCode = "Z4"; }
                         }
                         else { taxCode = "C3"; }
                     }
@@ -190,10 +190,10 @@ namespace CALVITOR.BLL
                             }
                             else
                             {
-                                documentType = ((CALVITOROrder)order).Type_Document;
-                                ((CALVITOROrder)order).Type_Document = "#";
+                                documentType = order.Type_Document;
+                                order.Type_Document = "#";
                                 conditionTypes = new BLLGenericParameter(CALVITORApp).FindGetWELRANO("DATA_GROUP_ST", data, null, null, "01");
-                                ((CALVITOROrder)order).Type_Document = documentType;
+                                order.Type_Document = documentType;
                                 if (conditionTypes != null && conditionTypes.Count > 0)
                                 {
                                     conditionPriority = Convert.ToInt32(conditionTypes[0].CONDITION_PRIORITY);
@@ -209,10 +209,10 @@ namespace CALVITOR.BLL
                                     }
                                     else
                                     {
-                                        documentType = ((CALVITOROrder)order).Type_Document;
-                                        ((CALVITOROrder)order).Type_Document = "#";
+                                        documentType = order.Type_Document;
+                                        order.Type_Document = "#";
                                         conditionTypes = new BLLGenericParameter(CALVITORApp).FindGetWELRANO("DATA_GROUP_ST", data, null, null, "");
-                                        ((CALVITOROrder)order).Type_Document = documentType;
+                                        order.Type_Document = documentType;
                                         if (conditionTypes != null && conditionTypes.Count > 0)
                                         {
                                             conditionPriority = Convert.ToInt32(conditionTypes[0].CONDITION_PRIORITY);
@@ -269,7 +269,7 @@ namespace CALVITOR.BLL
                 // restored and null is returned.
                 if (taxesCodes.Count == 0)
                 {
-                    ((CALVITORCustomer)order.Customer).Address_Region_UF = regionUFTaxDomicile;
+                    order.Customer.Address_Region_UF = regionUFTaxDomicile;
                     return null;
                 }
                 // M_ZIMPEXEC is added after the DATA_ORDER_TAX lookup, so it only affects the
@@ -323,8 +323,8 @@ namespace CALVITOR.BLL
                         if (variable.Value is Order)
                         {
                             Order orderISIC = variable.Value as Order;
-                            oldRegion = ((CALVITORCenterSupplier)orderISIC.CenterSupplier).Region_UF;
-                            ((CALVITORCenterSupplier)orderISIC.CenterSupplier).Region_UF = ((CALVITORCustomer)orderISIC.Customer).Address_Region_UF;
+                            oldRegion = orderISIC.CenterSupplier.Region_UF;
+                            orderISIC.CenterSupplier.Region_UF = orderISIC.Customer.Address_Region_UF;
                             break;
                         }
                     }
@@ -343,7 +343,7 @@ namespace CALVITOR.BLL
                     {
                         if (variable.Value is Order)
                         {
-                            ((CALVITORCenterSupplier)(variable.Value as Order).CenterSupplier).Region_UF = oldRegion;
+                            (variable.Value as Order).CenterSupplier.Region_UF = oldRegion;
                             break;
                         }
                     }
@@ -387,7 +387,7 @@ namespace CALVITOR.BLL
                 }
                 // ZBON documents skip both PIS and COFINS, so those fields keep whatever the Tax
                 // entry set.
-                if (!((CALVITOROrder)order).Type_Document.Equals("ZBON"))
+                if (!order.Type_Document.Equals("ZBON"))
                 {
                     // PIS is looked up only when the first DPIS pricing value is exactly 100. Any
                     // other value, or no value at all, turns PIS off.
@@ -409,7 +409,7 @@ namespace CALVITOR.BLL
                         dataTax.PIS = false;
                     }
                 }
-                if (!((CALVITOROrder)order).Type_Document.Equals("ZBON"))
+                if (!order.Type_Document.Equals("ZBON"))
                 {
                     // This follows the same rule as PIS, using the DCOF pricing value.
                     if (valuesCOFINS.Count > 0 && valuesCOFINS[0] == 100)
@@ -430,7 +430,7 @@ namespace CALVITOR.BLL
                         dataTax.COFINS = false;
                     }
                 }
-                ((CALVITORCustomer)order.Customer).Address_Region_UF = regionUFTaxDomicile;
+                order.Customer.Address_Region_UF = regionUFTaxDomicile;
 
                 return dataTax;
             }
