@@ -1317,33 +1317,33 @@ namespace CALVITOR.BLL
                 {
                     if (CALVITORApp.SelectedCustomer.Partners_Id != null && CALVITORApp.SelectedCustomer.Partners_Id.Count > 0 && CALVITORApp.SelectedCustomer.Representative != null)
                     {
-                        var penting_rep = new BLLPartner(CALVITORApp).FindById(CALVITORApp.SelectedCustomer.Representative.Partner_Id);
-                        welranoParceiro.PARTN_ROLE = penting_rep.Type;
-                        welranoParceiro.PARTN_NUMB = penting_rep.Partner_Id;
+                        var representative = new BLLPartner(CALVITORApp).FindById(CALVITORApp.SelectedCustomer.Representative.Partner_Id);
+                        welranoParceiro.PARTN_ROLE = representative.Type;
+                        welranoParceiro.PARTN_NUMB = representative.Partner_Id;
                         welranoParceiros.Add(welranoParceiro);
                     }
                     else
                     {
-                        var pending_auth = new BLLPartner(CALVITORApp).FindById(CALVITORApp.SelectedCustomer.Partner_Id);
-                        welranoParceiro.PARTN_ROLE = pending_auth.Type;
-                        welranoParceiro.PARTN_NUMB = pending_auth.Partner_Id;
+                        var customerPartner = new BLLPartner(CALVITORApp).FindById(CALVITORApp.SelectedCustomer.Partner_Id);
+                        welranoParceiro.PARTN_ROLE = customerPartner.Type;
+                        welranoParceiro.PARTN_NUMB = customerPartner.Partner_Id;
                         welranoParceiros.Add(welranoParceiro);
                     }
                 }
                 else
                 {
-                    var pending = new BLLPartner(CALVITORApp).FindById(CALVITORApp.Settings.PartnerId);
-                    welranoParceiro.PARTN_ROLE = pending.Type;
-                    welranoParceiro.PARTN_NUMB = pending.Partner_Id;
+                    var loggedInPartner = new BLLPartner(CALVITORApp).FindById(CALVITORApp.Settings.PartnerId);
+                    welranoParceiro.PARTN_ROLE = loggedInPartner.Type;
+                    welranoParceiro.PARTN_NUMB = loggedInPartner.Partner_Id;
                     welranoParceiros.Add(welranoParceiro);
                 }
 
                 if (!string.IsNullOrEmpty(order.Customer_Receiver_Id))
                 {
-                    WELRANO_ORDER_PARTNERS tmpParceiro3 = new WELRANO_ORDER_PARTNERS();
-                    tmpParceiro3.PARTN_ROLE = new BLLSetup().FindKey("ORDER_RECVR_ROLE").FirstOrDefault();
-                    tmpParceiro3.PARTN_NUMB = order.Customer_Receiver_Id;
-                    welranoParceiros.Add(tmpParceiro3);
+                    WELRANO_ORDER_PARTNERS receiverPartner = new WELRANO_ORDER_PARTNERS();
+                    receiverPartner.PARTN_ROLE = new BLLSetup().FindKey("ORDER_RECVR_ROLE").FirstOrDefault();
+                    receiverPartner.PARTN_NUMB = order.Customer_Receiver_Id;
+                    welranoParceiros.Add(receiverPartner);
                 }
 
 
