@@ -505,9 +505,9 @@ namespace CALVITOR.BLL.Reports
                     InnerData = new List<DyncMultiLevelRow>()
                 };
 
-                decimal v = 0, q = 0;
+                decimal valueOrderP1 = 0, valueOrderP2 = 0;
 
-                item.Columns = BuildRow(p1, p2, "TOTAL", ref v, ref q);
+                item.Columns = BuildRow(p1, p2, "TOTAL", ref valueOrderP1, ref valueOrderP2);
 
                 return item;
             }
