@@ -113,6 +113,8 @@ namespace CALVITOR.CP.Windows.Views.Login
                     throw new BusinessException("invalid_pwd_tryagain");
                 }
 
+                redooLogin = false;
+
                 App.Loader.StartSplash(CALVITORManager.Resource("login_msg"), this, true);
 
                 try
