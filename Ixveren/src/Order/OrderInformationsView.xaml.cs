@@ -246,6 +246,11 @@ namespace CALVITOR.CP.Windows.Views.Order
                 // backup was taken from.
                 this.customer.ActiveOrder = (this.DataContext as Order);
 
+                if (cbDeliveryReceiver.Visibility == Visibility.Visible)
+                {
+                    ((CALVITOROrder)customer.ActiveOrder).Customer_Receiver_Id = ((CALVITORCustomer)(this.cbDeliveryReceiver.SelectedValue as Customer)).Customer_Id;
+                }
+
                 // Any change in a detail shown here invalidates the impacts already calculated for
                 // the order. Freight is compared before Value is overwritten from Shipping_Value a
                 // few lines below.
@@ -260,11 +265,6 @@ namespace CALVITOR.CP.Windows.Views.Order
                     customer.ActiveOrder.InvoiceObs != Order_BKP.InvoiceObs)
                 {
                     customer.ActiveOrder.ResetCalculateImpacts();
-                }
-
-                if (cbDeliveryReceiver.Visibility == Visibility.Visible)
-                {
-                    ((CALVITOROrder)customer.ActiveOrder).Customer_Receiver_Id = ((CALVITORCustomer)(this.cbDeliveryReceiver.SelectedValue as Customer)).Customer_Id;
                 }
 
                 // CenterSupplier is compared by reference against the object saved at load, so
