@@ -1567,7 +1567,7 @@ namespace CALVITOR.BLL
                     bool create = true;
                     foreach (Order item in resultOrder)
                     {
-                        if (item.Order_Id.Equals(orderId))
+                        if (item.Order_Id.Equals(orderId.TrimStart(new char[] { '0' })))
                         {
                             ordItem = item;
                             create = false;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
@@ -6,6 +7,7 @@ using CALVITOR.BLL.Tests.DataLayer;
 using CALVITOR.BLL.Tests.Reports;
 using CALVITOR.CP.Controls.Helpers;
 using CALVITOR.Model;
+using CYVANIX;
 using OfficeOpenXml;
 using static System.FormattableString;
 
@@ -117,6 +119,21 @@ namespace CALVITOR.BLL.Tests.OrderJobs
             draft = bll.FindTempByCustomer(copy.Customer, true);
             Assert.Equal(new[] { "True 98 10 5 0", "10002 12 10.69 128.28 23.0904" }, draft.OrderItems.Select(x => Invariant($"{x.Product_Id} {x.Quantity_Purchased:0} {x.Value} {x.Value_Total} {x.ICMS_Value}"))
                 .Prepend(Invariant($"{draft.Mobile_Id == copy.Mobile_Id} {draft.Status_Order} {draft.Discount_Price_List} {draft.Discount_Pay_Cond} {draft.Discount_Customer}")));
+        }
+
+        // ProductInformationView's history of a product: one line per order (its id unpadded), the
+        // quantities of the order's rows of the product added up.
+        [Fact]
+        public void TheProductHistorySumsTheRowsOfEachOrder()
+        {
+            const string other = "0000100002";
+            OrderRows.Write<WELRANO_ORDER>(new { ORDER_ID = "0000000503", MOBILE_ID = "M0000000503", CUSTOMER_ID = other, PARTNER_ID = DataLayerFixture.Partner,
+                SALES_ORGANIZATION_ID = DataLayerFixture.SalesOrg, TYPE_DOCUMENT = "ZVMI", PAYMENT_CONDITION_ID = "Z030", DATE_CREATION = DateTime.Today.AddDays(-90) });
+            foreach (var (pos, qty) in new[] { ("000010", 6m), ("000020", 12m) })
+                OrderRows.Write<WELRANO_ORDER_ITEM>(new { ORDER_ID = "0000000503", MOBILE_ID = "M0000000503", POSITION = pos, PARTNER_ID = DataLayerFixture.Partner, PRODUCT_ID = "10003", QUANTITY_PURCHASED = qty });
+
+            List<Order> history = new BLLOrder(rows.Application).RetrieveOrdersByProduct(new Customer { Customer_Id = other }, "10003");
+            Assert.Equal(new[] { "503 18" }, history.Select(x => Invariant($"{x.Order_Id} {x.OrderItems.Single().Quantity_Purchased:0}")));
         }
     }
 }
