@@ -439,11 +439,14 @@ namespace CALVITOR.BLL
                 ct.SetOperator(CompositeTest.OR);
                 mobileIds.ForEach(id => { ct.Add(new AttributeTest("o.MOBILE_ID", id, AttributeTest.EQUAL)); });
                 query.EntityFilter = EntityFilter.NONE;
-                query.Where(ct);
-                // These tests join the OR group, so they widen the query; the list filter below
-                // does the actual restriction.
-                ct.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization));
-                ct.Add(new AttributeTest("o.PARTNER_ID", CALVITORApp.Settings.PartnerId));
+                CompositeTest where = new CompositeTest();
+                where.SetOperator(CompositeTest.AND);
+                where.Add(ct);
+                query.Where(where);
+                // These tests stand beside the OR group of the ids in an AND group, so only those
+                // ids' records of this organization and partner are read.
+                where.Add(new AttributeTest("o.SALES_ORGANIZATION_ID", CALVITORApp.SelectedSalesOrganization));
+                where.Add(new AttributeTest("o.PARTNER_ID", CALVITORApp.Settings.PartnerId));
 
                 List<CYVANIX.WELRANO_RETURNS> customerTemps =
                     CYVANIX.WELRANO_RETURNS.FindWithQuery(query)

@@ -24,10 +24,11 @@ namespace CALVITOR.BLL.Tests.Reports
                 Write<WELRANO_AUTHORIZATION>(new { PARTNER = partner, SALES_ORGANIZATION_ID = org, AUTH_OBJECT_CODE = obj, AUTH_ACTION_CODE = action });
 
             // Returns: W1 an order refused in two messages, W2 a customer sent, W3 waiting (the
-            // representative's own, cleared before reading), W4 waiting for the other representative.
+            // representative's own, cleared before reading), W4 waiting for the other representative,
+            // W7 the representative's waiting in its second step only (kept).
             foreach (var (mobile, partner, seq, entity, code, text, day) in new[] {
                 ("W1", Partner, 2, "ORDER", 0, "SEM ESTOQUE", 0), ("W1", Partner, 1, "ORDER", 0, "ERRO", 0), ("W2", Partner, 1, "CUSTOMER", 2, "OK", -1),
-                ("W3", Partner, 1, "INCIDENT", -1, "", 0), ("W4", Child, 1, "INCIDENT", -1, "", -2), ("W5", Partner, 1, "CUSTOMER", 2, "ANTIGO", -9) })
+                ("W3", Partner, 1, "INCIDENT", -1, "", 0), ("W4", Child, 1, "INCIDENT", -1, "", -2), ("W5", Partner, 1, "CUSTOMER", 2, "ANTIGO", -9), ("W7", Partner, 2, "INCIDENT", -1, "", -3) })
                 Write<WELRANO_RETURNS>(new { MOBILE_ID = mobile, PARTNER_ID = partner, RETURN_SEQUENCE = (decimal)seq, ENTITY = entity, MESSAGE_CODE = (int?)code,
                     MESSAGE_TEXT = text, ENTITY_VALUE = "V" + mobile, SALES_ORGANIZATION_ID = SalesOrg, DATE_RETURN = Day.AddDays(day) });
             Write<WELRANO_RETURNS>(new { MOBILE_ID = "W6", PARTNER_ID = Partner, RETURN_SEQUENCE = 1m, ENTITY = "ORDER", MESSAGE_CODE = (int?)2, SALES_ORGANIZATION_ID = "2000", DATE_RETURN = Day });
@@ -86,13 +87,13 @@ namespace CALVITOR.BLL.Tests.Reports
 
         // ReturnsView: the organization's returns, one row per record (messages joined in sequence),
         // newest first, with the status icon and entity name. The representative's own waiting
-        // records are deleted first: pending deletes until the next sync, the finders still read
-        // them. Each filter narrows the same list.
+        // records of a first step are deleted first: pending deletes until the next sync, the
+        // finders still read them. Each filter narrows the same list.
         [Theory]
-        [InlineData(null, null, "", "", "W3 W1 W2 W4 W5")]
+        [InlineData(null, null, "", "", "W3 W1 W2 W4 W7 W5")]
         [InlineData(-1, 0, "", "", "W3 W1 W2")]
         [InlineData(null, null, "ORDER", "", "W1")]
-        [InlineData(null, null, "", "-1", "W3 W4")]
+        [InlineData(null, null, "", "-1", "W3 W4 W7")]
         public void ReturnsListTheOrganizationsRecordsMerged(int? since, int? until, string operationType, string status, string expected)
         {
             var param = new Dictionary<string, object> { { "cbOperationType", operationType }, { "cbStatus", status } };
@@ -105,7 +106,7 @@ namespace CALVITOR.BLL.Tests.Reports
             List<Returns> list = new BLLReportReturns(ReportRows.Rep()).BuildReport(param);
 
             Assert.Equal(expected, string.Join(" ", list.Select(x => x.Mobile_Id)));
-            Assert.Equal(new[] { true, false }, new[] { "W3", "W4" }.Select(x => WELRANO_RETURNS.FindByMOBILE_ID(x)[0].IsDeleted));
+            Assert.Equal(new[] { true, false, false }, new[] { "W3", "W4", "W7" }.Select(x => WELRANO_RETURNS.FindByMOBILE_ID(x)[0].IsDeleted));
             Returns order = list.Find(x => x.Mobile_Id == "W1");
             if (order != null)
                 Assert.Equal(new object[] { "ERRO\nSEM ESTOQUE", "ORDENS", "/Ixveren;component/Assets/Images/ic_triangle_sync_vermelho.png" }, new object[] { order.Message_Text, order.Entity_Name, order.ImageSrc });
