@@ -124,9 +124,8 @@ namespace Sybase.Persistence {
         /// <summary>
         /// Two notifications are equal when they have the same number of keys and the same values
         /// for every key except "processed" and "notification_timestamp". This lets a processed
-        /// copy match the pending copy of the same notification. If a key on this side is missing
-        /// from the other, the indexer throws KeyNotFoundException, and the reader catches that
-        /// exception.
+        /// copy match the pending copy of the same notification. A key on this side that is missing
+        /// from the other makes them unequal.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || GetType() != obj.GetType()) {
@@ -142,7 +141,10 @@ namespace Sybase.Persistence {
             foreach (String key in dictionary.Keys) {
                 if (!key.Equals("processed") && !key.Equals("notification_timestamp")) {
                     String a = dictionary[key];
-                    String b = other.dictionary[key];
+                    String b;
+                    if (!other.dictionary.TryGetValue(key, out b)) {
+                        return false;
+                    }
                     if (a == null) {
                         if (b != null) {
             		return false;
