@@ -72,8 +72,8 @@ namespace com.sybase.afx.db {
                 if (myTran != null) {
                     myTran.incrementRefCount();
                 } else {
-                    myTran = new TransactionImpl(this);
                     dbTran = dbConn.BeginTransaction();
+                    myTran = new TransactionImpl(this);
                 }
                 return myTran;
             } catch (Exception e) {
