@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using com.sybase.afx.json;
 using Sybase.Collections;
+using Sybase.MessagingClientLib;
 
 namespace Sybase.Tests
 {
@@ -59,6 +60,18 @@ namespace Sybase.Tests
         {
             NullableLongList list = NullableLongList.FromJSON(JsonReader.Parse("[9007199254740993,null,-7]"));
             Assert.Equal(new long?[] { 9007199254740993, null, -7 }, list.ToArray());
+        }
+
+        [Fact]
+        public void SkipsIntoAShortLastChunkOfAMessage()
+        {
+            byte[] data = new byte[65536 + 10];
+            data[65541] = (byte)'x';
+            MessagingClientMoObject message = new MessagingClientMoObject();
+            message.CreateParam("data", data);
+            JsonMocaInputStream stream = new JsonMocaInputStream(new MoBinary(message, "data"));
+            stream.Skip(65541);
+            Assert.Equal('x', stream.Read());
         }
 
         [Fact]

@@ -98,8 +98,8 @@ namespace com.sybase.afx.json
 		public override long Skip(int skipLength)
 		{
 			int skipped = skipLength;
-			// The index may run past the buffer. Each refill subtracts the bytes just read, so the
-			// index stays relative to the new chunk.
+			// The index may run past the buffer. Each refill subtracts the full chunk just passed, so
+			// the index stays relative to the new chunk.
 			_bufferIndex += skipLength;
 
 			while (_bufferIndex > BUFSIZE)
@@ -111,7 +111,7 @@ namespace com.sybase.afx.json
 				}
 				_bytesRead = _data.ReadStream(_buffer, len);
 				_dataIndex += _bytesRead;
-				_bufferIndex -= (int)_bytesRead;
+				_bufferIndex -= BUFSIZE;
 
 				if (_bytesRead < BUFSIZE)
 				{
