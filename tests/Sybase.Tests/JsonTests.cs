@@ -70,7 +70,7 @@ namespace Sybase.Tests
             MessagingClientMoObject message = new MessagingClientMoObject();
             message.CreateParam("data", data);
             JsonMocaInputStream stream = new JsonMocaInputStream(new MoBinary(message, "data"));
-            stream.Skip(65541);
+            Assert.Equal(65541, stream.Skip(65541));
             Assert.Equal('x', stream.Read());
         }
 

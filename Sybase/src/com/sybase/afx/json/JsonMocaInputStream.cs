@@ -118,7 +118,7 @@ namespace com.sybase.afx.json
 					_doneReading = true;
 					// On a short final chunk, the returned count is reduced by what the stream
 					// could not supply.
-					skipped = skipped - BUFSIZE + (int)_bytesRead;
+					skipped -= System.Math.Max(0, _bufferIndex - (int)_bytesRead);
 					if (_isMaterialized)
 					{
 						break;
