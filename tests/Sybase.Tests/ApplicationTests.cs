@@ -4,7 +4,8 @@ namespace Sybase.Tests
 {
     /// <summary>
     /// Application's registration and connection: the waits of RegisterApplication, StopConnection
-    /// and UnregisterApplication end in the states the messaging client reports.
+    /// and UnregisterApplication end in the states the messaging client reports. And the messages
+    /// of the runtime's exceptions.
     /// </summary>
     public class ApplicationTests
     {
@@ -28,6 +29,13 @@ namespace Sybase.Tests
             Assert.Equal(RegistrationStatus.UNREGISTERED, app.RegistrationStatus);
             Assert.Equal(ConnectionStatus.DISCONNECTED, app.ConnectionStatus);
             Assert.False(app.ApplicationSettings.IsApplicationSettingsAvailable());
+        }
+
+        [Fact]
+        public void ComposesLocalizedMessageFromTheTemplate()
+        {
+            BaseException e = new BaseException(1, "Total {0} of {1}", new object[] { 1234.5, "{A}" });
+            Assert.Equal("Total 1234,5 of {A}", e.GetLocalizedMessage("de-DE"));
         }
     }
 }

@@ -117,9 +117,12 @@ namespace Sybase.Mobile
 		}
 
 		// Set to default message if message is not available for the given
-		// locale.
+		// locale. It is read without the arguments, which are composed once, below.
 		if (ret == null) {
+			Object[] composeArguments = arguments;
+			arguments = null;
 			ret = this.Message;
+			arguments = composeArguments;
 		}
 
 		// Compose the error message using the message template and arguments
