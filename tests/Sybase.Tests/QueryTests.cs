@@ -54,6 +54,7 @@ namespace Sybase.Tests
                 yield return new object[] { ultraLite, "in-like", "m1,m5" };
                 yield return new object[] { ultraLite, "created", "m2" };
                 yield return new object[] { ultraLite, "hidden", "m5" };
+                yield return new object[] { ultraLite, "two-keys", "m1,m2,m3,m4,m5,m6" };
             }
         }
 
@@ -87,6 +88,9 @@ namespace Sybase.Tests
                     break;
                 case "hidden": // m7 has a server copy in the _os table and is not pending
                     q.Where(AttributeTest.Equal("STATUS", "A").And(AttributeTest.GreaterThan("VALUE", 4)));
+                    break;
+                case "two-keys": // VALUE first, then STATUS
+                    q.OrderBy("STATUS", SortOrder.DESCENDING);
                     break;
             }
             return q;

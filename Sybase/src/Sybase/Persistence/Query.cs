@@ -768,9 +768,12 @@ namespace Sybase.Persistence
         // This is to add sorting
         public Sybase.Persistence.Query OrderBy(string attribute, int order)
         {
-            // Each call replaces the whole sort criteria, so chained OrderBy calls keep only the
-            // last attribute.
-            SetSortCriteria(new SortCriteria());
+            // Each call adds its attribute after those of the calls before, so chained OrderBy calls
+            // sort by each attribute in turn.
+            if (GetSortCriteria() == null)
+            {
+                SetSortCriteria(new SortCriteria());
+            }
             GetSortCriteria().Add(attribute, order);
             return this;
         }
