@@ -93,12 +93,12 @@ namespace Sybase.Persistence
                 return _uploadOnly;
                 }
 
-        // Setting UploadOnly always clears DownloadOnly, so the two are never both true; assigning
-        // false also clears the other flag.
+        // Turning UploadOnly on clears DownloadOnly, so the two are never both true; assigning
+        // false leaves the other flag as it was.
         set
         {
             _uploadOnly = value;
-            _downloadOnly = false;
+            _downloadOnly = _downloadOnly && !value;
             }
 	    }
 
