@@ -109,12 +109,12 @@ namespace Sybase.Persistence
                 return _downloadOnly;
                 }
 
-        // Setting DownloadOnly always clears UploadOnly, mirroring the UploadOnly setter, so the
-        // last assignment wins.
+        // Turning DownloadOnly on clears UploadOnly, mirroring the UploadOnly setter, so the
+        // last flag turned on wins.
         set
         {
             _downloadOnly = value;
-            _uploadOnly = false;
+            _uploadOnly = _uploadOnly && !value;
         }
     }
 }
