@@ -1,4 +1,5 @@
 using System;
+using System.Data.SQLite;
 using System.IO;
 using com.sybase.afx.json;
 using Sybase.Collections;
@@ -72,6 +73,22 @@ namespace Sybase.Tests
             JsonMocaInputStream stream = new JsonMocaInputStream(new MoBinary(message, "data"));
             Assert.Equal(65541, stream.Skip(65541));
             Assert.Equal('x', stream.Read());
+        }
+
+        [Fact]
+        public void SkipsIntoAShortLastChunkOfAColumn()
+        {
+            using (SQLiteConnection conn = new SQLiteConnection("Data Source=:memory:"))
+            {
+                conn.Open();
+                SQLiteCommand cmd = conn.CreateCommand();
+                cmd.CommandText = "select x'" + new string('0', 2020) + "78'"; // 1010 zero bytes, then 'x'
+                System.Data.IDataReader reader = cmd.ExecuteReader();
+                reader.Read();
+                JsonDataReaderInputStream stream = new JsonDataReaderInputStream(cmd, reader, 0);
+                Assert.Equal(1010, stream.Skip(1010));
+                Assert.Equal('x', stream.Read());
+            }
         }
 
         [Fact]

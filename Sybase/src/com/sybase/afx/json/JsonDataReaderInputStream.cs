@@ -119,7 +119,7 @@ namespace com.sybase.afx.json
                 {
                     _doneReading = true;
                     Close();
-                    bytesSkipped = bytesSkipped - BUFSIZE + (int)_bytesRead;
+                    bytesSkipped -= System.Math.Max(0, _bufferIndex - (int)_bytesRead);
                     break;
                 }
             }
