@@ -556,7 +556,7 @@ namespace CYVANIX
 	}
 	
 	/// <summary>
-	/// The flags are checked in order new, then dirty, then deleted, so a new dirty object is
+	/// The flags are checked in order new, then deleted, then dirty, so a new dirty object is
 	/// written as 'C'. The graph, big-attribute and user-attribute flags do not change the output,
 	/// and all four fields are always written.
 	/// </summary>
@@ -566,10 +566,10 @@ namespace CYVANIX
 		char _op = 'N';
 		if (this.IsNew) {
 			_op = 'C';
-		} else if (this.IsDirty) {
-			_op = 'U';
 		} else if (this.IsDeleted) {
 			_op = 'D';
+		} else if (this.IsDirty) {
+			_op = 'U';
 		}
 		_json.Put("_op", _op);
 		

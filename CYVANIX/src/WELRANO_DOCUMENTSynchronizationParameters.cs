@@ -402,8 +402,8 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
 					cmd.ExecuteNonQuery();
 					cmd.Dispose();
 				}
-				// _isDirty is left as it was, so a dirty object that was deleted still serializes
-				// with _op 'U', since the dirty check comes before the deleted check.
+				// _isDirty is left as it was, and a dirty object that was deleted serializes
+				// with _op 'D', since the deleted check comes before the dirty check.
 				_isNew = JsonValue.GetBoolean("false");
 				_isDeleted = JsonValue.GetBoolean("true");
 			}
@@ -605,7 +605,7 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
 		return _toJSON(__buildGraph, _includeBigAttribute, _includeUserAttributes, false);
 	}
 	/// <summary>
-	/// The checks run in order new, then dirty, then deleted, so an object that is both new and
+	/// The checks run in order new, then deleted, then dirty, so an object that is both new and
 	/// dirty is sent as 'C'. The flags for big attributes, user attributes and graph building are
 	/// accepted but have no effect, because every field is always written.
 	/// </summary>
@@ -617,13 +617,13 @@ public class WELRANO_DOCUMENTSynchronizationParameters : ILocalBusinessObject
 		{
 			_op = 'C';
 		}
-		else if (this.IsDirty)
-		{
-			_op = 'U';
-		}
 		else if (this.IsDeleted)
 		{
 			_op = 'D';
+		}
+		else if (this.IsDirty)
+		{
+			_op = 'U';
 		}
 		result.Put("_op", _op);
 		result.Put("SALES_ORGANIZATION_ID", this.SALES_ORGANIZATION_ID);

@@ -692,15 +692,15 @@ public class WELRANO_DOCUMENT_CONTENTSynchronizationParameters	:	ILocalBusinessO
 	internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
 	{
 		JsonObject _json = new JsonObject();
-		// Order matters: a new object is 'C' even if it is also dirty, and a dirty one is 'U' even
-		// if it was deleted.
+		// Order matters: a new object is 'C' even if it is also dirty, and a deleted one is 'D' even
+		// if it is also dirty.
 		char _op = 'N';
 		if (IsNew)
 			_op = 'C';
-		else if (IsDirty)
-			_op = 'U';
 		else if (IsDeleted)
 			_op = 'D';
+		else if (IsDirty)
+			_op = 'U';
 		_json.Put("_op", _op);
 
 

@@ -462,10 +462,10 @@ namespace CYVANIX
 			char _op = 'N';
 			if (this.IsNew) {
 				_op = 'C';
-			} else if (this.IsDirty) {
-				_op = 'U';
 			} else if (this.IsDeleted) {
 				_op = 'D';
+			} else if (this.IsDirty) {
+				_op = 'U';
 			}
 			_json.Put("_op", _op);
 			_json.Put("PARTNER_ID", PARTNER_ID);

@@ -699,20 +699,20 @@ namespace CYVANIX
 		internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
 		{
 			JsonObject __returnValue = new JsonObject();
-			// New takes precedence over dirty, and dirty over deleted. 'N' means none of them
+			// New takes precedence over deleted, and deleted over dirty. 'N' means none of them
 			// apply. For example, a new object that is also dirty is sent as 'C'.
 			char _objState = 'N';
 			if(IsNew)
 			{
 				_objState = 'C';
 			}
-			else if(IsDirty)
-			{
-				_objState = 'U';
-			}
 			else if(IsDeleted)
 			{
 				_objState = 'D';
+			}
+			else if(IsDirty)
+			{
+				_objState = 'U';
 			}
 			__returnValue.Put( "_op", _objState);
 			__returnValue.Put("TYPE_SYNC", TYPE_SYNC);

@@ -776,15 +776,15 @@ namespace CYVANIX
     internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
     {
       JsonObject jsonObject = new JsonObject();
-      // Precedence is new, then dirty, then deleted, so only one code is emitted even when several
+      // Precedence is new, then deleted, then dirty, so only one code is emitted even when several
       // flags are set. Defaults to N when no flag is set.
       char obj = 'N';
       if (this.IsNew)
         obj = 'C';
-      else if (this.IsDirty)
-        obj = 'U';
       else if (this.IsDeleted)
         obj = 'D';
+      else if (this.IsDirty)
+        obj = 'U';
       jsonObject.Put("_op", (object) obj);
       jsonObject.Put("BUSINESS_SECTOR_ID", (object) this.BUSINESS_SECTOR_ID);
       jsonObject.Put("BUSINESS_SECTOR_IDUserDefined", (object) this.BUSINESS_SECTOR_IDUserDefined);

@@ -702,10 +702,10 @@ public class WELRANO_INVOICE_DOCUMENT_OBSSynchronizationParameters : ILocalBusin
   		char _op = 'N';
   		if (IsNew)
   			_op = 'C';
-  		else if (IsDirty)
-  			_op = 'U';
   		else if (IsDeleted)
   			_op = 'D';
+  		else if (IsDirty)
+  			_op = 'U';
   		_json.Put("_op", _op);
 
               _json.Put("TYPE_SYNC", TYPE_SYNC);

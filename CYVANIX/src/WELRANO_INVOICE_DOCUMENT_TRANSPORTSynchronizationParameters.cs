@@ -510,8 +510,8 @@ namespace CYVANIX
 						
 					}
 					_isNew = false;
-					// The dirty flag is left as it was; _toJSON checks new and dirty before
-					// deleted.
+					// The dirty flag is left as it was; _toJSON checks new and deleted before
+					// dirty.
 					_isDeleted = true;
 				}
 				catch(DataException sqle)
@@ -740,7 +740,7 @@ namespace CYVANIX
         internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
         {
             JsonObject _jentity = new JsonObject();
-            // New wins over dirty and dirty over deleted, so one code is written even when several
+            // New wins over deleted and deleted over dirty, so one code is written even when several
             // flags are set.
             char _op = 'N';
             if (IsNew)
@@ -749,15 +749,15 @@ namespace CYVANIX
             }
             else
             {
-                if (IsDirty)
+                if (IsDeleted)
                 {
-                    _op = 'U';
+                    _op = 'D';
                 }
                 else
                 {
-                    if (IsDeleted)
+                    if (IsDirty)
                     {
-                        _op = 'D';
+                        _op = 'U';
                     }
                 }
             }

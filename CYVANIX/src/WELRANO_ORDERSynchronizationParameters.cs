@@ -491,8 +491,8 @@ namespace CYVANIX
 									cmd.Dispose();
 								}
 			
-								// _isDirty is left as it was; afterwards the JSON op reports 'U'
-								// if the object was dirty, and 'D' only if it was clean.
+								// _isDirty is left as it was; afterwards the JSON op reports 'D'
+								// even if the object was dirty.
 								_isNew = false;
 								_isDeleted = true;
 							}
@@ -742,8 +742,8 @@ namespace CYVANIX
 		}
 	
 		/// <summary>
-		/// The op checks run in priority order: new gives 'C', otherwise dirty gives 'U', otherwise
-		/// deleted gives 'D', otherwise 'N'. This object has no big or related attributes, so the
+		/// The op checks run in priority order: new gives 'C', otherwise deleted gives 'D', otherwise
+		/// dirty gives 'U', otherwise 'N'. This object has no big or related attributes, so the
 		/// graph, big and user attribute flags change nothing in the output.
 		/// </summary>
 		internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes,  bool _isOldJson)
@@ -755,13 +755,13 @@ namespace CYVANIX
 			{
 				op = 'C' ;
 			}
-			else if(IsDirty)
+			else if(IsDeleted)
 			{
-				op = 'U' ;
+				op = 'D' ;
 			}
-		    else if(IsDeleted)
+		    else if(IsDirty)
 		    {
-			    op = 'D' ;
+			    op = 'U' ;
 		    }
 
 			j.Put("_op",op);

@@ -510,10 +510,10 @@ namespace CYVANIX
 			char _op = 'N';
 			if (this.IsNew) {
 				_op = 'C';
-			} else if (this.IsDirty) {
-				_op = 'U';
 			} else if (this.IsDeleted) {
 				_op = 'D';
+			} else if (this.IsDirty) {
+				_op = 'U';
 			}
 			_json.Put("_op", _op);
 			_json.Put("BUSINESS_SECTOR_ID", BUSINESS_SECTOR_ID);

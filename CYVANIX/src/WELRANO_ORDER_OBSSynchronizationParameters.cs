@@ -785,12 +785,12 @@ namespace CYVANIX
 
 			{
 				JsonObject jObj = new JsonObject();
-				// Only one code is written, with priority create, then update, then delete. A
-				// deleted object that is also dirty is therefore sent as U.
+				// Only one code is written, with priority create, then delete, then update. A
+				// deleted object that is also dirty is therefore sent as D.
 				char jOpCode = 'N'; //OpCode mean none.
 				if (this.IsNew) jOpCode = 'C'; //OpCode mean create.
-				else if (this.IsDirty) jOpCode = 'U'; //OpCode mean update.
 				else if (this.IsDeleted) jOpCode = 'D'; //OpCode mean delete.
+				else if (this.IsDirty) jOpCode = 'U'; //OpCode mean update.
 				
 				jObj.Put("_op", jOpCode);
 				// The big-attribute, graph and user-attribute switches do not change the output;

@@ -799,8 +799,8 @@ public class WELRANO_PRODUCTSynchronizationParameters : Sybase.Persistence.ILoca
     {
         com.sybase.afx.json.JsonObject _obj = new com.sybase.afx.json.JsonObject();
         char mode = 'N';
-        // New takes priority over Dirty, and Dirty over Deleted. 'N' means stored and unchanged.
-        if (this.IsNew) mode = 'C'; else if (this.IsDirty) mode = 'U'; else if (this.IsDeleted) mode = 'D';
+        // New takes priority over Deleted, and Deleted over Dirty. 'N' means stored and unchanged.
+        if (this.IsNew) mode = 'C'; else if (this.IsDeleted) mode = 'D'; else if (this.IsDirty) mode = 'U';
         _obj.Put("_op", mode);
         _obj.Put("SALES_ORGANIZATION_ID", SALES_ORGANIZATION_ID);
         _obj.Put("SALES_ORGANIZATION_IDUserDefined", SALES_ORGANIZATION_IDUserDefined);

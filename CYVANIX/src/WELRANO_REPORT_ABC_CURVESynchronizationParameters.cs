@@ -617,15 +617,15 @@ namespace CYVANIX {
         /// </summary>
         internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson) {
             JsonObject _json = new JsonObject();
-            // New takes priority over dirty, and dirty over deleted. A deleted object edited
-            // afterwards is therefore written out as 'U'.
+            // New takes priority over deleted, and deleted over dirty. A deleted object edited
+            // before is therefore written out as 'D'.
             char op = 'N';
             if (IsNew) {
                 op = 'C';
-            } else if (IsDirty) {
-                op = 'U';
             } else if (IsDeleted) {
                 op = 'D';
+            } else if (IsDirty) {
+                op = 'U';
             }
             _json.Put("_op", op);
             _json.Put("TYPE_SYNC", TYPE_SYNC);

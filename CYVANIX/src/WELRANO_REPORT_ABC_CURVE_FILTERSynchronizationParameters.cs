@@ -615,8 +615,8 @@ namespace CYVANIX
         }
         
         /// <summary>
-        /// Only one op code is written, with new taking priority over dirty and dirty over deleted.
-        /// For example, an object that is both dirty and deleted is sent as 'U'.
+        /// Only one op code is written, with new taking priority over deleted and deleted over dirty.
+        /// For example, an object that is both dirty and deleted is sent as 'D'.
         /// </summary>
         internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
         {
@@ -624,10 +624,10 @@ namespace CYVANIX
             char _op = 'N';
             if (IsNew) {
                 _op = 'C';
-            } else if (IsDirty) {
-                _op = 'U';
             } else if (IsDeleted) {
                 _op = 'D';
+            } else if (IsDirty) {
+                _op = 'U';
             }
             (_json).Put(("_op"), _op);
             (_json).Put(("PARTNER_ID"), PARTNER_ID);

@@ -671,20 +671,20 @@ _isDirty = true;
   internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson)
   {
     JsonObject __result = new JsonObject();
-    // New takes precedence over dirty, and dirty over deleted, so a record that is both dirty and
-    // deleted is written as 'U'; 'N' means none apply.
+    // New takes precedence over deleted, and deleted over dirty, so a record that is both dirty and
+    // deleted is written as 'D'; 'N' means none apply.
     char _op = 'N';
     if (IsNew)
     {
       _op = 'C';
     }
-    else if (IsDirty)
-    {
-      _op = 'U';
-    }
     else if (IsDeleted)
     {
       _op = 'D';
+    }
+    else if (IsDirty)
+    {
+      _op = 'U';
     }
     __result.Put("_op", _op);
       __result.Put("SALES_ORGANIZATION_ID", SALES_ORGANIZATION_ID);

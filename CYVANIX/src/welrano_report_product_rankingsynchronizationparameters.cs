@@ -514,8 +514,8 @@ String sql = "select \"PARTNER_ID\",\"PARTNER_IDUserDefined\",\"size_sp\",\"user
   }
   
   /// <summary>
-  /// _op is chosen in priority order: 'C' for new, then 'U' for dirty, then 'D' for deleted, else
-  /// 'N'. A deleted object that is still dirty is written as 'U'.
+  /// _op is chosen in priority order: 'C' for new, then 'D' for deleted, then 'U' for dirty, else
+  /// 'N'. A deleted object that is still dirty is written as 'D'.
   /// </summary>
   internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson) {
     JsonObject _json = new JsonObject();
@@ -524,10 +524,10 @@ String sql = "select \"PARTNER_ID\",\"PARTNER_IDUserDefined\",\"size_sp\",\"user
       char _ch = 'N';
       if (IsNew)
         _ch = 'C';
-      else if (IsDirty)
-        _ch = 'U';
       else if (IsDeleted)
         _ch = 'D';
+      else if (IsDirty)
+        _ch = 'U';
       _json.Put("_op", _ch);
     _json.Put("PARTNER_ID", PARTNER_ID);
     _json.Put("PARTNER_IDUserDefined", PARTNER_IDUserDefined);

@@ -703,13 +703,13 @@ namespace CYVANIX_2 {
         internal JsonObject _toJSON(Boolean __buildGraph, Boolean _includeBigAttribute, Boolean _includeUserAttributes, Boolean _isOldJson)
         {
             JsonObject _json = new JsonObject();
-            // The "_op" flag is chosen by precedence: new wins over dirty, dirty over deleted, and
+            // The "_op" flag is chosen by precedence: new wins over deleted, deleted over dirty, and
             // a clean, persisted entry writes 'N'. A deleted entry that was also modified after
-            // loading is therefore sent as 'U', not 'D'.
+            // loading is therefore sent as 'D', not 'U'.
             char _op = 'N';
             if(IsNew) _op = 'C';
-            else if(IsDirty) _op = 'U';
             else if(IsDeleted) _op = 'D';
+            else if(IsDirty) _op = 'U';
             _json.Put("_op", _op);
             _json.Put("operationType", OperationType);
             _json.Put("rootEntityType", RootEntityType);

@@ -593,8 +593,8 @@ namespace CYVANIX_2
 					_cmd.Dispose();
 				}
 				_isNew = false;
-				// _isDirty is left as it was after the delete. _toJSON checks IsDirty before
-				// IsDeleted, so a dirty deleted object serializes as 'U'.
+				// _isDirty is left as it was after the delete. _toJSON checks IsDeleted before
+				// IsDirty, so a dirty deleted object serializes as 'D'.
 				_isDeleted = true;
             }
 			catch (System.Data.DataException e)
@@ -1026,20 +1026,20 @@ namespace CYVANIX_2
 		{
 			com.sybase.afx.json.JsonObject _json = new com.sybase.afx.json.JsonObject();
 
-			// The precedence is new, then dirty, then deleted, and 'N' is used when none apply.
+			// The precedence is new, then deleted, then dirty, and 'N' is used when none apply.
 			// This mirrors the decoding in _fromJSON.
 			char _op = 'N';
 			if (this.IsNew)
 			{
 				_op = 'C';
 			}
-			else if (this.IsDirty)
-			{
-				_op = 'U';
-			}
 			else if (this.IsDeleted)
 			{
 				_op = 'D';
+			}
+			else if (this.IsDirty)
+			{
+				_op = 'U';
 			}
 			_json.Put("_op", _op);
 

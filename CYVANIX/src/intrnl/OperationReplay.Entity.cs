@@ -731,15 +731,15 @@ public class OperationReplay : IOperationReplay, IClassWithMetaData {
 
     internal JsonObject _toJSON(bool __buildGraph, bool _includeBigAttribute, bool _includeUserAttributes, bool _isOldJson) {
         JsonObject _json = new JsonObject();
-        // The state is written as one letter with precedence new, then dirty, then deleted, so a
+        // The state is written as one letter with precedence new, then deleted, then dirty, so a
         // new object that is also dirty is sent as C; N means none of these apply.
         char op = 'N';
         if (this.IsNew) {
             op = 'C';
-        } else if (this.IsDirty) {
-            op = 'U';
         } else if (this.IsDeleted) {
             op = 'D';
+        } else if (this.IsDirty) {
+            op = 'U';
         }
         _json.Put("_op", op);
         _json.Put("remoteId", this.RemoteId);

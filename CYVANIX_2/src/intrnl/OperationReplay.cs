@@ -767,10 +767,10 @@ namespace CYVANIX_2.intrnl
             char op = 'N';
             if (IsNew) {
                 op = 'C';
-            } else if (IsDirty) {
-                op = 'U';
             } else if (IsDeleted) {
                 op = 'D';
+            } else if (IsDirty) {
+                op = 'U';
             }
             
             _json.Put("_op", op);

@@ -700,15 +700,15 @@ namespace CYVANIX_2.intrnl
         internal JsonObject _toJSON(Boolean __buildGraph, Boolean _includeBigAttribute, Boolean _includeUserAttributes, Boolean _isOldJson)
         {
             JsonObject _result = new JsonObject();
-            // Flag precedence is new over dirty over deleted, so a new record that was also edited
+            // Flag precedence is new over deleted over dirty, so a new record that was also edited
             // still serialises as 'C'.
             char __op = 'N';
             if (IsNew)
                 __op = 'C';
-            else if (IsDirty)
-                __op = 'U';
             else if (IsDeleted)
                 __op = 'D';
+            else if (IsDirty)
+                __op = 'U';
             _result.Put("_op", __op);
             _result.Put("deviceId", DeviceId);
             _result.Put("username", Username);

@@ -174,6 +174,21 @@ namespace CALVITOR.BLL.Tests.DataLayer
             Assert.Equal(new[] { DataLayerFixture.Partner }, WELRANO_MESSAGE_TEXT.GetSubscriptions().Select(x => x.PARTNER_ID));
         }
 
+        // Parameters saved, changed and then deleted are written to JSON as a delete, and read back deleted.
+        [Fact]
+        public void SynchronizationParametersChangedThenDeletedAreWrittenAsADelete()
+        {
+            DataLayerFixture.Start(DataLayerFixture.App());
+            WELRANO_MESSAGE_TEXTSynchronizationParameters parameters = WELRANO_MESSAGE_TEXT.SynchronizationParameters;
+            parameters.PARTNER_ID = DataLayerFixture.Partner;
+            parameters.Save();
+            parameters.PARTNER_ID = DataLayerFixture.Child;
+
+            parameters.Delete();
+
+            Assert.True(WELRANO_MESSAGE_TEXTSynchronizationParameters.__fromJSON(com.sybase.afx.json.JsonReader.Parse(WELRANO_MESSAGE_TEXTSynchronizationParameters.__toJSON(parameters).ToString())).IsDeleted);
+        }
+
         // SynchronizationView's reset.
         [Fact]
         public void UnregisterDeletesTheDatabasesAndTheSettings()
