@@ -57,5 +57,11 @@ namespace Sybase.Tests
             Assert.False(BinaryUtil.Equal(null, new byte[] { 1, 2 }));
             Assert.True(BinaryUtil.Equal(null, null));
         }
+
+        [Fact]
+        public void SlicesFromStartToACountFromTheBack()
+        {
+            Assert.Equal(new byte[] { 2, 3 }, BinaryUtil.Slice(new byte[] { 1, 2, 3, 4 }, 1, -1));
+        }
     }
 }

@@ -465,13 +465,13 @@ namespace com.sybase.afx.util
 
             /// <summary>
             /// A negative end counts from the back of the array. For example with end = -2 the
-            /// length is blength - 2, which is not reduced by start. Otherwise the range is start
-            /// up to end, not including end.
+            /// range is start up to blength - 2. Otherwise the range is start up to end, not
+            /// including end.
             /// </summary>
             public static byte[] Slice(byte[] bytes, int start, int end)
             {
                   int blength = bytes.Length;
-                  int length = end < 0 ? (blength + end) : (end - start);
+                  int length = (end < 0 ? (blength + end) : end) - start;
                   byte[] result = new byte[length];
                   Array.Copy(bytes, start, result, 0, length);
                   return result;
