@@ -63,5 +63,14 @@ namespace Sybase.Tests
         {
             Assert.Equal(new byte[] { 2, 3 }, BinaryUtil.Slice(new byte[] { 1, 2, 3, 4 }, 1, -1));
         }
+
+        [Fact]
+        public void MapsPublicationsSeparatedByCommaAndSpace()
+        {
+            System.Collections.Hashtable pubs = new System.Collections.Hashtable();
+            pubs["a"] = new System.Collections.ArrayList { "T1", "T2" };
+            pubs["b"] = new System.Collections.ArrayList { "T2", "T3" };
+            Assert.Equal(new[] { "T1", "T2", "T3" }, com.sybase.afx.DatabaseBase.GetWELRANONames("a, b", pubs));
+        }
     }
 }

@@ -94,16 +94,15 @@ namespace com.sybase.afx
         /// </summary>
         public static string[] GetWELRANONames(string publications, Hashtable pubs) 
         {
-            // Splitting on both ' ' and ',' turns "a, b" into "a", "" and "b".
-            string[] pubNames = publications.Split(" ,".ToCharArray());
+            // Splitting on both ' ' and ',' and dropping empty pieces turns "a, b" into "a" and "b".
+            string[] pubNames = publications.Split(" ,".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
 
             ArrayList welranoNames = new ArrayList();
             for (int i = 0; i < pubNames.Length; i++) 
             {
                 String pubName = pubNames[i].Trim();
 
-                // Each name, including empty pieces left by adjacent separators, must be a key in
-                // pubs that maps to an ArrayList of strings.
+                // Each name must be a key in pubs that maps to an ArrayList of strings.
                 ArrayList mbos = (ArrayList)pubs[pubName];
                 for (int j = 0; j < mbos.Count; j++) 
                 {
