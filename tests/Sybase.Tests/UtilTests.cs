@@ -71,6 +71,7 @@ namespace Sybase.Tests
             pubs["a"] = new System.Collections.ArrayList { "T1", "T2" };
             pubs["b"] = new System.Collections.ArrayList { "T2", "T3" };
             Assert.Equal(new[] { "T1", "T2", "T3" }, com.sybase.afx.DatabaseBase.GetWELRANONames("a, b", pubs));
+            Assert.Equal(new[] { "T1", "T2", "T2", "T3" }, DatabaseClassUtil.GetWELRANONames("a, b", pubs));
         }
     }
 }

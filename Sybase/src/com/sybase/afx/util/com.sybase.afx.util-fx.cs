@@ -46,15 +46,15 @@ namespace com.sybase.afx.util {
 
         public static string[] GetWELRANONames(string publications, Hashtable pubs)
         {
-            // Names may be separated by spaces or commas; doubled separators produce empty entries
-            // that are looked up like any other name.
-            String[] pubArray = publications.Split(" ,".ToCharArray());
+            // Names may be separated by spaces or commas; the empty entries that doubled separators
+            // produce are dropped.
+            String[] pubArray = publications.Split(" ,".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             ArrayList mbos = new ArrayList();
             for (int i = 0; i < pubArray.Length; i++)
             {
                 String pub = pubArray[i];
-                // Every name, including empty ones, must map to an ArrayList in pubs, otherwise
-                // list is null and the inner loop throws.
+                // Every name must map to an ArrayList in pubs, otherwise list is null and the inner
+                // loop throws.
                 ArrayList list = (ArrayList)pubs[pub];
                 for (int j = 0; j < list.Count; j++)
                 {
