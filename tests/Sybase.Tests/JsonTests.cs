@@ -76,6 +76,24 @@ namespace Sybase.Tests
         }
 
         [Fact]
+        public void CarriesATableWithNullCells()
+        {
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add("s", typeof(string));
+            table.Columns.Add("i", typeof(int));
+            table.Columns.Add("b", typeof(bool));
+            table.Columns.Add("x", typeof(byte[]));
+            table.Rows.Add(DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value);
+            table.Rows.Add("a", 7, true, new byte[] { 1 });
+            MessagingClientMoObject message = new MessagingClientMoObject();
+            message.CreateParam("t", table);
+            System.Data.DataTable read = null;
+            message.GetParam("t", ref read);
+            Assert.Equal(new object[] { DBNull.Value, 0, false, new byte[0] }, read.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "a", 7, true, new byte[] { 1 } }, read.Rows[1].ItemArray);
+        }
+
+        [Fact]
         public void SkipsIntoAShortLastChunkOfAColumn()
         {
             using (SQLiteConnection conn = new SQLiteConnection("Data Source=:memory:"))

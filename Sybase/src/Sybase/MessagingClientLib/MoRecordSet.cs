@@ -84,8 +84,8 @@ namespace Sybase.MessagingClientLib
                 foreach (DataColumn oColumn in oColumns)
                 {
 
-                    // DBNull values are not handled: a null string becomes null via as, but casts
-                    // of DBNull to int, bool or byte array throw.
+                    // A DBNull string or byte array is sent as null or empty; the native int and
+                    // bool fields hold no null, so DBNull is sent as 0 or false.
                     oData = oRow[oColumn];
                     if (oColumn.DataType == typeof(string))
                     {
@@ -93,15 +93,15 @@ namespace Sybase.MessagingClientLib
                     }
                     else if (oColumn.DataType == typeof(int))
                     {
-                        MessagingClient.ThrowOnReturn(MessagingClient.DLL_setRecordsetInt(m_oCmoRecordSetHandle, oColumn.ColumnName, (int)oData, bFirst));
+                        MessagingClient.ThrowOnReturn(MessagingClient.DLL_setRecordsetInt(m_oCmoRecordSetHandle, oColumn.ColumnName, oData == DBNull.Value ? 0 : (int)oData, bFirst));
                     }
                     else if (oColumn.DataType == typeof(Boolean))
                     {
-                        MessagingClient.ThrowOnReturn(MessagingClient.DLL_setRecordsetBoolean(m_oCmoRecordSetHandle, oColumn.ColumnName, (Boolean)oData, bFirst));
+                        MessagingClient.ThrowOnReturn(MessagingClient.DLL_setRecordsetBoolean(m_oCmoRecordSetHandle, oColumn.ColumnName, oData == DBNull.Value ? false : (Boolean)oData, bFirst));
                     }
                     else if (oColumn.DataType == typeof(byte[]))
                     {
-                        byte[] abData = (byte[])oData;
+                        byte[] abData = oData as byte[] ?? new byte[0];
                         MessagingClient.ThrowOnReturn(MessagingClient.DLL_setRecordsetBinary(m_oCmoRecordSetHandle, oColumn.ColumnName, abData, abData.Length, bFirst));
                     }
                     else
