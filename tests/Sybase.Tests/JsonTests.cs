@@ -110,6 +110,35 @@ namespace Sybase.Tests
         }
 
         [Fact]
+        public void WritesABigBinaryAsTheRootInChunks()
+        {
+            using (SQLiteConnection conn = new SQLiteConnection("Data Source=:memory:"))
+            {
+                conn.Open();
+                SQLiteCommand cmd = conn.CreateCommand();
+                cmd.CommandText = "create table t(b blob); insert into t values (zeroblob(1000))";
+                cmd.ExecuteNonQuery();
+                com.sybase.afx.db.SQLiteBigBinaryImpl value = new com.sybase.afx.db.SQLiteBigBinaryImpl(1, "t", "b", new OneConnection(conn), null, null, null, null, null);
+                JsonChunkedOutput output = JsonChunkedOutput.WithValue(value);
+                string text = "", chunk;
+                while ((chunk = output.NextChunk(500)) != null)
+                    text += chunk;
+                Assert.Equal("\"" + Convert.ToBase64String(new byte[1000]) + "\"", text);
+            }
+        }
+
+        private class OneConnection : com.sybase.afx.util.ReadWriteLock
+        {
+            private readonly Sybase.Persistence.ConnectionWrapper conn;
+            public OneConnection(SQLiteConnection c) { conn = new com.sybase.afx.db.ConnectionImpl(null, c); }
+            public override object AcquireReadLock() { return conn; }
+            public override object AcquireWriteLock() { return conn; }
+            public override void ReleaseLock() { }
+            public override void ClearPayload() { }
+            public override Sybase.Persistence.ConnectionProfile GetConnectionProfile() { return null; }
+        }
+
+        [Fact]
         public void ReadsTimeListsBackFromJson()
         {
             TimeList times = new TimeList().AddThis(new DateTime(1970, 1, 1, 10, 11, 12)).AddThis(new DateTime(1970, 1, 1, 23, 0, 5));

@@ -115,6 +115,14 @@ namespace com.sybase.afx.json
         }
         public static JsonChunkedOutput WithValue(object value)
         {
+            if (value is Sybase.Persistence.BigString || value is Sybase.Persistence.BigBinary)
+            {
+                // A big value writes into its parent's buffer, so a root one gets a root node with
+                // its own buffer that cuts the chunks.
+                JsonChunkedOutput root = JsonChunkedOutput._dc2(null, null, -1);
+                root.MyChild = WithParent(root, value);
+                return root;
+            }
             return WithParent(null, value);
         }
         /// <summary>
@@ -319,9 +327,14 @@ namespace com.sybase.afx.json
                     {
                         return null;
                     }
-                    return jsonOutputStream.ToString();
+                    string text = jsonOutputStream.ToString();
+                    jsonOutputStream.Clear();
+                    return text;
                 }
-                return null;
+                // A root over a big value returns the rest of its buffer once the value is done.
+                string remaining = jsonOutputStream.ToString();
+                jsonOutputStream.Clear();
+                return remaining.Length == 0 ? null : remaining;
             }
         }
         public JsonChunkedOutput FinishInit()
