@@ -63,6 +63,7 @@ namespace CALVITOR.CP.Windows.Views.Order
         private List<PaymentCondition> paymentConditions = new List<PaymentCondition>();
         private List<string> blockedDiscounts = new List<string>();
         private BackgroundWorker backgroundWorker = new BackgroundWorker();
+        private System.Collections.ObjectModel.ObservableCollection<OrderItem> itemsBeforeReload;
 
         #region Construtor OrderView
 
@@ -957,8 +958,9 @@ namespace CALVITOR.CP.Windows.Views.Order
 
         public void ReloadItems()
         {
-            // The items are nulled until the background load finishes. If the load is cancelled,
-            // the order keeps no item list.
+            // The items are nulled until the background load finishes. If the load fails, the
+            // completion handler puts the previous items back.
+            itemsBeforeReload = customer.ActiveOrder.OrderItems ?? itemsBeforeReload;
             customer.ActiveOrder.OrderItems = null;
 
             ucLoaderOrderItems.Visibility = Visibility.Visible;
@@ -984,9 +986,8 @@ namespace CALVITOR.CP.Windows.Views.Order
             }
             catch (Exception)
             {
-                // Any load failure is reported as cancellation. The completion handler then only
-                // hides the loader.
-                e.Cancel = true;
+                // Any load failure reaches the completion handler in e.Error.
+                throw;
             }
         }
 
@@ -1001,6 +1002,14 @@ namespace CALVITOR.CP.Windows.Views.Order
                 if (e.Cancelled)
                 {
                     ucLoaderOrderItems.Visibility = Visibility.Collapsed;
+                    return;
+                }
+
+                if (e.Error != null)
+                {
+                    customer.ActiveOrder.OrderItems = itemsBeforeReload;
+                    ucLoaderOrderItems.Visibility = Visibility.Collapsed;
+                    CALVITORManager.ExceptionHandling(e.Error, this, true);
                     return;
                 }
 
