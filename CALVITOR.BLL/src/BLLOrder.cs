@@ -878,9 +878,7 @@ namespace CALVITOR.BLL
             catch (Exception e)
             {
                 BaseLogger.Instance.Error(e);
-                // Failures are logged and return null rather than throwing. Callers must check the
-                // result; SaveAndSubmit does not, so it discards it and continues.
-                return null;
+                throw e;
             }
         }
 

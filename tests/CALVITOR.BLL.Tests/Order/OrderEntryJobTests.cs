@@ -124,6 +124,18 @@ namespace CALVITOR.BLL.Tests.OrderJobs
             Assert.True(new BLLReturns(app).HasReturnTemp("ORDER"));
         }
 
+        // OrderView's ENVIAR for a pre-customer (id = the CNPJ's first ten digits) when the sync
+        // brought no SYNC_WAITCUST_* entries: the view gets its error, no order row is saved.
+        [Fact]
+        public void SendingAPreCustomerOrderWithoutItsWaitStatusFails()
+        {
+            Customer customer = rows.NewOrder();
+            customer.Customer_Id = customer.ActiveOrder.Customer_Id = customer.CNPJ.Substring(0, 10);
+
+            Assert.Equal("order_wait_customer", Assert.Throws<System.Exception>(() => new BLLOrder(rows.Application).SaveTemp(customer.ActiveOrder, true)).Message);
+            Assert.DoesNotContain(WELRANO_ORDER.FindByORDER_ID_INDEX(""), x => x.MOBILE_ID == customer.ActiveOrder.Mobile_Id);
+        }
+
         // Freight per item (ZFRP, a percentage of the item, is the job's): none for CIF; for ZFRV
         // the order's value shared by the items' totals (97.56 and 40.20: 70.82 % and 29.18 %).
         [Theory]
