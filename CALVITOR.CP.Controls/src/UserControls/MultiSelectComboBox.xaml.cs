@@ -117,6 +117,16 @@ namespace CALVITOR.CP.Controls.UserControls
         {
             MultiSelectComboBox control = (MultiSelectComboBox)d;
 
+            // Replacing a dictionary clears the earlier ticks first, so keys left out of the new
+            // one are no longer shown as selected. The first dictionary, which SetSelectedItems
+            // may create while a click is handled, keeps the clicked ticks.
+            if (e.OldValue != null)
+            {
+                foreach (ComboBoxNode n in control._nodeList)
+                {
+                    n.IsSelected = false;
+                }
+            }
             control.SelectNodes();
             control.SetText();
         }
@@ -179,8 +189,8 @@ namespace CALVITOR.CP.Controls.UserControls
         }
 
         /// <summary>
-        /// Only ticks nodes and never unticks them, so ticks from earlier stay set; keys with no
-        /// matching node are skipped.
+        /// Only ticks nodes; OnSelectedItemsChanged clears the earlier ticks first when SelectedItems
+        /// replaces another dictionary. Keys with no matching node are skipped.
         /// </summary>
         private void SelectNodes()
         {
